@@ -1,0 +1,162 @@
+using Microsoft.AspNet.SignalR.Client;
+using Plugin.Connectivity;
+using Syncfusion.DataSource.Extensions;
+using System;
+using System.Collections.Concurrent;
+using System.Threading.Tasks;
+
+namespace JalleNex.Portable.Services
+{
+    public class SignalHubService
+    {
+        private IHubProxy hubProxy;
+        public HubConnection hubConnection;
+        public bool Desconectar = false;
+
+        private ConcurrentQueue<(string methodName, object[] args, TaskCompletionSource<bool> tcs)> pendingCalls;
+
+        public event Action ConnectionReestablished;
+
+        public SignalHubService()
+        {
+            pendingCalls = new ConcurrentQueue<(string methodName, object[] args, TaskCompletionSource<bool> tcs)>();
+            CrossConnectivity.Current.ConnectivityChanged += OnConnectivityChanged;
+            if (CrossConnectivity.Current.IsConnected)
+            {
+                InitializeHubConnection();
+            }
+        }
+
+        private void RaiseConnectionReestablished()
+        {
+            ConnectionReestablished?.Invoke();
+        }
+
+        public void InitializeHubConnection()
+        {
+            string querystringData = $"idEmpresa={App.Dadosusuario.id_empresa}&idUser={App.Dadosusuario.id_usuario}&passMestre={App.Dadosusuario.senha_mestre}";
+            hubConnection = new HubConnection(App.UrlSignal, querystringData);
+            hubProxy = hubConnection.CreateHubProxy("myHub");
+
+            hubConnection.Closed += async () =>
+            {
+                if (Desconectar)
+                {
+                    return;
+                }
+                await Task.Delay(5000);
+                await StartConnection();
+            };
+
+            Task.Run(() => StartConnection());
+        }
+
+        public async Task StartConnection()
+        {
+            try
+            {
+                if (hubConnection.State == ConnectionState.Disconnected)
+                {
+                    await hubConnection.Start();
+                    ProcessPendingCalls();
+                    RaiseConnectionReestablished();
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        private void ProcessPendingCalls()
+        {
+            while (pendingCalls.TryDequeue(out var call))
+            {
+                try
+                {
+                    hubProxy.Invoke(call.methodName, call.args);
+                    call.tcs.TrySetResult(true);
+                }
+                catch (Exception ex)
+                {
+                    call.tcs.TrySetException(ex);
+                }
+            }
+        }
+
+        private void OnConnectivityChanged(object sender, Plugin.Connectivity.Abstractions.ConnectivityChangedEventArgs e)
+        {
+            if (e.IsConnected)
+            {
+                InitializeHubConnection();
+            }
+        }
+
+        public Task InvokeHubMethod(string methodName, params object[] args)
+        {
+            var tcs = new TaskCompletionSource<bool>();
+
+            if (hubConnection.State == ConnectionState.Connected)
+            {
+                try
+                {
+                    this.hubProxy.Invoke(methodName, args);
+                    tcs.SetResult(true);
+                }
+                catch (Exception ex)
+                {
+                    tcs.SetException(ex);
+                }
+            }
+            else
+            {
+                pendingCalls.Enqueue((methodName, args, tcs));
+            }
+
+            return tcs.Task;
+        }
+
+        public void RegisterNotificationHandler<T>(string eventName, Action<T> handler)
+        {
+            try
+            {
+                hubProxy.On(eventName, handler);
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        public void DisconnectAsync()
+        {
+            try
+            {
+                Desconectar = true;
+                if (hubConnection != null && hubConnection.State == ConnectionState.Connected)
+                {
+                    hubConnection.Stop();
+                    hubConnection.Dispose();
+                    hubConnection = null;
+                    hubProxy = null;
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        public async Task ReconnectAsync()
+        {
+            try
+            {
+                if (hubConnection == null || hubConnection.State == ConnectionState.Disconnected)
+                {
+                    InitializeHubConnection();
+                    await StartConnection();
+                }
+            }
+            catch (Exception err)
+            {
+            }
+        }
+    }
+}

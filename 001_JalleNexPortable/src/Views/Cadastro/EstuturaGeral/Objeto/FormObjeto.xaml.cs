@@ -1,0 +1,28 @@
+using JalleNex.Portable.Models.DTO.EstruturaGeral;
+using JalleNex.Portable.Models.UsuarioPapel;
+using JalleNex.Portable.ViewModels;
+using JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral;
+using JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Familia;
+using JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Objeto;
+using JalleNex.Portable.Views.Cadastro.EstuturaGeral.Objetos;
+using JalleNex.Portable.Views.Componentes;
+using JalleNex.Portable.Views.Cronograma;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace JalleNex.Portable.Views.Cadastro.EstuturaGeral.Objeto
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class FormObjeto : ContentPage
+	{
+		public FormObjeto (ObjetoDTO model, ListaEstruturaGeralViewModel listaEstruturaGeralViewModel)
+		{
+			InitializeComponent ();
+
+            // Every binding, including the title read through the page's BindingContext, resolves
+            // against this view model, so it is set only after InitializeComponent builds the
+            // controls.
+            BindingContext = new ObjetoViewModel(model, listaEstruturaGeralViewModel);
+        }
+	}
+}

@@ -1,0 +1,24 @@
+using ModelCore.Util;
+using JalleNex.Portable.Classes;
+using JalleNex.Portable.Models;
+using JalleNex.Portable.Util;
+using JalleNex.Portable.ViewModels;
+using JalleNex.Portable.Views.Extensions;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace JalleNex.Portable.Views.Componentes
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class CollectionOSView : ContentView
+    {
+        /// <summary>
+        /// Expects an inherited BindingContext exposing OrdemServicos, LoadMoreDataCommand,
+        /// SelectItem and SwitchToggledCommand.
+        /// </summary>
+        public CollectionOSView()
+        {
+            InitializeComponent();
+        }
+    }
+}
