@@ -2,9 +2,7 @@ using Newtonsoft.Json;
 using SignaturePad;
 using JalleNex.Portable.Interfaces;
 using JalleNex.Portable.Interfaces.WebService;
-using JalleNex.Portable.ListaPage;
 using JalleNex.Portable.Models;
-using JalleNex.Portable.RestService;
 using JalleNex.Portable.Services;
 using System;
 using System.Collections;
@@ -37,10 +35,18 @@ namespace JalleNex.Portable
             }
         }
 
+        /// <summary>
+        /// Endereço do servidor definido no aparelho (preferência "servidor"); quando definido,
+        /// o portal, a API e o SignalR usam esse endereço.
+        /// </summary>
+        private static string Servidor => Preferences.Get("servidor", null);
+
         public static string UrlPort
         {
             get
             {
+                if (Servidor != null)
+                    return Servidor;
                 if (!IsDebug)
                     return "https://portal.example";
                 else
@@ -56,6 +62,8 @@ namespace JalleNex.Portable
         {
             get
             {
+                if (Servidor != null)
+                    return Servidor;
                 if (!IsDebug)
                     return "https://api.portal.example";
                 else
@@ -71,6 +79,8 @@ namespace JalleNex.Portable
         {
             get
             {
+                if (Servidor != null)
+                    return Servidor + "/signalr";
                 if(!IsDebug)
                     return "https://signalr.portal.example/signalr";
                 else
@@ -85,6 +95,18 @@ namespace JalleNex.Portable
         public static ICredentialsService CredentialsService { get; set; }
 
         public static LoginInfo Dadosusuario { get; set; }
+
+        /// <summary>
+        /// The master password of the API, the one value ApiService sends when it asks for a token.
+        /// </summary>
+        public static string SenhaMestre => ApiService<AcessoApi>.SenhaMestre;
+
+        public static string MsgDispositivoOffline = "Erro de conexão, dispositivo sem internet.";
+
+        /// <summary>
+        /// Page size of the paged lists.
+        /// </summary>
+        public static int limit = 20;
 
         public static ILoginService LoginSoapService
         {

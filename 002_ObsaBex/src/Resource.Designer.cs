@@ -8,6 +8,17 @@ namespace ObsaBex {
 		static Resource() {
 			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 		}
+		
+		public partial class Mipmap
+		{
+			
+			// aapt resource id: 0x7f0d0000
+			public const int icon = 2131558400;
+			
+			private Mipmap()
+			{
+			}
+		}
 	}
 }
 #pragma warning restore 1591

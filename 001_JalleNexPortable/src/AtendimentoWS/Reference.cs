@@ -494,18 +494,12 @@ namespace JalleNex.Portable.AtendimentoWS {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="http://www.servicos.example")]
+    // Outra parte de InfoFuncionarios (InfoFuncionarios.cs leva os atributos da classe, Nome e id_funcionarioField)
     public partial class InfoFuncionarios : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string DataDemissaoField;
         
         private int IdEmpHasSegField;
-        
-        private string NomeField;
         
         private int IdEquipeDefaultField;
         
@@ -520,8 +514,6 @@ namespace JalleNex.Portable.AtendimentoWS {
         private string qd_emailField;
         
         private int id_funcionario_liderField;
-        
-        private int id_funcionarioField;
         
         private string imagemField;
         
@@ -542,16 +534,6 @@ namespace JalleNex.Portable.AtendimentoWS {
             set {
                 this.IdEmpHasSegField = value;
                 this.RaisePropertyChanged("IdEmpHasSeg");
-            }
-        }
-        
-        public string Nome {
-            get {
-                return this.NomeField;
-            }
-            set {
-                this.NomeField = value;
-                this.RaisePropertyChanged("Nome");
             }
         }
         
@@ -866,6 +848,7 @@ namespace JalleNex.Portable.AtendimentoWS {
         }
     }
     
+#if REPETIDO // repetição de ListaFuncionarioRequest: a cópia compilada é ListaFuncionarioRequest.cs (MessageContract)
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -919,7 +902,9 @@ namespace JalleNex.Portable.AtendimentoWS {
             }
         }
     }
+#endif
     
+#if REPETIDO // repetição de ListaFuncionarioResponse: a cópia compilada é ListaFuncionarioResponse.cs (MessageContract)
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -950,7 +935,9 @@ namespace JalleNex.Portable.AtendimentoWS {
             }
         }
     }
+#endif
     
+#if REPETIDO // repetição de AtendimentoSoap: a cópia compilada é AtendimentoSoap.cs (AsyncPattern)
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.servicos.example/Atendimento", ConfigurationName="AtendimentoWS.AtendimentoSoap")]
@@ -1126,6 +1113,7 @@ namespace JalleNex.Portable.AtendimentoWS {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         string EndExcluiAssuntoAtendimento(System.IAsyncResult result);
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

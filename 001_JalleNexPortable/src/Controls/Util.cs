@@ -10,8 +10,6 @@ using Xamarin.Forms.Xaml;
 using Syncfusion.DataSource.Extensions;
 using Syncfusion.XForms.TreeView;
 using JalleNex.Portable.Models;
-using JalleNex.Portable.Pages;
-using JalleNex.Portable.WebService;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Syncfusion.XForms.PopupLayout;
@@ -19,13 +17,11 @@ using System.Globalization;
 using ZXing;
 using System.Net.Http;
 using Newtonsoft.Json;
-using JalleNex.Portable.Entity;
 using Syncfusion.SfCalendar.XForms;
 using Xamarin.Essentials;
 using NetCore.JalleNex_Forms;
 using JalleNex.Portable.Helpers;
 using Point = Xamarin.Forms.Point;
-using JalleNex.Portable.Service;
 using JalleNex.Portable.Interfaces;
 using System.IO;
 
@@ -357,6 +353,33 @@ namespace JalleNex.Portable.Controls
         {
             var userDialogs = new AcrUserDialogs();
             userDialogs.RetornaToastDialog(msg, msg_color, duracao);
+        }
+
+        public enum POP_Icon { Success = 1, Warning = 2, Error = 3 }
+
+        public enum POP_Color { Green = 1, Yellow = 2, Red = 3 }
+
+        /// <summary>
+        /// Durations, in seconds, of a message by its kind.
+        /// </summary>
+        public static class ErrorTypeMessage
+        {
+            public const int Success = 3;
+            public const int Warning = 3;
+            public const int Error = 5;
+        }
+
+        /// <summary>
+        /// The icon gives the kind of the message; the colour follows it.
+        /// </summary>
+        public static void RetornaMsg(string msg, POP_Icon icone, POP_Color cor)
+        {
+            RetornaMsg(msg, (int)icone);
+        }
+
+        public static void RetornaMsg(string msg, Enumerators.TypeMsgEnum tipo, int duracao = 3)
+        {
+            RetornaMsg(msg, (int)tipo, duracao);
         }
 
         /// <summary>

@@ -254,6 +254,7 @@ namespace JalleNex.Portable.LoginWS {
         Segmento_Nao_Implantado_Empresa,
     }
     
+#if REPETIDO // repetição de LoginSoap: a cópia compilada é LoginSoap.cs (AsyncPattern)
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="LoginWS.LoginSoap")]
     public interface LoginSoap {
@@ -300,6 +301,7 @@ namespace JalleNex.Portable.LoginWS {
         
         string EndAlteraSenha(System.IAsyncResult result);
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface LoginSoapChannel : LoginSoap, System.ServiceModel.IClientChannel {

@@ -106,5 +106,7 @@ namespace JalleNex.Portable.Models
         public bool monitorar_deslocamento { get; set; }
 
         public bool senha_mestre { get; set; }
+
+        public string cpf { get; set; }
     }
 }

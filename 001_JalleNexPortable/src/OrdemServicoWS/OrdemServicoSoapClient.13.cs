@@ -17,7 +17,7 @@ namespace JalleNex.Portable.OrdemServicoWS {
         /// including the Excluri and Recuso forms. Begin and End of one pair must use the same
         /// string, or the lookup fails at call time rather than at compile time.
         /// </summary>
-        private class OrdemServicoSoapClientChannel : System.ServiceModel.ClientBase<OrdemServicoSoap>.ChannelBase<OrdemServicoSoap>, OrdemServicoSoap {
+        private partial class OrdemServicoSoapClientChannel : System.ServiceModel.ClientBase<OrdemServicoSoap>.ChannelBase<OrdemServicoSoap>, OrdemServicoSoap {
             /// <summary>
             /// Must be given the IAsyncResult returned by the matching Begin call. Faults and
             /// communication errors from the service surface here as exceptions, not in Begin.

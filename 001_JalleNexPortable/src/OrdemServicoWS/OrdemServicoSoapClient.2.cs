@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace JalleNex.Portable.OrdemServicoWS {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class OrdemServicoSoapClient : System.ServiceModel.ClientBase<OrdemServicoSoap>, OrdemServicoSoap {
 
         public event System.EventHandler<Altera_PendenciaOSCompletedEventArgs> Altera_PendenciaOSCompleted;

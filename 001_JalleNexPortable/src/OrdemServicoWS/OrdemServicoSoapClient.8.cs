@@ -2,8 +2,6 @@
 
 namespace JalleNex.Portable.OrdemServicoWS {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class OrdemServicoSoapClient : System.ServiceModel.ClientBase<OrdemServicoSoap>, OrdemServicoSoap {
         public void ListaRecursoOSAsync(int id_empresa, int id_ordem_servico, object userState) {
             if ((this.onBeginListaRecursoOSDelegate == null)) {

@@ -1,3 +1,5 @@
+using JalleNex.Portable.OrdemServicoWS; // InfoCadastro usa os tipos de cadastro (InfoCliente, InfoPecas...) do OrdemServicoWS
+
 namespace JalleNex.Portable.RotasWS {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]

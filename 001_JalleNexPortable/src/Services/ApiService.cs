@@ -8,12 +8,13 @@ using System.Text;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using JalleNex.Portable.Models.Api;
+using JalleNex.Portable.Helpers;
 
 namespace JalleNex.Portable.Services
 {
     public class ApiService<T> : IApiService<T> where T : class
     {
-        public static string SenhaMestre = "<MASTER_PASSWORD>";
+        public const string SenhaMestre = "<MASTER_PASSWORD>";
 
         private readonly ILocalDatabaseService<AcessoApi> _localDatabaseService;
 

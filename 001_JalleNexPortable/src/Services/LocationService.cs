@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using JalleNex.Portable.Controls;
 using JalleNex.Portable.Views.Home;
 using Plugin.Connectivity;
-using PInvoke;
 using Microsoft.AspNet.SignalR.Client;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -34,7 +34,12 @@ namespace JalleNex.Portable.Services
 
         public void InitializeHubConnection()
         {
-            string querystringData = $"idEmpresa={App.Dadosusuario.id_empresa}&idUser={App.Dadosusuario.id_usuario}&passMestre={App.Dadosusuario.senha_mestre}";
+            var querystringData = new System.Collections.Generic.Dictionary<string, string>
+            {
+                { "idEmpresa", App.Dadosusuario.id_empresa.ToString() },
+                { "idUser", App.Dadosusuario.id_usuario.ToString() },
+                { "passMestre", App.Dadosusuario.senha_mestre.ToString() }
+            };
             hubConnection = new HubConnection(App.UrlSignal, querystringData);
             hubProxy = hubConnection.CreateHubProxy("myHub");
 
@@ -142,6 +147,28 @@ namespace JalleNex.Portable.Services
             catch (Exception ex)
             {
             }
+        }
+
+        public bool IsConnected => hubConnection != null && hubConnection.State == ConnectionState.Connected;
+
+        /// <summary>
+        /// Connects again, also after DisconnectAsync. The hub knows the user by the company and
+        /// user ids of the query string; the document is not sent.
+        /// </summary>
+        public async Task ConnectAsync(string cpf)
+        {
+            Desconectar = false;
+            await ReconnectAsync();
+        }
+
+        public Task UpdateQualidadeAsync(string qualidade)
+        {
+            return InvokeHubMethod("AtualizaQualidadeSinal", App.Dadosusuario.id_empresa, App.Dadosusuario.id_usuario, qualidade);
+        }
+
+        public Task UpdateLocationAsync(double latitude, double longitude)
+        {
+            return InvokeHubMethod("AtualizaLocalizacao", App.Dadosusuario.id_empresa, App.Dadosusuario.id_usuario, latitude, longitude);
         }
 
         public async Task ReconnectAsync()

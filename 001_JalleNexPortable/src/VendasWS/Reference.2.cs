@@ -178,6 +178,7 @@ namespace JalleNex.Portable.VendasWS {
         }
     }
 
+#if REPETIDO // repetição de InfoOrcamento: a cópia compilada é InfoOrcamento.cs (a mais completa)
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
@@ -377,6 +378,7 @@ namespace JalleNex.Portable.VendasWS {
             }
         }
     }
+#endif
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -492,6 +494,7 @@ namespace JalleNex.Portable.VendasWS {
         }
     }
 
+#if REPETIDO // repetição de ListaOrcamentosRequest: a cópia compilada é WSOrcamentoParalelo.cs (MessageContract)
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]
@@ -652,7 +655,9 @@ namespace JalleNex.Portable.VendasWS {
             }
         }
     }
+#endif
 
+#if REPETIDO // repetição de ListaOrcamentosResponse: a cópia compilada é WSOrcamentoParalelo.cs (MessageContract)
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]
@@ -683,6 +688,7 @@ namespace JalleNex.Portable.VendasWS {
             }
         }
     }
+#endif
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
@@ -935,6 +941,7 @@ namespace JalleNex.Portable.VendasWS {
         }
     }
 
+#if REPETIDO // repetição de GerarOSOrcamentoRequest: a cópia compilada é WSOSOrcamento.cs (MessageContract)
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]
@@ -1148,7 +1155,9 @@ namespace JalleNex.Portable.VendasWS {
             }
         }
     }
+#endif
 
+#if REPETIDO // repetição de GerarOSOrcamentoResponse: a cópia compilada é WSOSOrcamento.cs (MessageContract)
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]
@@ -1179,6 +1188,7 @@ namespace JalleNex.Portable.VendasWS {
             }
         }
     }
+#endif
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

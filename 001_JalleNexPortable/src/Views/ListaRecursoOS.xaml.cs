@@ -4,13 +4,12 @@ using System;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 using JalleNex.Portable.ViewModels.OrdemServico;
 using JalleNex.Portable.Views.OrdemServico;
-using static JalleNex.Portable.Presentations.PopupMenu;
 using Syncfusion.XForms.PopupLayout;
 using System.Net.Http;
 using Newtonsoft.Json;
-using JalleNex.Portable.Repositories.OrdemServico;
 
 namespace JalleNex.Portable.Views
 {

@@ -122,7 +122,7 @@ namespace ObsaBex.Notification
                 // Convert.ToInt32 throw.
                 if(id_num_os == null && id_ordem_servico != null)
                 {
-                    string[] codigos = id_ordem_servico.Split(';', StringSplitOptions.RemoveEmptyEntries);
+                    string[] codigos = id_ordem_servico.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
 
                     foreach(var code in codigos)                    
                         list_idNotificationOS.Add(Convert.ToInt32(code));
@@ -213,7 +213,7 @@ namespace ObsaBex.Notification
 
             if (id_num_os == null && id_ordem_servico != null)
             {
-                string[] codigos = id_ordem_servico.Split(';', StringSplitOptions.RemoveEmptyEntries);
+                string[] codigos = id_ordem_servico.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
 
                 foreach (var code in codigos)
                     list_idNotificationOS.Add(Convert.ToInt32(code));

@@ -9,7 +9,7 @@ using ObsaBex.Renderer;
 using Android.Graphics.Drawables;
 using Android.Views;
 
-[assembly: ExportRenderer(typeof(MyEntryPicker), typeof(CustomComboBoxRenderer))]
+[assembly: ExportRenderer(typeof(JalleNex.Portable.Controls.ComboboxRender), typeof(CustomComboBoxRenderer))]
 namespace ObsaBex.Renderer
 {
     public class CustomComboBoxRenderer : SfComboBoxRenderer

@@ -11,7 +11,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using static JalleNex.Portable.Models.AtendimentoSuporteInfo;
 
 namespace JalleNex.Portable.ViewModels.Atendimento
 {

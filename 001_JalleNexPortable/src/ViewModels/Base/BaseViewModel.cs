@@ -208,7 +208,7 @@ namespace JalleNex.Portable.ViewModels.Base
 
 		public event PropertyChangedEventHandler PropertyChanged;
 
-		protected void OnPropertyChanged(string propertyName)
+		protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
 		{
 			// With no subscribers this does nothing.
 			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));

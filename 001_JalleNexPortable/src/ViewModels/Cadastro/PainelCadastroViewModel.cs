@@ -1,7 +1,5 @@
 using Plugin.Connectivity;
 using JalleNex.Portable.Controls;
-using JalleNex.Portable.Ticket;
-using JalleNex.Portable.Views.Cadastro.Countable;
 using JalleNex.Portable.Views.Cadastro.EstuturaGeral;
 using System.Windows.Input;
 using Xamarin.Forms;

@@ -2,7 +2,6 @@ using NetCore.JalleNex_Forms.DataModels;
 using JalleNex.Portable.Controls;
 using JalleNex.Portable.Helpers;
 using JalleNex.Portable.Models;
-using JalleNex.Portable.Service.SQL;
 using JalleNex.Portable.ViewModels.Base;
 using System;
 using System.Collections.Generic;

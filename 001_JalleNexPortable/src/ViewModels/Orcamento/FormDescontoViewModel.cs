@@ -1,7 +1,6 @@
 using JalleNex.Portable.Controls;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.Models.DTO.Vendas;
-using JalleNex.Portable.Resources;
 using System;
 using System.Globalization;
 using System.Linq;

@@ -2,7 +2,6 @@ using JalleNex.Portable.Controls;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.Models.Api;
 using JalleNex.Portable.Models.DTO.Financeiro;
-using JalleNex.Portable.Resources;
 using JalleNex.Portable.Services;
 using System;
 using System.Collections.Generic;

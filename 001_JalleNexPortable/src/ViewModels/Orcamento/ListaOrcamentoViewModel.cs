@@ -5,10 +5,7 @@ using System.Threading.Tasks;
 using System.ComponentModel;
 using System.Windows.Input;
 using Xamarin.Forms;
-using JalleNex.Portable.Views.Produtos;
 using JalleNex.Portable.Controls;
-using JalleNex.Portable.ViewModels.AcessoSistema;
-using JalleNex.Portable.Views.Chamados;
 using JalleNex.Portable.ViewModels.Base;
 using JalleNex.Portable.Views.Orcamento;
 using JalleNex.Portable.Views.OrdemServico;
@@ -368,7 +365,7 @@ namespace JalleNex.Portable.ViewModels.Orcamento
             {
                 IsBusy = false;
 
-                Controls.Util.RetornaMsg("Erro: " + ex.Message);
+                Controls.Util.RetornaMsg("Erro: " + ex.Message, 3);
             }
             finally
             {

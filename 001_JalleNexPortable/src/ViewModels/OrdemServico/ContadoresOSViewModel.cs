@@ -9,7 +9,6 @@ using JalleNex.Portable.Interfaces;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.Services;
 using JalleNex.Portable.Views.OrdemServico;
-using JalleNex.Portable.ViewModels.Filtros;
 
 using Xamarin.Forms;
 using Newtonsoft.Json;

@@ -3,7 +3,6 @@ using JalleNex.Portable.Helpers;
 using JalleNex.Portable.Interfaces;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.ViewModels.Base;
-using JalleNex.Portable.WebServices;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using JalleNex.Portable.Models;
-using JalleNex.Portable.Models.Parameters;
 using Xamarin.Forms;
 using JalleNex.Portable.Interfaces;
 using JalleNex.Portable.Views.OrdemServico;

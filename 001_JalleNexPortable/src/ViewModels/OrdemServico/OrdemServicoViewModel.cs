@@ -1,9 +1,5 @@
-using JalleNex.Controls;
 using JalleNex.Portable.Interfaces;
 using JalleNex.Portable.ViewModels.Base;
-using JalleNex.Portable.Views.Instrucao;
-using JalleNex.Portable.Views.OrdemServico.Analise;
-using JalleNex.Portable.Views.OrdemServico.Rejeitar;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.Views.Home;
 using JalleNex.Portable.Views.OrdemServico;
@@ -19,9 +15,7 @@ using Syncfusion.XForms.PopupLayout;
 using System.Threading.Tasks;
 using System.ComponentModel;
 using Syncfusion.XForms.Buttons;
-using JalleNex.Portable.FilterFunctions;
 using JalleNex.Portable.Views.Orcamento;
-using JalleNex.Portable.Views.VendaPecas;
 
 namespace JalleNex.Portable.ViewModels.OrdemServico
 {

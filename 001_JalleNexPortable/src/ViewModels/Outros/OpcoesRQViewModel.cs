@@ -69,7 +69,7 @@ namespace JalleNex.Portable.ViewModels.Outros
            {
                // Each command first checks the user's permission group, then returns if its target
                // page is already on the modal stack so repeated taps do not open it twice.
-               if (!App.Dadosusuario.grupoPermissoes.Contains("CriarSolicitacaoServico")) { Util.RetornaMsg("Sem permissão de acesso.", (int)MessageDuration.Short, (int)MessagePosition.Bottom); return; }
+               if (!App.Dadosusuario.grupoPermissoes.Contains("CriarSolicitacaoServico")) { Util.RetornaMsg("Sem permissão de acesso.", 2); return; }
                if (Application.Current.MainPage.Navigation.ModalStack.Any(p => p.GetType() == typeof(FormSolicitacaoPage))) return;
 
                // The qr flag marks the request as started from a scan before the form receives
@@ -83,7 +83,7 @@ namespace JalleNex.Portable.ViewModels.Outros
         public ICommand OSCommand =>
            new Xamarin.Forms.Command(() =>
            {
-               if (!App.Dadosusuario.grupoPermissoes.Contains("CriarOS")) { Util.RetornaMsg("Sem permissão de acesso.", (int)MessageDuration.Short, (int)MessagePosition.Bottom); return; }
+               if (!App.Dadosusuario.grupoPermissoes.Contains("CriarOS")) { Util.RetornaMsg("Sem permissão de acesso.", 2); return; }
                if (Application.Current.MainPage.Navigation.ModalStack.Any(p => p.GetType() == typeof(FormOrdemServicoPage))) return;
 
                Item.qr = true;
@@ -94,7 +94,7 @@ namespace JalleNex.Portable.ViewModels.Outros
         public ICommand LancamentoOSCommand =>
            new Xamarin.Forms.Command(() =>
            {
-               if (!App.Dadosusuario.grupoPermissoes.Contains("LancamentoOS")) { Util.RetornaMsg("Sem permissão de acesso.", (int)MessageDuration.Short, (int)MessagePosition.Bottom); return; }
+               if (!App.Dadosusuario.grupoPermissoes.Contains("LancamentoOS")) { Util.RetornaMsg("Sem permissão de acesso.", 2); return; }
                if (Application.Current.MainPage.Navigation.ModalStack.Any(p => p.GetType() == typeof(Views.Outros.FormFiltraOSQRCode))) return;
 
                // Start and end dates both default to now for the logging filter.
@@ -107,7 +107,7 @@ namespace JalleNex.Portable.ViewModels.Outros
         public ICommand LancamentoCtdCommand =>
            new Xamarin.Forms.Command(() =>
            {
-               if (!App.Dadosusuario.grupoPermissoes.Contains("ContadoresOS")) { Util.RetornaMsg("Sem permissão de acesso.", (int)MessageDuration.Short, (int)MessagePosition.Bottom); return; }
+               if (!App.Dadosusuario.grupoPermissoes.Contains("ContadoresOS")) { Util.RetornaMsg("Sem permissão de acesso.", 2); return; }
                if (Application.Current.MainPage.Navigation.ModalStack.Any(p => p.GetType() == typeof(ListaContadoresOS))) return;
 
                // Counters need the structure type and id, so Item must have been loaded with
@@ -127,8 +127,8 @@ namespace JalleNex.Portable.ViewModels.Outros
             {
                 // The technical sheet PDF is produced by the server, so this command needs a
                 // connection even when the user works offline.
-                if (!Plugin.Connectivity.CrossConnectivity.Current.IsConnected) { Util.RetornaMsg(App.MsgDispositivoOffline, (int)MessageDuration.Short, (int)MessagePosition.Bottom); IsBusy = false; return; }
-                if (!App.Dadosusuario.grupoPermissoes.Contains("ImprmirFichaTecnica")) { Util.RetornaMsg("Sem permissão de acesso.", (int)MessageDuration.Short, (int)MessagePosition.Bottom); return; }
+                if (!Plugin.Connectivity.CrossConnectivity.Current.IsConnected) { Util.RetornaMsg(App.MsgDispositivoOffline, 2); IsBusy = false; return; }
+                if (!App.Dadosusuario.grupoPermissoes.Contains("ImprmirFichaTecnica")) { Util.RetornaMsg("Sem permissão de acesso.", 2); return; }
                 if (Application.Current.MainPage.Navigation.ModalStack.Any(p => p.GetType() == typeof(Views.Outros.PDFViewer))) return;
 
                 // The query carries the structure id and type together with the user's company,
@@ -142,7 +142,7 @@ namespace JalleNex.Portable.ViewModels.Outros
             {
                 // Attached files are listed from the server, so a connection is required here as
                 // well.
-                if (!Plugin.Connectivity.CrossConnectivity.Current.IsConnected) { Util.RetornaMsg(App.MsgDispositivoOffline, (int)MessageDuration.Short, (int)MessagePosition.Bottom); IsBusy = false; return; }
+                if (!Plugin.Connectivity.CrossConnectivity.Current.IsConnected) { Util.RetornaMsg(App.MsgDispositivoOffline, 2); IsBusy = false; return; }
                 if (Application.Current.MainPage.Navigation.ModalStack.Any(p => p.GetType() == typeof(ListaArquivos))) return;
 
                 Request req = new Request();
@@ -170,7 +170,7 @@ namespace JalleNex.Portable.ViewModels.Outros
             {
                 // Online users need a connection to reach the server; offline users read the local
                 // database and skip this check.
-                if (!App.Dadosusuario.offline && !Plugin.Connectivity.CrossConnectivity.Current.IsConnected) { Util.RetornaMsg(App.MsgDispositivoOffline, (int)MessageDuration.Short, (int)MessagePosition.Bottom); IsBusy = false; return; }
+                if (!App.Dadosusuario.offline && !Plugin.Connectivity.CrossConnectivity.Current.IsConnected) { Util.RetornaMsg(App.MsgDispositivoOffline, 2); IsBusy = false; return; }
 
                 if (App.Dadosusuario.offline)
                 {
@@ -219,7 +219,7 @@ namespace JalleNex.Portable.ViewModels.Outros
                         // The modal is popped without awaiting and the message is shown right
                         // after, so the user sees it on the page below.
                         Application.Current.MainPage.Navigation.PopModalAsync();
-                        Util.RetornaMsg("Item não encontrado.", (int)MessageDuration.Short, (int)MessagePosition.Bottom);
+                        Util.RetornaMsg("Item não encontrado.", 2);
                     }
                 }
                 else
@@ -248,14 +248,14 @@ namespace JalleNex.Portable.ViewModels.Outros
                     else
                     {
                         Application.Current.MainPage.Navigation.PopModalAsync();
-                        Util.RetornaMsg("Item não encontrado.", (int)MessageDuration.Short, (int)MessagePosition.Bottom);
+                        Util.RetornaMsg("Item não encontrado.", 2);
                     }
                 }
             }
             catch (Exception ex)
             {
                 IsBusy = false;
-                Util.RetornaMsg($"Erro: {ex.Message}", (int)MessageDuration.Long, (int)MessagePosition.Bottom);
+                Util.RetornaMsg($"Erro: {ex.Message}", 3, 5);
             }
             finally
             {

@@ -2,7 +2,6 @@ using Plugin.Connectivity;
 using JalleNex.Portable.Controls;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.Views;
-using JalleNex.Portable.Views.CheckList;
 using JalleNex.Portable.Views.Outros;
 using JalleNex.Portable.Views.Ticket;
 using Syncfusion.XForms.Buttons;

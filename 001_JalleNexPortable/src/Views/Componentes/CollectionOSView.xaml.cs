@@ -1,9 +1,5 @@
-using ModelCore.Util;
-using JalleNex.Portable.Classes;
 using JalleNex.Portable.Models;
-using JalleNex.Portable.Util;
 using JalleNex.Portable.ViewModels;
-using JalleNex.Portable.Views.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -9,6 +9,11 @@ namespace JalleNex.Portable.Views.Home {
         /// observable by callers.
         /// </summary>
         protected override async void OnAppearing() {
+            base.OnAppearing();
+
+            if (!IsVisible)
+                return;
+
             var viewModel = BindingContext as HomeViewModel;
             // Offline status refreshes only while the view model's inicio flag is still false.
             if (!viewModel.inicio) {

@@ -1,4 +1,3 @@
-using JalleNex.ViewModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -12,17 +11,6 @@ namespace JalleNex.Portable.Views.Home
         {
             // Named controls from the XAML exist only after this call.
             InitializeComponent();
-        }
-
-        /// <summary>
-        /// Runs on every appearance.
-        /// </summary>
-        protected async override void OnAppearing()
-        {
-            base.OnAppearing();
-
-            if (!IsVisible)
-                return;
         }
     }
 }

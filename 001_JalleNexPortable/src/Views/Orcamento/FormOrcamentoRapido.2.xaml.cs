@@ -459,6 +459,133 @@ namespace JalleNex.Portable.Views.Orcamento
             return layout;
         }
 
+        private Color CorRecurso(string chave)
+        {
+            // A key found in the page's own resources takes priority over the application-wide
+            // one. If neither defines the key, the indexer throws, and a value that is not a Color
+            // fails the cast.
+            if (Resources != null && Resources.TryGetValue(chave, out var valor))
+                return (Color)valor;
+            return (Color)Application.Current.Resources[chave];
+        }
+
+        /// <summary>
+        /// Builds one row of the Produtos/Serviços list (an ItensOrcamentoDTO item).
+        /// </summary>
+        private View CarregaTemplateItem()
+        {
+            // The delete and edit buttons bind to commands on the page's BindingContext (the
+            // form's view model), not on the item's. The page is built in code, so it is the
+            // binding source itself.
+            var formulario = this;
+            var tamanhoMicro = Device.GetNamedSize(NamedSize.Micro, typeof(Label));
+            var tamanhoSmall = Device.GetNamedSize(NamedSize.Small, typeof(Label));
+
+            var custo = new Label { FontSize = tamanhoMicro, TextColor = CorRecurso("AzulColor") };
+            // {0:C} formats with the current culture's currency symbol and decimals.
+            custo.SetBinding(Label.TextProperty, new Binding("Valor", stringFormat: "Custo: {0:C}"));
+
+            var separador1 = new Label { Text = " | ", FontSize = tamanhoMicro, TextColor = CorRecurso("AzulColor") };
+
+            var quantidade = new Label { FontSize = tamanhoMicro, TextColor = CorRecurso("AzulColor") };
+            quantidade.SetBinding(Label.TextProperty, new Binding("Quantidade", stringFormat: "Quant: {0}"));
+
+            var separador2 = new Label { Text = " | ", FontSize = tamanhoMicro, TextColor = CorRecurso("AzulColor") };
+
+            var total = new Label { FontAttributes = FontAttributes.Bold, FontSize = tamanhoMicro, TextColor = CorRecurso("AzulColor") };
+            // ValorTotal is read from the item as bound. It is not computed from Valor and
+            // Quantidade here.
+            total.SetBinding(Label.TextProperty, new Binding("ValorTotal", stringFormat: "Total: {0:C}"));
+
+            var valores = new StackLayout
+            {
+                Orientation = StackOrientation.Horizontal,
+                HorizontalOptions = LayoutOptions.StartAndExpand,
+                Children = { custo, separador1, quantidade, separador2, total }
+            };
+
+            var produtoServico = new Label
+            {
+                LineBreakMode = LineBreakMode.TailTruncation,
+                FontSize = tamanhoSmall,
+                FontAttributes = FontAttributes.Bold
+            };
+            produtoServico.SetBinding(Label.TextProperty, new Binding("ProdutoServico"));
+
+            var detalhes = new Label
+            {
+                LineBreakMode = LineBreakMode.TailTruncation,
+                FontSize = tamanhoSmall,
+                TextColor = Color.Gray
+            };
+            detalhes.SetBinding(Label.TextProperty, new Binding("Detalhes"));
+
+            var informacoes = new StackLayout
+            {
+                Orientation = StackOrientation.Vertical,
+                HorizontalOptions = LayoutOptions.FillAndExpand,
+                Children = { valores, produtoServico, detalhes }
+            };
+
+            var deletar = new ImageButton
+            {
+                Margin = new Thickness(0, 0, 5, 0),
+                BackgroundColor = Color.Transparent,
+                Source = new FontImageSource
+                {
+                    Size = 20,
+                    FontFamily = "FontAwesomeRegular",
+                    Color = CorRecurso("VermelhoColor"),
+                    Glyph = "\uF1F8"
+                }
+            };
+            deletar.SetBinding(ImageButton.CommandProperty, new Binding("BindingContext.DeleteMatServCommand", source: formulario));
+            // "." passes the row's own item as the command parameter, so the command knows
+            // which line to delete.
+            deletar.SetBinding(ImageButton.CommandParameterProperty, new Binding("."));
+
+            var editar = new ImageButton
+            {
+                Margin = new Thickness(0, 0, 10, 0),
+                BackgroundColor = Color.Transparent,
+                Source = new FontImageSource
+                {
+                    Size = 20,
+                    FontFamily = "FontAwesomeRegular",
+                    Color = CorRecurso("AzulClaroColor"),
+                    Glyph = "\uF304"
+                }
+            };
+            editar.SetBinding(ImageButton.CommandProperty, new Binding("BindingContext.EditarMatServCommand", source: formulario));
+            // Edit receives the same row item as delete does.
+            editar.SetBinding(ImageButton.CommandParameterProperty, new Binding("."));
+
+            var linha = new StackLayout
+            {
+                Orientation = StackOrientation.Horizontal,
+                VerticalOptions = LayoutOptions.Center,
+                HorizontalOptions = LayoutOptions.FillAndExpand,
+                Children = { informacoes, deletar, editar }
+            };
+
+            var quadro = new Frame
+            {
+                Padding = new Thickness(5),
+                CornerRadius = 8,
+                HasShadow = false,
+                BorderColor = Color.LightGray,
+                Content = linha
+            };
+
+            // The outer StackLayout adds the vertical spacing between cards. A margin placed
+            // on the Frame itself would not give the same gap in every list cell.
+            return new StackLayout
+            {
+                Margin = new Thickness(0, 5, 0, 10),
+                Children = { quadro }
+            };
+        }
+
         /// <summary>
         /// Throws KeyNotFoundException when the key is missing from the application resources, and
         /// InvalidCastException when the stored type isn't T.

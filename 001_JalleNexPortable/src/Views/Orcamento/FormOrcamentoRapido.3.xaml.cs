@@ -1,8 +1,8 @@
 using System;
 using System.Threading.Tasks;
-using JalleNex.Portable.Controllers;
 using JalleNex.Portable.Helpers;
 using JalleNex.Portable.Models;
+using JalleNex.Portable.Models.DTO.Vendas;
 using JalleNex.Portable.ViewModels.Orcamento;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -10,9 +10,20 @@ using Xamarin.Forms.Xaml;
 
 namespace JalleNex.Portable.Views.Orcamento
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FormOrcamentoRapido : ContentPage
     {
+
+        /// <summary>
+        /// Set once by the constructor; OnAppearing hands it to FormOrcamentoViewModel.
+        /// </summary>
+        private OrcamentoDTO _selectItem;
+
+        public FormOrcamentoRapido(OrcamentoDTO selectItem)
+        {
+            InitializeComponent();
+            _selectItem = selectItem;
+        }
+
         protected override async void OnAppearing()
         {
             base.OnAppearing();

@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using Plugin.Connectivity;
-using JalleNex.Portable.Enums.AppEnums;
-using JalleNex.Portable.Models.Contantes;
 using JalleNex.Portable.Models.DTO.Vendas;
-using JalleNex.Portable.Services.Gerenciadores;
-using JalleNex.Portable.Views.Produtos;
-using JalleNex.Portable.Views.Protocolo;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

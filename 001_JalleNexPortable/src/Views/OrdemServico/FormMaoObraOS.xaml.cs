@@ -1,6 +1,5 @@
 using JalleNex.Portable.Models;
 using JalleNex.Portable.ViewModels.OrdemServico;
-using JalleNex.Portable.ViewModels.Utils;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,3 @@
-using JalleNex.Portable.Converters;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.ViewModels.OrdemServico;
 using Xamarin.CommunityToolkit.ObjectModel;

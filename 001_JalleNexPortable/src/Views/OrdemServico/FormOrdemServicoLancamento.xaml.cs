@@ -1,11 +1,7 @@
 using NetCore.JalleNex_Forms.AppLib.Converters;
 using NetCore.JalleNex_Forms.AppLib.LibraryViewModels;
 using NetCore.JalleNex_Forms.Mobile.Platform;
-using JalleNex.Portable.Classes.Autenticacao;
-using JalleNex.Portable.Classes.Native;
-using JalleNex.Portable.Helpers.Enumerator;
 using JalleNex.Portable.Models;
-using JalleNex.Portable.ViewModels.Controle;
 using JalleNex.Portable.ViewModels.OrdemServico;
 using JalleNex.Portable.ViewModels.Outros;
 using Xamarin.CommunityToolkit.Extensions;
@@ -13,16 +9,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
 using JalleNex.Portable.Services;
-using JalleNex.Portable.ViewModels.Controle.EtapaOF;
-using JalleNex.Portable.Controller.Sistema;
-using JalleNex.Portable.Classes.Native.CustomComponents.Views.PopupPage;
-using JalleNex.Portable.Classes.Native.CustomComponents.Inputs;
 using Xamarin.CommunityToolkit.UI.Views.Options;
 
-using JalleNex.Portable.ViewModels.Outros.GestureFile;
-using JalleNex.Portable.Helpers.Escalonar;
-using AM.Escalonar.AndroidJob;
-using JalleNex.Portable.Commands.ConexaoRepositorios;
 
 namespace JalleNex.Portable.Views.OrdemServico
 {

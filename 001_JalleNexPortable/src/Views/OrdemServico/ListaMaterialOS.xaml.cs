@@ -1,5 +1,4 @@
 using JalleNex.Portable.Models;
-using JalleNex.Portable.Servicos;
 using JalleNex.Portable.ViewModels.OrdemServico;
 using System;
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using JalleNex.Portable.Models;
-using JalleNex.Portable.ViewModels.Formularios;
 using JalleNex.Portable.ViewModels.OrdemServico;
 using System;
 using Xamarin.Forms;

@@ -6,7 +6,6 @@ namespace JalleNex.Portable.Views.Outros
     using Xamarin.Forms.Xaml;
     using SignaturePad.Forms;
     using Syncfusion.XForms.Buttons;
-    using JalleNex.Portable.Model;
     using JalleNex.Portable.ViewModels.Outros;
 
 

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ObsaBex.Services.WebService.AtendimentoService))]
 namespace ObsaBex.Services.WebService
 {
     /// <summary>

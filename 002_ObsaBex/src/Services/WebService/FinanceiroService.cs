@@ -8,6 +8,7 @@ using JalleNex.Portable.Interfaces.WebService;
 using ObsaBex.Services.WebService;
 using JalleNex.Portable.Models;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ObsaBex.Services.WebService.FinanceiroService))]
 namespace ObsaBex.Services.WebService
 {
     /// <summary>

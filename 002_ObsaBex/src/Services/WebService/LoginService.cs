@@ -6,9 +6,9 @@ using System.Threading.Tasks;
 using JalleNex.Portable.Interfaces.WebService;
 using JalleNex.Portable.Helpers;
 using JalleNex.Portable.Models;
-using Xamarin.Forms.PlatformConfiguration.XboxConfiguration;
 using ObsaBex.LoginWS;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ObsaBex.Services.WebService.Loginservice))]
 namespace ObsaBex.Services.WebService
 {
     /// <summary>

@@ -3,14 +3,14 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
-using JalleNex.Portable.App;
+using static JalleNex.Portable.App;
 using JalleNex.Portable.Controls;
 using JalleNex.Portable.Helpers;
 using JalleNex.Portable.Interfaces.WebService;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.ViewModels.OrdemServico;
 
-
+[assembly: Xamarin.Forms.Dependency(typeof(ObsaBex.Services.WebService.OrdemServicoService))]
 namespace ObsaBex.Services.WebService
 {
     /// <summary>

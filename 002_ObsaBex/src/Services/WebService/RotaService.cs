@@ -5,17 +5,14 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
-using JalleNex.Portable.App;
+using static JalleNex.Portable.App;
 using JalleNex.Portable.Helpers;
 using ObsaBex.RotasWS;
 using static ObsaBex.RotasWS.Rotas;
-using JalleNex.Portable.Exceptions;
 using Newtonsoft.Json;
-using static ObsaBex.RotasWS.UsuarioService;
-using ObsaBex.ToolBarBusinessLogic;
 using ObsaBex.Services.WebService;
-using JalleNex.Portable.Interfaces.Dao;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ObsaBex.Services.WebService.RotaService))]
 namespace ObsaBex.Services.WebService
 {
     /// <summary>

@@ -6,6 +6,7 @@ using JalleNex.Portable.Interfaces.WebService;
 using JalleNex.Portable.Models;
 using ObsaBex.VendasWS;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ObsaBex.Services.WebService.VendaService))]
 namespace ObsaBex.Services.WebService
 {
     public class VendaService : IVendaService

@@ -1,15 +1,11 @@
 namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral
 {
     using Syncfusion.XForms.PopupLayout;
-    using JalleNex.Portable.Views.Cadastro.EstruturaGeral;
     using JalleNex.Portable.Controls;
-    using JalleNex.Portable.Helper.Api;
-    using JalleNex.Portable.Helper.Multiidiomas;
     using JalleNex.Portable.Models;
     using JalleNex.Portable.Models.Api;
     using JalleNex.Portable.Services;
     using JalleNex.Portable.ViewModels.Base;
-    using JalleNex.Portable.Views.Cadastro.Campos;
     using JalleNex.Portable.Views.OrdemServico;
     using System;
     using System.Collections.Generic;

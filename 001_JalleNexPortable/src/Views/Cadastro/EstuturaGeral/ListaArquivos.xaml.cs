@@ -1,12 +1,8 @@
 using Newtonsoft.Json;
-using JalleNex.Portable.Commun;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.Models.Api;
-using JalleNex.Portable.Service;
 using JalleNex.Portable.ViewModels;
 using JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral;
-using JalleNex.Portable.ViewModels.UsuarioApp;
-using JalleNex.Portable.ViewModels.WIN;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -166,7 +166,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Componente
                 // fetched as a hint for the label; an existing component just shows "Tag".
                 if(Componente.IdComponentes == null || Componente.IdComponentes == 0 ) 
                 {
-                    var response = await new ApiService<ComponenteDTO>("/v1/componente/Last").GetByIdAsync();
+                    var response = await new ApiService<ComponenteDTO>("/v1/componente/Last").GetByIdAsync(null);
                     // A null Data only drops the hint, so a missing previous component still
                     // leaves a plain "Tag" label.
                     TextTag = (response.Data != null) ? "Tag (Última TAG Utilizada: " + response.Data.CodigoComponentes + ")" : "Tag";
@@ -216,7 +216,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Componente
             catch (Exception ex)
             {
                 this.IsBusy = false;
-                Util.RetornaMsg("Erro: " + ex.Message);
+                Util.RetornaMsg("Erro: " + ex.Message, 3);
             }
             finally
             {
@@ -303,7 +303,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Componente
             {
                 // An exception also clears ShowIcon, so the user can try saving again.
                 ShowIcon = false;
-                Util.RetornaMsg("Erro: " + ex.Message);
+                Util.RetornaMsg("Erro: " + ex.Message, 3);
             }
 
         }

@@ -1,7 +1,6 @@
 using JalleNex.Portable.Models.Api;
 using JalleNex.Portable.Models.DTO.EstruturaGeral;
 using JalleNex.Portable.Views.Cadastro.EstuturaGeral;
-using JalleNex.Portable.Ferramentas;
 using JalleNex.Portable.ViewModels.Base;
 using System.Windows.Input;
 using Xamarin.Forms;

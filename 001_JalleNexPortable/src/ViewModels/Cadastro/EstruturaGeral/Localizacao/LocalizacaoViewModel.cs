@@ -5,17 +5,8 @@ using JalleNex.Portable.Models.Api;
 using JalleNex.Portable.Models.DTO.EstruturaGeral;
 using JalleNex.Portable.Services;
 using JalleNex.Portable.ViewModels.Base;
-using JalleNex.Portable.ViewModels.Cadastro.Ativo;
-using JalleNex.Portable.ViewModels.Cadastro.Operacao;
-using JalleNex.Portable.ViewModels.Cadastro.Operacao.InspecaoTarefa.Anexo;
 using JalleNex.Portable.ViewModels.Cadastro.Parametros.Cliente;
-using JalleNex.Portable.ViewModels.PlanoMestre;
 using JalleNex.Portable.Views;
-using JalleNex.Portable.Views.Cadastro.Ativo;
-using JalleNex.Portable.Views.Cadastro.Operacao.FormInspecao.ComponenteTarefa;
-using JalleNex.Portable.Views.Cadastro.Operacao.FormInspecao.Determinacao;
-using JalleNex.Portable.Views.Cadastro.Operacao.FormInspecao.FormInspecao;
-using JalleNex.Portable.Views.Cadastro.Operacao.InspecaoTarefa.Anexo;
 using JalleNex.Portable.Views.Cadastro.Parametros.Cliente;
 using System;
 using System.Linq;
@@ -168,7 +159,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Localizacao
                 if (Localizacao.IdLocalizacao == 0)
                 {
                     var localizacao = new ApiService<LocalizacaoDTO>("/v1/localizacao/Last");
-                    var responseLast = await localizacao.GetByIdAsync();
+                    var responseLast = await localizacao.GetByIdAsync(null);
                     TextTag = responseLast.Data != null ? "Tag (Última TAG Utilizada: " + responseLast.Data.TagLocalizacao + ")" : "Tag";
                 }
                 else
@@ -188,7 +179,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Localizacao
             catch (Exception e)
             {
                 IsBusy = false;
-                Util.RetornaMsg("Erro: " + e.Message);
+                Util.RetornaMsg("Erro: " + e.Message, 3);
             }
             finally { IsBusy = false; }
         }
@@ -259,7 +250,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Localizacao
             catch (Exception e)
             {
                 ShowIcon = false;
-                Util.RetornaMsg("Erro: " + e.Message);
+                Util.RetornaMsg("Erro: " + e.Message, 3);
             }
         }
 
@@ -288,7 +279,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Localizacao
             }
             catch (Exception e)
             {
-                Util.RetornaMsg("Erro: " + e.Message);
+                Util.RetornaMsg("Erro: " + e.Message, 3);
             }
         }
     }

@@ -6,10 +6,8 @@ using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using JalleNex.Portable.Controls;
-using JalleNex.Portable.Controls.Themes;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.Models.Api;
-using JalleNex.Portable.Models.DTO.Cadastro.OrdemManutencao;
 using JalleNex.Portable.Models.DTO.EstruturaGeral;
 using JalleNex.Portable.Models.DTO.Parametros;
 using JalleNex.Portable.Services;
@@ -216,7 +214,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Objeto
                 {
                     // The latest tag is fetched only when creating an object, so the user can pick
                     // the next one in sequence. When editing, the label stays plain "Tag".
-                    var AtualObjeto = await new ApiService<ObjetoDTO>("/v1/objeto/Last").GetByIdAsync();
+                    var AtualObjeto = await new ApiService<ObjetoDTO>("/v1/objeto/Last").GetByIdAsync(null);
                     this.TextTag = AtualObjeto.Data != null ? "Tag (Última TAG Utilizada: " + AtualObjeto.Data.TagObjetoManutencao + ")" : "Tag";
                 }
                 else

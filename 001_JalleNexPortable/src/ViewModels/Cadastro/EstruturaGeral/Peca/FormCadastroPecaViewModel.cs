@@ -3,7 +3,6 @@ using JalleNex.Portable.Controls;
 using JalleNex.Portable.Models.Api;
 using JalleNex.Portable.Models.DTO.EstruturaGeral;
 using JalleNex.Portable.ViewModels.Base;
-using JalleNex.Portable.Views.Cadastro.EstruturaGeral.ListBase;
 using JalleNex.Portable.Views.Cadastro.EstuturaGeral;
 using JalleNex.Portable.Views.Cadastro.EstuturaGeral.Peca;
 using Xamarin.Forms;

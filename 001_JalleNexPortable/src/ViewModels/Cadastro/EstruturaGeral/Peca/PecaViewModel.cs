@@ -7,7 +7,6 @@ using JalleNex.Portable.Models.Api;
 using JalleNex.Portable.Models.DTO.EstruturaGeral;
 using JalleNex.Portable.Services;
 using JalleNex.Portable.ViewModels.Base;
-using JalleNex.Portable.Views.Cadastro.EstruturaGeral.ListBase;
 using Xamarin.Forms;
 
 namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Peca
@@ -88,7 +87,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Peca
                 if (Peca.IdPecas == 0)
                 { 
                     var service = new ApiService<PecaDTO>("/v1/peca/Last");
-                    var resultApi = await service.GetByIdAsync();
+                    var resultApi = await service.GetByIdAsync(null);
 
                     if(resultApi.Data != null)
                         TextTag = "Tag (Última TAG Utilizada: " + resultApi.Data.TagPecas +")";

@@ -245,7 +245,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.Cliente
                 // hint for the user.
                 if (Cliente.IdClientes == 0)
                 {
-                    var req = await new ApiService<ClienteDTO>("/v1/cliente/Last").GetByIdAsync();
+                    var req = await new ApiService<ClienteDTO>("/v1/cliente/Last").GetByIdAsync(null);
                     // When the service returns no data the label falls back to "Tag", the same
                     // text used when editing.
                     TextCodigo = req.Data != null ? $"Código (Último Código Utilizado: {req.Data.CodCliente})" : "Tag";

@@ -5,7 +5,6 @@ using System.Windows.Input;
 using JalleNex.Portable.Models.DTO.Parametros;
 using Xamarin.Forms;
 using System.Threading.Tasks;
-using JalleNex.Portable.Views.Cadastro.Faturamento.Vendas.Pedidos;
 using JalleNex.Portable.Controls;
 using JalleNex.Portable.Services;
 using JalleNex.Portable.ViewModels;

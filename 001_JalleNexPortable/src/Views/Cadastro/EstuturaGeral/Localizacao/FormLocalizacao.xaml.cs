@@ -2,7 +2,6 @@ using JalleNex.Portable.Models.DTO.EstruturaGeral;
 using JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Localizacao;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using JalleNex.Portable.Views.Cadastro.EstuturaGeral.ListaEstruturaGeral;
 using JalleNex.Portable.Helpers;
 using JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral;
 using JalleNex.Portable.Services;

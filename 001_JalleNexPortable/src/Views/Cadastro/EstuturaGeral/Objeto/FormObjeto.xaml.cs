@@ -1,12 +1,8 @@
 using JalleNex.Portable.Models.DTO.EstruturaGeral;
-using JalleNex.Portable.Models.UsuarioPapel;
 using JalleNex.Portable.ViewModels;
 using JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral;
-using JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Familia;
 using JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Objeto;
-using JalleNex.Portable.Views.Cadastro.EstuturaGeral.Objetos;
 using JalleNex.Portable.Views.Componentes;
-using JalleNex.Portable.Views.Cronograma;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

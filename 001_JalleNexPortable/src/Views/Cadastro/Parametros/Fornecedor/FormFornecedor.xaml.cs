@@ -1,6 +1,4 @@
 using JalleNex.Portable.Models.DTO.Parametros;
-using JalleNex.Portable.Repository.Interface;
-using JalleNex.Portable.Services.Injector;
 using JalleNex.Portable.ViewModels.Cadastro.Parametros.Fornecedor;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

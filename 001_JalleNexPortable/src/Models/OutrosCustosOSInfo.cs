@@ -1,0 +1,28 @@
+using SQLite;
+using System;
+
+namespace JalleNex.Portable.Models
+{
+    /// <summary>
+    /// One "other cost" row of a service order, stored locally.
+    /// </summary>
+    public class OutrosCustosOSInfo
+    {
+        [PrimaryKey, AutoIncrement]
+        public int ID { get; set; }
+
+        public int id_tempo_outros_custos { get; set; }
+
+        public int id_ordem_servico_tempo_outros_custos { get; set; }
+
+        public double custo_tempo_outros_custos { get; set; }
+
+        public string descricao_tempo_outros_custos { get; set; }
+
+        public double quantidade { get; set; }
+
+        public double custo_total_tempo_outros_custos { get; set; }
+
+        public double custo_tempo_outros_custos_unitario { get; set; }
+    }
+}
