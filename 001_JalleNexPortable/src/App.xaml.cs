@@ -179,6 +179,8 @@ namespace JalleNex.Portable
                 System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = culture;
                 
                 CredentialsService = new CredentialsService();
+
+                MainPage = new NavigationPage(new Views.Home.LoginPage());
             }
             catch (Exception)
             {
@@ -191,6 +193,43 @@ namespace JalleNex.Portable
         #region Override Methods
         protected async override void OnStart()
         {
+            // Sessão guardada: entra direto, sem precisar de rede (modo offline)
+            var dados = await CredentialsService.DoCredentialsExist();
+            if (dados != null)
+            {
+                await IniciarSessao(dados);
+            }
+        }
+
+        /// <summary>
+        /// Passos depois do login (ou da sessão guardada): serviços, SignalR, Home e envio da localização.
+        /// </summary>
+        public async Task IniciarSessao(LoginInfo dados)
+        {
+            Dadosusuario = dados;
+
+            RegistraPendencias();
+
+            StartSignalR();
+
+            AjustarStackTitleParaAndroidNovo();
+
+            MainPage = new Views.Home.HomeInicio();
+
+            await Task.Delay(200);
+
+            await StartLocationUpdates();
+        }
+
+        /// <summary>
+        /// Fim da sessão (sair, sessão encerrada): para o envio da localização e o SignalR do usuário.
+        /// </summary>
+        public void EncerrarSessao()
+        {
+            _locationTimer?.Dispose();
+            _locationTimer = null;
+            SignalHubService?.DisconnectAsync();
+            SignalHubService = null;
         }
 
         protected override void OnSleep()
@@ -222,12 +261,15 @@ namespace JalleNex.Portable
 
         public void StartSignalR()
         {
+            // Uma conexão por sessão: a anterior (outra empresa, outro login) é encerrada
+            SignalHubService?.DisconnectAsync();
             SignalHubService = new SignalHubService();
         }
 
         public async Task<bool> StartLocationUpdates()
         {
             int intervaloEnvio = 2;
+            _locationTimer?.Dispose();
             //Verifica se tem liberação do gps
             var permission = await Permissions.CheckStatusAsync<Permissions.LocationWhenInUse>();
             if (permission != PermissionStatus.Granted)
@@ -343,7 +385,7 @@ namespace JalleNex.Portable
 
                 RegisterLocalDatabaseServices();
 
-                DependencyService.Register<ILocationService>();
+                DependencyService.Register<ILocationService, LocationService>();
             }
             catch (Exception)
             {
@@ -404,6 +446,7 @@ namespace JalleNex.Portable
                 RegisterLocalDatabaseService<ContadorInfo>(databasePath);
 
                 RegisterLocalDatabaseService<ItensOrcamentoRapidoInfo>(databasePath);
+                RegisterLocalDatabaseService<OrcamentoRapidoInfo>(databasePath);
 
                 RegisterLocalDatabaseService<AcessoApi>(databasePath);
             }
@@ -420,12 +463,10 @@ namespace JalleNex.Portable
 
         private void RegisterRemoteDatabaseServices()
         {
-            DependencyService.Register<ILoginService>();
-            DependencyService.Register<IOrdemServicoService>();
-            DependencyService.Register<IRotaService>();
-            DependencyService.Register<IVendaService>();
-            DependencyService.Register<IFinanceiroService>();
-            DependencyService.Register<IAtendimentoService>();
+            // Os serviços SOAP (ILoginService, IOrdemServicoService, IRotaService, IVendaService,
+            // IFinanceiroService, IAtendimentoService) são registrados pelas implementações do
+            // aparelho ([assembly: Dependency]); registrar a interface como implementação dela mesma
+            // faria o DependencyService tentar instanciar a interface.
         }
         #endregion
 

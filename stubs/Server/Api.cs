@@ -53,6 +53,8 @@ namespace Server
                     resposta = Token(query, corpo, out status);
                 else if (!TokenValido(req.Headers["Authorization"]))
                     resposta = Erro(status = 401, "Token ausente, inválido ou expirado.");
+                else if (partes.Length == 2 && partes[0].Equals("ordemservico", StringComparison.OrdinalIgnoreCase) && partes[1].Equals("fechar", StringComparison.OrdinalIgnoreCase))
+                    resposta = FecharOS(req.HttpMethod, corpo, out status);
                 else
                     resposta = Registros(req.HttpMethod, partes, query, corpo, out status);
             }
@@ -122,11 +124,39 @@ namespace Server
             catch (Exception ex) when (ex is FormatException || ex is JsonException || ex is ArgumentException) { return false; }
         }
 
+        // ---------- Closing OS (the file storage's close-with-signatures call) ----------
+
+        /// <summary>POST a Parametros: closes each OS of IdsOS (comma-separated) at DataFechamentoOS
+        /// (dd/MM/yyyy HH:mm), setting its activities still open to ExecutadoAtvidadeOS when that is not 0.</summary>
+        private object FecharOS(string metodo, string corpo, out int status)
+        {
+            status = 200;
+            if (metodo != "POST")
+                return Erro(status = 405, "Método não permitido.");
+            JObject p;
+            try { p = JObject.Parse(corpo ?? ""); } catch (JsonException) { return Erro(status = 400, "Corpo inválido."); }
+            var ids = ((string)p["IdsOS"] ?? "").Split(new[] { ',', ';', ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(x => int.TryParse(x, out int n) ? n : 0).Where(n => n > 0).Distinct().ToList();
+            if (ids.Count == 0)
+                return Erro(status = 400, "Nenhuma O.S informada.");
+            if (!DateTime.TryParseExact((string)p["DataFechamentoOS"], new[] { "dd/MM/yyyy HH:mm", "dd/MM/yyyy HH:mm:ss", "yyyy-MM-ddTHH:mm:ss" },
+                    System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out DateTime data))
+                return Erro(status = 400, "Data de fechamento inválida.");
+            int executado = (int?)p["ExecutadoAtvidadeOS"] ?? 0;
+            var s = new ServicoOrdemServico(dados);
+            var recusadas = ids.Where(id => !s.FecharOS(id, data, executado > 0 ? executado : (int?)null)).ToList();
+            return recusadas.Count == 0
+                ? Um(p, "O.S fechada(s) com sucesso.")
+                : Erro(status = 409, "O.S não encontrada(s) ou já fechada(s): " + string.Join(", ", recusadas));
+        }
+
         // ---------- Registers ----------
 
         private object Registros(string metodo, string[] partes, NameValueCollection query, string corpo, out int status)
         {
             status = 200;
+            if (partes.Length > 0 && ServicoVendas.Atende(partes[0]))
+                return new ServicoVendas(dados).Rest(metodo, partes, query, corpo, out status);
             if (partes.Length == 0 || !Ids.TryGetValue(partes[0], out string campoId))
                 return Erro(status = 404, "Rota não encontrada.");
             string tabela = partes[0].ToLowerInvariant();

@@ -1,5 +1,5 @@
 // Stand-in for the company's web portal: the pages the app opens (password recovery, the OS report and the structure
-// item's technical sheet as PDF).
+// item's technical sheet as PDF, and its QR label as PNG).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -42,6 +42,12 @@ namespace Server
                         if (ficha == null) { Servidor.Escreve(ctx.Response, 404, "text/plain", Encoding.UTF8.GetBytes("Item não encontrado")); return true; }
                         corpo = Pdf(ficha);
                         tipo = "application/pdf";
+                        break;
+                    case "/extruturageral/qrcode":
+                        // The label the portal prints for a structure item (tipo L/O/C/P, X for a client).
+                        if (FichaTecnica(Int(q["id"]), q["tipo"]) == null) { Servidor.Escreve(ctx.Response, 404, "text/plain", Encoding.UTF8.GetBytes("Item não encontrado")); return true; }
+                        corpo = ServicoOrdemServico.EtiquetaQR(req.Url.GetLeftPart(UriPartial.Authority), q["tipo"], Int(q["id"]));
+                        tipo = "image/png";
                         break;
                     default:
                         return false;

@@ -133,7 +133,8 @@ namespace Server
         }
 
         /// <summary>dados: JSON with id_atendimento, id_empresa, id_segmento, id_usuario and optionally the OS fields
-        /// (data_programa_ordem_servico, tipo_estrutura, id_estrutura, id_tipo_servico_ordem_servico, id_prioridade).</summary>
+        /// (data_programa_ordem_servico, data_previsao_final, tipo_estrutura, id_estrutura, id_tipo_servico_ordem_servico, id_prioridade,
+        /// id_grupo_atividade, ids_resp_app: the collaborator, observacao).</summary>
         public string GerarOSAtendimento(string dados)
         {
             JObject j;
@@ -152,6 +153,13 @@ namespace Server
                 tipo == "P" ? id : null, "O", null, a.id_atendimento, a.id_cliente, null, null, (DateTime?)j["data_previsao_final"], (int?)j["id_prioridade"], (int?)j["id_grupo_atividade"]);
             if (!int.TryParse(r, out int idOS))
                 return Resposta(false, r);
+            var resp = (int?)j["ids_resp_app"];
+            foreach (var f in this.dados.funcionarios.Where(f => f.idfuncionario == resp))
+                this.dados.maos_obra_os.Add(new ObsaBex.OrdemServicoWS.InfoMaoObraOS
+                {
+                    id_tempo_mao_de_obra = Dados.ProximoId(this.dados.maos_obra_os, m => m.id_tempo_mao_de_obra), id_ordem_servico_tempo_maodeobra = idOS,
+                    id_funcionario_tempo_mao_de_obra = f.idfuncionario, nome_colaborador = f.nome_funcionario, id_usuario = f.id_usuario, custo_hora_tempo_mao_de_obra = f.valor_hora,
+                });
             a.id_situacao = 2;
             return Resposta(true, "OS gerada com sucesso.", idOS);
         }

@@ -12,24 +12,39 @@ namespace Server
         public ServicoLogin(Dados dados) => this.dados = dados;
 
         /// <summary>
-        /// The password must match, the user must be active and within the expiry date, and have a segment; any
-        /// refusal answers null, which the app shows as a failed sign-in.
+        /// The password must match (else null: "Login ou senha incorretos"); then a disabled user, an expired one, one
+        /// without a segment or without permissions is refused with its code in erro ("UsuarioDesativado",
+        /// "dataexpirada", "naopossuisegmento", "sempermissao"). A sign-in ends the user's sessions open elsewhere.
         /// </summary>
         public InfoEmpresaUsuario Login_jallenex(string login, string senha)
         {
             var u = dados.usuarios.FirstOrDefault(x => string.Equals(x.login, login?.Trim(), StringComparison.OrdinalIgnoreCase));
-            if (u == null || senha == null || u.senha != senha || !PodeEntrar(u))
+            if (u == null || senha == null || u.senha != senha)
                 return null;
+            if (!u.ativo)
+                return Recusa(u, "UsuarioDesativado");
+            if (!PodeEntrar(u))
+                return Recusa(u, "dataexpirada");
             if (!u.acessos.Any(a => a.id_empresa == u.id_empresa_atual && a.segmentos.Contains(u.id_segmento_atual)))
             {
                 var a = u.acessos.FirstOrDefault(x => x.segmentos.Count > 0);
                 if (a == null)
-                    return null;
+                    return Recusa(u, "naopossuisegmento");
                 u.id_empresa_atual = a.id_empresa;
                 u.id_segmento_atual = a.segmentos[0];
             }
-            return Info(u, u.id_empresa_atual, u.id_segmento_atual);
+            var info = Info(u, u.id_empresa_atual, u.id_segmento_atual);
+            if (info == null)
+                return Recusa(u, "naopossuisegmento");
+            if (string.IsNullOrEmpty(info.grupoPermissoes))
+                return Recusa(u, "sempermissao");
+            info.erro = "ok";
+            HubMetodos.De(dados)?.EncerraSessoes(u.id_usuario);
+            return info;
         }
+
+        private static InfoEmpresaUsuario Recusa(Usuario u, string erro) =>
+            new InfoEmpresaUsuario { id_usuario = u.id_usuario, nome_usuario = u.nome_usuario, erro = erro };
 
         public InfoEmpresaUsuario AlteraEmpresaSegmento(int id_usuario, int id_empresa, int id_segmento)
         {
@@ -41,7 +56,10 @@ namespace Server
                 return null;
             u.id_empresa_atual = id_empresa;
             u.id_segmento_atual = id_segmento;
-            return Info(u, id_empresa, id_segmento);
+            var info = Info(u, id_empresa, id_segmento);
+            if (info != null)
+                info.erro = "ok";
+            return info;
         }
 
         public InfoEmpresaUsuario[] Empresas_usuarios(int id_usuario, int idEmpresa)
@@ -83,7 +101,10 @@ namespace Server
                 return "Informe a nova senha.";
             u.senha = SenhaNova;
             if (deslogar_tudo)
+            {
                 u.sessao++;
+                HubMetodos.De(dados)?.EncerraSessoes(u.id_usuario);
+            }
             return "Senha alterada com sucesso.";
         }
 

@@ -161,7 +161,8 @@ namespace Server
         {
             if (string.IsNullOrWhiteSpace(necessidade_ordem_servico))
                 return Erro("informe a necessidade.");
-            var o = NovaOS(id_empresa, id_segmento, id_usuario, string.IsNullOrEmpty(tipo) ? "O" : tipo, "M", usuario_solicitante_ordem_servico);
+            // tipo is the structure level (L/O/C/P/X) of the new OS, as in Salva_solicitacao; the app's new OS is corrective.
+            var o = NovaOS(id_empresa, id_segmento, id_usuario, "C", "M", usuario_solicitante_ordem_servico);
             o.data_solicitaca_ordem_servico = data_solicitaca_ordem_servico;
             o.data_programa_ordem_servico = data_programa_ordem_servico;
             o.necessidade_ordem_servico = necessidade_ordem_servico;
@@ -343,7 +344,8 @@ namespace Server
                 return c;
             }).ToArray();
 
-        /// <summary>Status 1 = OK, 2 = NOT OK, 0 = pending; no activity id sets every activity of the OS.</summary>
+        /// <summary>Status 1 = OK, 2 = pending, 3 = NOT OK (the app's Util.formataStatusAtividade); no activity id sets every activity of the OS.
+        /// The pending item for a NOT OK activity is offered and saved by the app itself (Salva_PendenciaOS).</summary>
         public string AlterarStatusAtividade(int id_empresa, int id_ordem_servico, int executado_atvidade_os, int? id_atividades, int id_usuario, bool salva_pendencia_os, string obs_atividades)
         {
             var lista = dados.atividades.Where(a => a.id_ordem_servico == id_ordem_servico && (id_atividades == null || id_atividades == 0 || a.id_atividades_ordem_servico == id_atividades)).ToList();
@@ -354,8 +356,6 @@ namespace Server
                 a.executado_atvidade_os = executado_atvidade_os;
                 if (obs_atividades != null)
                     a.obs_atividades = obs_atividades;
-                if (salva_pendencia_os && executado_atvidade_os == 2)
-                    Salva_PendenciaOS(id_empresa, id_ordem_servico, string.IsNullOrEmpty(obs_atividades) ? a.tarefa_verificar_atividades : obs_atividades, DateTime.Today.AddDays(7), false, id_usuario);
             }
             return Ok;
         }
@@ -505,6 +505,7 @@ namespace Server
             {
                 m0 = new InfoMaoObraOS { id_tempo_mao_de_obra = Dados.ProximoId(dados.maos_obra_os, m => m.id_tempo_mao_de_obra), id_ordem_servico_tempo_maodeobra = id_ordem_servico };
                 dados.maos_obra_os.Add(m0);
+                HubMetodos.OSAlocada(dados, f.id_usuario, OS(id_ordem_servico, 0));
             }
             m0.id_funcionario_tempo_mao_de_obra = f.idfuncionario;
             m0.nome_colaborador = f.nome_funcionario;
@@ -819,7 +820,80 @@ namespace Server
             string chave = barra >= 0 ? code.Substring(barra + 1) : code;
             if (dados.qrcodes.TryGetValue(code, out var p) || dados.qrcodes.TryGetValue(chave, out p))
                 return p;
-            return null;
+            // A label printed by the portal carries "t=tipo&i=id", encrypted (EtiquetaQR).
+            string claro;
+            try { claro = Decifra(code); }
+            catch (Exception ex) when (ex is FormatException || ex is System.Security.Cryptography.CryptographicException || ex is ArgumentException) { return null; }
+            var q = System.Web.HttpUtility.ParseQueryString(claro);
+            string tipo = q["t"];
+            int.TryParse(q["i"], out int id);
+            int? obj = null, comp = null, pec = null, loc = null;
+            if (tipo == "P") { pec = id; comp = (int?)dados.Peca(id)?["IdComponente"]; }
+            if (tipo == "C") comp = id;
+            if (comp != null) obj = (int?)dados.Componente(comp)?["ObjetoManutencaoIdObjetoManutencao"];
+            if (tipo == "O") obj = id;
+            if (obj != null) loc = (int?)dados.Objeto(obj)?["LocalizacaoIdLocalizacao"];
+            if (tipo == "L") loc = id;
+            var item = new InfoOrdemServico { id_local_ordem_servico = loc, id_objeto_ordem_servico = obj, id_componente_ordem_servico = comp, id_peca_ordem_servico = pec };
+            if (tipo == "X")
+                item.id_cliente = dados.Cliente(id) == null ? (int?)null : id;
+            else if (loc == null || dados.Localizacao(loc) == null)
+                return null;
+            else
+                item.id_cliente = dados.ClienteDaLocalizacao(loc);
+            if (item.id_cliente == null)
+                return null;
+            return new ParametroURL { id_cli = item.id_cliente, id_loc = loc ?? 0, id_obj = obj, id_comp = comp, id_pec = pec, nome_loc_obj_comp = dados.ItemDaOS(item).descricao };
+        }
+
+        private const string SenhaQR = "CRYPTO_PASSWORD_PLACEHOLDER";
+
+        private static System.Security.Cryptography.Aes CriaAesQR()
+        {
+            var aes = System.Security.Cryptography.Aes.Create();
+            using (var sha = System.Security.Cryptography.SHA256.Create())
+                aes.Key = sha.ComputeHash(System.Text.Encoding.UTF8.GetBytes(SenhaQR));
+            return aes;
+        }
+
+        /// <summary>The code of a label: Base64 of IV + AES-256-CBC of the text (as the app decrypts offline).</summary>
+        public static string Cifra(string texto)
+        {
+            using (var aes = CriaAesQR())
+            using (var cifra = aes.CreateEncryptor())
+            {
+                var b = System.Text.Encoding.UTF8.GetBytes(texto);
+                return Convert.ToBase64String(aes.IV.Concat(cifra.TransformFinalBlock(b, 0, b.Length)).ToArray());
+            }
+        }
+
+        private static string Decifra(string codigo)
+        {
+            var dados = Convert.FromBase64String(Uri.UnescapeDataString(codigo).Replace(' ', '+'));
+            using (var aes = CriaAesQR())
+            {
+                aes.IV = dados.Take(16).ToArray();
+                using (var decifra = aes.CreateDecryptor())
+                    return System.Text.Encoding.UTF8.GetString(decifra.TransformFinalBlock(dados, 16, dados.Length - 16));
+            }
+        }
+
+        /// <summary>The label of a structure item (tipo L/O/C/P, X for a client) as a PNG: a QR code of
+        /// "{portal}/qrcode?code={code}", the link the scanner reads.</summary>
+        public static byte[] EtiquetaQR(string urlPortal, string tipo, int id)
+        {
+            string texto = urlPortal.TrimEnd('/') + "/qrcode?code=" + Uri.EscapeDataString(Cifra("t=" + tipo + "&i=" + id));
+            var matriz = new ZXing.QrCode.QRCodeWriter().encode(texto, ZXing.BarcodeFormat.QR_CODE, 300, 300,
+                new Dictionary<ZXing.EncodeHintType, object> { [ZXing.EncodeHintType.MARGIN] = 4 });
+            var pixels = new byte[matriz.Width * matriz.Height];
+            for (int y = 0; y < matriz.Height; y++)
+                for (int x = 0; x < matriz.Width; x++)
+                    pixels[y * matriz.Width + x] = matriz[x, y] ? (byte)0 : (byte)255;
+            using (var ms = new System.IO.MemoryStream())
+            {
+                new StbImageWriteSharp.ImageWriter().WritePng(pixels, matriz.Width, matriz.Height, StbImageWriteSharp.ColorComponents.Grey, ms);
+                return ms.ToArray();
+            }
         }
 
         // ---------- Structure and lookups ----------

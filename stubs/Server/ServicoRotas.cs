@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using ObsaBex.RotasWS;
 using OS = ObsaBex.OrdemServicoWS;
 
@@ -23,8 +24,10 @@ namespace Server
         private OS.InfoAgendamento AgendamentoDaOS(int id_ordem_servico) =>
             dados.agendamentos.FirstOrDefault(a => a.idsOS != null && a.idsOS.Contains(id_ordem_servico));
 
+        /// <summary>The OS waiting for download: open, scheduled (programmed or in a visit), of the company and segment, and not among idsOS (the ones the phone already holds).</summary>
         public InfoOrdemServico[] BuscaOSAgendamento(int[] idsOS, int idEmpresa, int idSegmento, int idUsuario) =>
-            dados.ordens_servico.Where(o => o.id_empresa == idEmpresa && idsOS != null && idsOS.Contains(o.id_ordem_servico))
+            dados.ordens_servico.Where(o => o.id_empresa == idEmpresa && o.id_segmento == idSegmento && ServicoOrdemServico.Aberta(o)
+                    && (o.data_programa_ordem_servico != null || AgendamentoDaOS(o.id_ordem_servico) != null) && (idsOS == null || !idsOS.Contains(o.id_ordem_servico)))
                 .Select(o =>
                 {
                     var r = Dados.Converte<InfoOrdemServico>(ordens.Completa(o));
@@ -56,6 +59,9 @@ namespace Server
                 c.agendamento = AgendamentoDaOS(id);
                 var r = Dados.Converte<InfoOrdemServico>(c);
                 r.id_agendamento = c.agendamento?.id_agendamento ?? 0;
+                // A visit not checked in yet goes with an empty tipo_check_in (the phone's table has it NOT NULL).
+                if (r.agendamento != null && r.agendamento.tipo_check_in == null)
+                    r.agendamento.tipo_check_in = "";
                 lista.Add(r);
             }
             return lista.ToArray();
@@ -193,6 +199,23 @@ namespace Server
             return true;
         }
 
+        /// <summary>
+        /// Hub method SalvaDeslocamentoChekinChekout: keeps the position sent for a visit (tipo D travel, I check-in,
+        /// O check-out) in table "deslocamentos" and records the step on the user's sync record.
+        /// </summary>
+        public bool SalvaDeslocamentoChekinChekout(int id_empresa, int id_usuario, int id_agendamento, string tipo, int id_agendamento_sicronizacao, double latitude, double longitude)
+        {
+            string passo = tipo == "D" ? "L" : tipo;
+            if ((passo != "L" && passo != "I" && passo != "O") || !ConfirmaBaixarEnviarOSAgendamento(id_empresa, id_usuario, id_agendamento, passo))
+                return false;
+            dados.Tabela("deslocamentos").Add(new JObject
+            {
+                ["id_agendamento"] = id_agendamento, ["id_usuario"] = id_usuario, ["tipo"] = tipo,
+                ["latitude"] = latitude, ["longitude"] = longitude, ["datahora"] = DateTime.Now,
+            });
+            return true;
+        }
+
         /// <summary>The visits of a month; with todas = "S" also the scheduled OS that belong to no visit.</summary>
         public InfoCalendario[] ListaCalendario(int id_empresa, int id_segmento, int id_usuario, int mes, int ano, string nome_empresa, string endereco_empresa, string todas)
         {
@@ -217,7 +240,7 @@ namespace Server
                     {
                         codigo_agendamento = o.codigo, datahora_atendimento = o.data_programa_ordem_servico.Value, nome_atendimento = descricao,
                         endereco_atendimento = (string)dados.Cliente(o.id_cliente)?["Endereco"] ?? endereco_empresa, status = "A",
-                        prioridade = o.id_prioridade == 1 ? "Alta" : o.id_prioridade == 3 ? "Baixa" : "Média",
+                        prioridade = o.id_prioridade == 1 ? "A" : "N",
                         id_ordem_servico = new[] { o.id_ordem_servico }, id_num_os = new[] { o.id_num_os }, totalOS = 1,
                     });
                 }

@@ -26,6 +26,10 @@ namespace Xamarin.Essentials
         public static string VersionString =>
             Setting("DEVICE_APP_VERSION") ?? AppVersion.ToString(3);
 
+        /// <summary>The app's package name (DEVICE_APP_PACKAGE, default "com." + the running app's assembly name).</summary>
+        public static string PackageName =>
+            Setting("DEVICE_APP_PACKAGE") ?? "com." + (Application.Current?.GetType().Assembly ?? Assembly.GetEntryAssembly())?.GetName().Name.ToLowerInvariant();
+
         /// <summary>The app's build number (Android versionCode).</summary>
         public static string BuildString =>
             Setting("DEVICE_APP_BUILD") ?? AppVersion.Revision.ToString();

@@ -44,6 +44,10 @@ namespace JalleNex.Portable.Interfaces
 		/// Remote counterpart of the local listing, further narrowed by tipo and tipo_estrutura.
 		/// </summary>
 		Task<List<ImagemView>> ListaArquivoAWS(int id_empresa, int id_ordem_servico, string tipo, string tipo_estrutura, bool dirimage);
+		/// <summary>
+		/// Uploads one file where ListaArquivoAWS with the same tipo, tipo_estrutura, id and dirimage lists it.
+		/// </summary>
+		Task<bool> EnviaArquivoEstruturaAWS(int id_empresa, int id, string tipo, string tipo_estrutura, bool dirimage, string nome, byte[] arquivo);
 		byte[] VisualizaArquivo(string diretorio, string caminho, string nome_file);
 		string GetDocsPath();
 		string GetDatabasePath(string filename);

@@ -29,6 +29,12 @@ namespace JalleNex.Portable.Models
 
         public bool usado { get; set; }
 
+        public string filtro_agrupamento { get; set; }
+
+        public int? id_valor_venda { get; set; }
+
+        public double? qtd_estoque_atual { get; set; }
+
         public int idEmpresa { get; set; }
 
         public int idSegmento { get; set; }

@@ -117,6 +117,14 @@ namespace JalleNex.Portable.Models
 
         public string motivo_rejeicao_ordem_servico { get; set; }
 
+        public int? id_usuario_rejeitou { get; set; }
+
+        public int? id_grupo_atividade { get; set; }
+
+        public int? id_equipe { get; set; }
+
+        public int? ids_resp_app { get; set; }
+
         public string filtro_data_atendimento { get; set; }
 
         public int? id_mao_obra { get; set; }

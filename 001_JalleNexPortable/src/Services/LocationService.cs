@@ -26,11 +26,10 @@ namespace JalleNex.Portable.Services
 
             try
             {
-                // Sends only when online and both coordinates differ from the last ones sent;
-                // moving along one axis only (same latitude, new longitude) is not sent. Offline
-                // or unchanged positions still return true, so callers cannot tell a skipped send
-                // from a sent one.
-                if (CrossConnectivity.Current.IsConnected == true && latitude != App.Dadosusuario.latitude && longitude != App.Dadosusuario.longitude)
+                // Sends only when online. A travel ping ("D") is skipped when the position equals
+                // the last one sent; check-in and check-out are always sent. Offline or skipped
+                // sends still return true, so callers cannot tell a skipped send from a sent one.
+                if (CrossConnectivity.Current.IsConnected == true && (tipo != "D" || latitude != App.Dadosusuario.latitude || longitude != App.Dadosusuario.longitude))
                 {
                     await _signalHubService.InvokeHubMethod("SalvaDeslocamentoChekinChekout", App.Dadosusuario.id_empresa, App.Dadosusuario.id_usuario, id_agendamento, tipo, id_agendamento_sicronizacao, latitude, longitude);
                     // The stored position is updated only after the hub call completes, so a

@@ -530,9 +530,7 @@ namespace JalleNex.Portable.Services
                 os.instrucao = await _localDatabaseServiceInstOS.GetAllItems(c => c.id_ordem_servico == item.id_ordem_servico);
                 os.recursos = await _localDatabaseServiceRecOS.GetAllItems(c => c.id_ordem_servico == item.id_ordem_servico);
                 os.material = await _localDatabaseServiceMatOS.GetAllItems(c => c.id_ordem_servico_tempo_materiais == item.id_ordem_servico);
-                // Counter entries are read with no filter, so every row in that local table is
-                // attached to this order.
-                os.contadores = await _localDatabaseServiceLancContador.GetAllItems();
+                os.contadores = await _localDatabaseServiceLancContador.GetAllItems(c => c.id_ordem_servico == item.id_ordem_servico);
                 // The order is appended only after all child reads succeed. If any read throws,
                 // nothing is added to the list.
                 retorno.Add(os);
@@ -568,8 +566,9 @@ namespace JalleNex.Portable.Services
                     idSegmento = App.Dadosusuario.id_segmento,
                     id_usuario = App.Dadosusuario.id_usuario
                 };
-                // The appointment is inserted without a prior delete, unlike the order data in
-                // BaixarOS.
+                // The appointment is replaced by id, like the order data in BaixarOS, so a second
+                // download (or two orders of the same visit) leaves one copy.
+                await _localDatabaseServiceAgendamento.DeleteItems(c => c.id_agendamento == item.id_agendamento);
                 await _localDatabaseServiceAgendamento.AddItem(item);
             }
             catch (Exception)

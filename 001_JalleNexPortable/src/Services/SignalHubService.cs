@@ -15,6 +15,9 @@ namespace JalleNex.Portable.Services
 
         private ConcurrentQueue<(string methodName, object[] args, TaskCompletionSource<bool> tcs)> pendingCalls;
 
+        // Eventos já registrados no hubProxy atual: cada evento é tratado uma vez só
+        private readonly System.Collections.Generic.HashSet<string> eventosRegistrados = new System.Collections.Generic.HashSet<string>();
+
         public event Action ConnectionReestablished;
 
         public SignalHubService()
@@ -42,6 +45,8 @@ namespace JalleNex.Portable.Services
             };
             hubConnection = new HubConnection(App.UrlSignal, querystringData);
             hubProxy = hubConnection.CreateHubProxy("myHub");
+            lock (eventosRegistrados)
+                eventosRegistrados.Clear();
 
             hubConnection.Closed += async () =>
             {
@@ -100,7 +105,7 @@ namespace JalleNex.Portable.Services
         {
             var tcs = new TaskCompletionSource<bool>();
 
-            if (hubConnection.State == ConnectionState.Connected)
+            if (hubConnection != null && hubConnection.State == ConnectionState.Connected)
             {
                 try
                 {
@@ -124,6 +129,11 @@ namespace JalleNex.Portable.Services
         {
             try
             {
+                lock (eventosRegistrados)
+                {
+                    if (hubProxy == null || !eventosRegistrados.Add(eventName))
+                        return;
+                }
                 hubProxy.On(eventName, handler);
             }
             catch (Exception ex)
@@ -136,7 +146,7 @@ namespace JalleNex.Portable.Services
             try
             {
                 Desconectar = true;
-                if (hubConnection != null && hubConnection.State == ConnectionState.Connected)
+                if (hubConnection != null)
                 {
                     hubConnection.Stop();
                     hubConnection.Dispose();

@@ -1,4 +1,5 @@
 using Syncfusion.XForms.PopupLayout;
+using static JalleNex.Portable.Presentations.PopupMenu;
 
 using System;
 
@@ -39,7 +40,11 @@ namespace JalleNex.Portable.Views
 
             listViewPendenciaOS.ItemTapped += async (sender, args) =>
             {
-                Label Alterar = (Label)sender;
+                // The sender of a menu option is its label; the action is chosen by its text.
+                async void OpcaoPendencia(object s, EventArgs a)
+                {
+                popupLayout.IsOpen = false;
+                Label Alterar = (Label)s;
 
                 if (Alterar.Text == "Alterar Pendência")
                 {
@@ -56,6 +61,11 @@ namespace JalleNex.Portable.Views
                     param.Subtitle = "Deseja excluir a pendência " + ((PendenciaOSInfo)args.Item).motivo_pendecia_ordem_servico;
                     await Application.Current.MainPage.Navigation.PushModalAsync(new FormExcluirItemOS(param));
                 }
+                }
+
+                popupLayout.AbsoluteView = await CreatePopupLayout(new string[] { "Alterar Pendência", "Excluir" }, OpcaoPendencia);
+                popupLayout.IsOpen = true;
+                ((ListView)sender).SelectedItem = null;
             };
         }
 

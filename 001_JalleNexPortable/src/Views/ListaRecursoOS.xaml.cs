@@ -8,6 +8,7 @@ using Xamarin.Forms.Xaml;
 using JalleNex.Portable.ViewModels.OrdemServico;
 using JalleNex.Portable.Views.OrdemServico;
 using Syncfusion.XForms.PopupLayout;
+using static JalleNex.Portable.Presentations.PopupMenu;
 using System.Net.Http;
 using Newtonsoft.Json;
 
@@ -42,8 +43,8 @@ namespace JalleNex.Portable.Views
                     return;
                 async void ExcluirRecursoOS(object s, EventArgs a)
                 {
-                    // Runs only when the tapped sender is the label reading "Excluir"; any other
-                    // sender that is not a Label throws on the cast.
+                    // The sender is the tapped label of the menu; the action is chosen by its text.
+                    popupLayout.IsOpen = false;
                     if (((Label)s).Text == "Excluir")
                     {
                         ModelExclusao Context = new ModelExclusao();
@@ -63,12 +64,9 @@ namespace JalleNex.Portable.Views
 
                 var texto = await CreatePopupLayout(menu, ExcluirRecursoOS);
                 popupLayout.AbsoluteView = texto;
+                popupLayout.IsOpen = true;
 
                 ((ListView)sender).SelectedItem = null;
-
-                TapGestureRecognizer tapGestureExcluirRecursoOS = new TapGestureRecognizer();
-                tapGestureExcluirRecursoOS.Tapped += ExcluirRecursoOS;
-                ((ListView)sender).GestureRecognizers.Add(tapGestureExcluirRecursoOS);
             };
         }
 

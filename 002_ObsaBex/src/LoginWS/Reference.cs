@@ -61,6 +61,8 @@ namespace ObsaBex.LoginWS {
         
         private bool obrigatorio_fechar_servicoField;
         
+        private string erroField;
+        
         public int id_usuario {
             get {
                 return this.id_usuarioField;
@@ -301,6 +303,15 @@ namespace ObsaBex.LoginWS {
             }
             set {
                 this.obrigatorio_fechar_servicoField = value;
+            }
+        }
+        
+        public string erro {
+            get {
+                return this.erroField;
+            }
+            set {
+                this.erroField = value;
             }
         }
     }

@@ -525,6 +525,28 @@ namespace ObsaBex.Services
             }
         }
 
+        public async Task<bool> EnviaArquivoEstruturaAWS(int id_empresa, int id, string tipo, string tipo_estrutura, bool dirimage, string nome, byte[] arquivo)
+        {
+            try
+            {
+                var chave = $"{id_empresa}/{tipo}/"
+                            + (string.IsNullOrEmpty(tipo_estrutura) ? "" : tipo_estrutura + "/")
+                            + $"{id}/"
+                            + (dirimage ? "Imagens/" : "")
+                            + nome;
+                using (var cliente = CriaClienteS3())
+                {
+                    await Envia(cliente, chave, arquivo);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Debug.WriteLine("EnviaArquivoEstruturaAWS: " + ex.Message);
+                return false;
+            }
+        }
+
         public async Task<List<ImagemView>> ListaArquivoAWS(int id_empresa, int id_ordem_servico, string tipo, string tipo_estrutura, bool dirimage)
         {
             var lista = new List<ImagemView>();

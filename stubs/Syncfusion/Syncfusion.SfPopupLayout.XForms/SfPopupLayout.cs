@@ -196,7 +196,13 @@ namespace Syncfusion.XForms.PopupLayout
                 return button;
             }
 
-            internal void Detach() => stack.Children.Remove(owner.PopupView);
+            // Content lent by AbsoluteView goes back, so the next open shows the AbsoluteView set then.
+            internal void Detach()
+            {
+                stack.Children.Remove(owner.PopupView);
+                if (owner.PopupView.Content == owner.AbsoluteView)
+                    owner.PopupView.Content = null;
+            }
 
             protected override bool OnBackButtonPressed()
             {

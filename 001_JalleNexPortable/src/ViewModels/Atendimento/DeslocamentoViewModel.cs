@@ -33,6 +33,8 @@ namespace JalleNex.Portable.ViewModels.Atendimento
         private string _titulo = "Check-in";
         private string textoPercentual;
         private List<int> ids_os = new List<int>();
+        private readonly string prioridadeCodigo;
+        private readonly string statusCodigo;
         public bool Osagendamento
         {
             get => osagendamento;
@@ -157,6 +159,11 @@ namespace JalleNex.Portable.ViewModels.Atendimento
             // ...".
             item.codigo_agendamento = string.Format("Escolha uma ação para a(s) {0} Ordem de Serviço código {1} deste Atendimento.", item.totalOS, item.codigo_agendamento);
             Agendamento = item;
+            // Codes as they came from the schedule; CarregaDados maps them to text on every refresh.
+            prioridadeCodigo = item.prioridade;
+            statusCodigo = item.status;
+            // A visit already checked in offers the check-out.
+            _titulo = item.tipo_check_in == "I" ? "Check-out" : "Check-in";
             Osagendamento = item.id_agendamento > 0;
             TextoAtendimento = item.id_agendamento > 0 ? "Atendimento" : "Data/Hora Programada";
             _popupLayout = new SfPopupLayout();
@@ -229,9 +236,11 @@ namespace JalleNex.Portable.ViewModels.Atendimento
                 // totalOS is recounted from the parsed ids, replacing the value used in the
                 // constructor's message.
                 Agendamento.totalOS = idos.Count;
-                Agendamento.prioridade = Funcoes.Prioridade(agendamento.prioridade);
+                Agendamento.prioridade = Funcoes.Prioridade(prioridadeCodigo);
 
-                Agendamento.status = Funcoes.Status(agendamento.status);
+                Agendamento.status = Funcoes.Status(statusCodigo);
+                // AgendamentoInfo raises no change notification, so the page rereads it here.
+                OnPropertyChanged("Agendamento");
             }
             catch (Exception ex)
             {
@@ -262,13 +271,13 @@ namespace JalleNex.Portable.ViewModels.Atendimento
                             {
                                 // Repeats every 15 seconds until PararTemporizador sets stopTimer,
                                 // which happens when a check-in or check-out is confirmed. Each
-                                // tick sends the latitude and longitude captured above with action
-                                // "D". The timer starts only if the first save succeeded.
+                                // tick reads the current position and sends it with action "D".
+                                // The timer starts only if the first save succeeded.
                                 Device.StartTimer(TimeSpan.FromSeconds(15), () =>
                                 {
                                     if (stopTimer)
                                         return false;
-                                    _locationService.SalvaDeslocamentoChekinChekout(Agendamento.id_agendamento, "D", Agendamento.id_agendamento_sicronizacao, latitude, longitude);
+                                    _ = EnviaDeslocamentoAtual();
                                     return true;
                                 });
                             }
@@ -310,9 +319,10 @@ namespace JalleNex.Portable.ViewModels.Atendimento
                             {
                                 Util.RetornaMsg(Titulo + " infomado com sucesso.", 1, 3);
 
-                                // Once check-in succeeds, the carousel entry and Titulo both
-                                // switch to "Check-out". A later run of this method then sends "O"
-                                // instead of "I". Nothing switches them back after a check-out.
+                                // Once check-in succeeds, Titulo (and the carousel entry, when
+                                // there is one) switch to "Check-out". A later run of this method
+                                // then sends "O" instead of "I". Nothing switches them back after a
+                                // check-out.
                                 if (Titulo != "Check-out")
                                 {
                                     var tr = CarouselItems.FirstOrDefault(x => x.Titulo == Titulo);
@@ -329,11 +339,9 @@ namespace JalleNex.Portable.ViewModels.Atendimento
                                         var index = CarouselItems.IndexOf(tr);
                                         CarouselItems.Remove(tr);
                                         CarouselItems.Insert(index, rn);
-
-                                        Titulo = "Check-out";
                                         OnPropertyChanged("CarouselItems");
-                                        OnPropertyChanged(Titulo);
                                     }
+                                    Titulo = "Check-out";
                                 }
                             }
                         }
@@ -502,12 +510,48 @@ namespace JalleNex.Portable.ViewModels.Atendimento
                 Util.RetornaMsg("Erro: " + ex.Message + ".", 3, 3);
             }
         }
+
+        private async Task EnviaDeslocamentoAtual()
+        {
+            try
+            {
+                Location location = await _locationService.GetLocation();
+                if (location != null)
+                    await _locationService.SalvaDeslocamentoChekinChekout(Agendamento.id_agendamento, "D", Agendamento.id_agendamento_sicronizacao, location.Latitude, location.Longitude);
+            }
+            catch (Exception ex)
+            {
+                Util.RetornaMsg("Erro: " + ex.Message + ".", 3, 3);
+            }
+        }
         #endregion
 
         #region Métodos
         void PararTemporizador()
         {
             stopTimer = true;
+        }
+
+        /// <summary>
+        /// Asks whether the visit's O.S list opens offline (the downloaded O.S) or online.
+        /// </summary>
+        private void LancamentoOS()
+        {
+            try
+            {
+                Button btnOffline = new Button { Text = "Offline", FontAttributes = FontAttributes.Bold };
+                btnOffline.Clicked += ListaOSOffline_Clicked;
+
+                Button btnOnline = new Button { Text = "Online", FontAttributes = FontAttributes.Bold };
+                btnOnline.Clicked += ListaOSOnline_Clicked;
+
+                _popupLayout = Util.RetornoPopup("Lista de O.S", new List<object> { btnOffline, btnOnline });
+                _popupLayout.Show();
+            }
+            catch (Exception ex)
+            {
+                Util.RetornaMsg("Erro: " + ex.Message + ".", 3, 3);
+            }
         }
 
         /// <summary>
@@ -518,8 +562,8 @@ namespace JalleNex.Portable.ViewModels.Atendimento
         {
             OSInfo os = new OSInfo();
             App.Dadosusuario.offline = true;
-            await Application.Current.MainPage.Navigation.PushModalAsync(new ListaOSPage(os, Ids_os, false, true, true));
             _popupLayout.IsOpen = false;
+            await Application.Current.MainPage.Navigation.PushModalAsync(new ListaOSPage(os, Ids_os, false, true, true));
         }
 
         /// <summary>
@@ -529,8 +573,8 @@ namespace JalleNex.Portable.ViewModels.Atendimento
         {
             OSInfo os = new OSInfo();
             App.Dadosusuario.offline = false;
-            await Application.Current.MainPage.Navigation.PushModalAsync(new ListaOSPage(os, Ids_os, false, true, true));
             _popupLayout.IsOpen = false;
+            await Application.Current.MainPage.Navigation.PushModalAsync(new ListaOSPage(os, Ids_os, false, true, true));
         }
         #endregion
 

@@ -125,6 +125,32 @@ namespace JalleNex.Portable.ViewModels.Cadastro
         }
 
 
+        /// <summary>
+        /// Opens the Parâmetros options; each label opens its list through its handler below.
+        /// </summary>
+        public ICommand ParametrosCommand
+        {
+            get
+            {
+                return new Command(() =>
+                {
+                    var opcoes = new System.Collections.Generic.List<object>();
+                    foreach (var (texto, handler) in new (string, System.EventHandler)[] {
+                        ("Cliente", ClienteButton_Clicked), (Util.TexFamiliaObj, FamiliaButton_Clicked),
+                        (Util.TexFamiliaComp, FamiliaButton_Clicked), ("Fornecedores/Fabricantes", FornecedorButton_Clicked) })
+                    {
+                        var label = new Label { Text = texto, FontSize = 17, Padding = new Thickness(10) };
+                        var toque = new TapGestureRecognizer();
+                        toque.Tapped += handler;
+                        label.GestureRecognizers.Add(toque);
+                        opcoes.Add(label);
+                    }
+                    popupLayout = Util.RetornoPopup("Parâmetros", opcoes);
+                    popupLayout.IsOpen = true;
+                });
+            }
+        }
+
         public PainelCadastroViewModel() : base(null )
         {
             
@@ -140,8 +166,6 @@ namespace JalleNex.Portable.ViewModels.Cadastro
 
             if (botao.Text == Util.TexFamiliaObj)
             {
-                // popupLayout is never assigned in the shown code, so it must be set before any of
-                // these handlers run or closing it throws.
                 popupLayout.IsOpen = false;
                 await App.Current.MainPage.Navigation.PushModalAsync(new Portable.Views.Cadastro.Parametros.FamiliaObjeto.ListaFamiliaObjeto());
             }
@@ -155,7 +179,6 @@ namespace JalleNex.Portable.ViewModels.Cadastro
 
         private async void FornecedorButton_Clicked(object s, System.EventArgs a)
         {
-            // A non-Label sender makes the as-cast null and the Text read throws.
             if ((s as Label).Text == "Fornecedores/Fabricantes")
             {
                 popupLayout.IsOpen = false;

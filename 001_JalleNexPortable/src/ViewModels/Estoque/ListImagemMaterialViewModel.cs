@@ -10,6 +10,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Syncfusion.XForms.PopupLayout;
+using Syncfusion.XForms.Buttons;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using JalleNex.Portable.Views.Outros;
@@ -115,6 +116,34 @@ namespace JalleNex.Portable.ViewModels.Estoque
             }
         }
       
+        /// <summary>
+        /// A tapped file opens its options.
+        /// </summary>
+        public ICommand SelecaoImg => new Command<ImagemView>(item => { if (item != null) OpcoesSelecaoOS(item); });
+
+        /// <summary>
+        /// Takes or picks a photo and stores it among the material's files, then reloads the list.
+        /// </summary>
+        public ICommand OpcoesAddCommand => new Command(async () =>
+        {
+            try
+            {
+                var opcao = await Application.Current.MainPage.DisplayActionSheet("Adicionar Foto", "Cancelar", null, "Câmera", "Galeria");
+                var foto = opcao == "Câmera" ? await PhotoPickerHelper.TirarFotoAsync() : opcao == "Galeria" ? await PhotoPickerHelper.GaleriaFotoAsync() : (null, null);
+                if (foto.Stream == null)
+                    return;
+                bool enviado = await DependencyService.Get<Interfaces.IFileService>().EnviaArquivoEstruturaAWS(
+                                   App.Dadosusuario.id_empresa, Imagem.id_materiais, "E", null, false, foto.Name, Util.ReadStream(foto.Stream));
+                Util.RetornaMsg(enviado ? "Arquivo enviado com sucesso." : "Não foi possível enviar o arquivo.", enviado ? 1 : 3, 3);
+                if (enviado)
+                    await CarregaDados();
+            }
+            catch (Exception ex)
+            {
+                Util.RetornaMsg("Erro: " + ex.Message, 3, 3);
+            }
+        });
+
         public bool hidden_Add = true;
         /// <summary>
         /// IsBusy starts true so the page shows as loading until CarregaDados finishes, whose
@@ -194,7 +223,7 @@ namespace JalleNex.Portable.ViewModels.Estoque
             popupLayout = new SfPopupLayout();
             popupLayout.PopupView.HeaderTitle = "Opções";
 
-            SfButton HistoricoButton = new SfButton() { FontSize = 22, FontFamily = FontFamilyAwesome.FontFamilyRegular, WidthRequest = 200, CornerRadius = 0, BackgroundColor = Color.White, HorizontalOptions = LayoutOptions.Center, Text = "Visualizar", TextColor = Color.FromHex("#608B56"), Font = Font.SystemFontOfSize(17), Margin = 5 };
+            SfButton HistoricoButton = new SfButton() { FontSize = 22, FontFamily = "FontAwesomeRegular", WidthRequest = 200, CornerRadius = 0, BackgroundColor = Color.White, HorizontalOptions = LayoutOptions.Center, Text = "Visualizar", TextColor = Color.FromHex("#608B56"), Font = Font.SystemFontOfSize(17), Margin = 5 };
            
 
 
@@ -202,9 +231,7 @@ namespace JalleNex.Portable.ViewModels.Estoque
             {
 
 
-                // The sender is cast to Label; if SfButton is not a Label, the cast yields null
-                // and reading Text throws.
-                if ((s as Label).Text == "Visualizar")
+                if ((s as SfButton).Text == "Visualizar")
                 {
                     popupLayout.IsOpen = false;
 

@@ -63,7 +63,7 @@ namespace JalleNex.Portable.ViewModels.Home
                     selecionaEmpresa = value;
                     // This raises the change under the field's name, so a binding to
                     // "SelecionaEmpresa" is not notified by this line.
-                    OnPropertyChanged("selecionaEmpresa");
+                    OnPropertyChanged("SelecionaEmpresa");
                     // Any change of company reloads the segment list. The returned task is not
                     // awaited, so the setter returns before the segments arrive. Any exceptions
                     // are caught inside LoadCarregaSegmento itself.
@@ -222,13 +222,24 @@ namespace JalleNex.Portable.ViewModels.Home
                         // The login result from the server is stored as the new credentials before
                         // the home page is rebuilt, so the next screen reads the new company and
                         // segment.
+                        if (fazLogin == null)
+                        {
+                            ShowIcon = false;
+                            Util.RetornaMsg("Não foi possível alterar a empresa/segmento.", 2);
+                            return;
+                        }
+                        // A resposta traz só a empresa/segmento: o resto da sessão continua o mesmo
+                        fazLogin.login = App.Dadosusuario.login;
+                        fazLogin.offline = App.Dadosusuario.offline;
+                        fazLogin.senha_mestre = App.Dadosusuario.senha_mestre;
+                        fazLogin.cpf = App.Dadosusuario.cpf;
+
                         await App.CredentialsService.SaveCredentials(fazLogin);
 
                         Util.RetornaMsg("Alteração realizada com sucesso.", 1);
-                        Application.Current.MainPage = new HomeInicio();
+                        // Banco local e SignalR da nova empresa, e a Home de novo
+                        await ((App)Application.Current).IniciarSessao(fazLogin);
 
-                        // On failure, the catch block below clears ShowIcon instead, so it never
-                        // stays set.
                         ShowIcon = false;
                     }
                 }

@@ -151,12 +151,14 @@ namespace JalleNex.Portable.ViewModels.Home
                     {
                         // Remove dados de login 
                         App.CredentialsService.DeleteCredentials();
-                        // MainPage is replaced here, so the PopModalAsync below runs on the
-                        // navigation of the new login page, not the old one.
+                        ((App)Application.Current).EncerrarSessao();
+                        // A página de login substitui tudo (também este modal): não há o que fechar.
                         Application.Current.MainPage = new NavigationPage(new LoginPage());
                     }
-
-                    await Application.Current.MainPage.Navigation.PopModalAsync();
+                    else
+                    {
+                        await Application.Current.MainPage.Navigation.PopModalAsync();
+                    }
 
                     ShowIcon = false;
                 }

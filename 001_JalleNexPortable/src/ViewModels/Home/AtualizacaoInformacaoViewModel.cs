@@ -279,6 +279,33 @@ namespace JalleNex.Portable.ViewModels.Home
 
 
         /// <summary>
+        /// Popup de opções: "A" antes do download, "AB" após o download, "E" envio
+        /// </summary>
+        private void showOpcoes(string tipo)
+        {
+            var titulo = tipo == "A" ? "Download de O.S" : tipo == "AB" ? "O.S baixadas" : "Envio de O.S";
+            var btnOpcao = new Button { Text = tipo == "A" ? "Baixar O.S" : tipo == "AB" ? "Abrir O.S offline" : "Enviar O.S" };
+            btnOpcao.Clicked += async (senderb, eb) =>
+            {
+                popupLayout.IsOpen = false;
+                try
+                {
+                    await (tipo == "A" ? opcaoDownload() : tipo == "AB" ? opcaoAposDownload() : opcaoEnviar());
+                }
+                catch (Exception ex)
+                {
+                    VisivelProgresso = false;
+                    Processando = false;
+                    Util.RetornaMsg($"Erro: {ex.Message}", 3, 3);
+                }
+            };
+            var btnFechar = new Button { Text = "Fechar" };
+            btnFechar.Clicked += btnFecharL2HandleEvent;
+            popupLayout = Util.RetornoPopup(titulo, new List<object> { btnOpcao, btnFechar });
+            popupLayout.IsOpen = true;
+        }
+
+        /// <summary>
         /// Opção antes de download 
         /// </summary>
         /// <returns></returns>
@@ -359,7 +386,7 @@ namespace JalleNex.Portable.ViewModels.Home
                     }
 
                     var ios = new OSInfo();
-                    await App.Current.MainPage.Navigation.PushModalAsync(new ListaOSPage(ios, Ids_os, false, true, true));
+                    await App.Current.MainPage.Navigation.PushModalAsync(new ListaOSPage(ios, tabelaOSInfo_e.Select(c => c.id_ordem_servico).ToList(), false, true, true));
                 }
                 else
                 {
@@ -397,16 +424,23 @@ namespace JalleNex.Portable.ViewModels.Home
                         // batch then goes to the server in a single UploadOSRota call.
                         await Manipuladatabase.EnviarOS(tabelaOSInfo_, item);
                     }
-                    await App.RotaSoapService.UploadOSRota(tabelaOSInfo_, App.Dadosusuario.id_empresa, App.Dadosusuario.id_usuario);
+                    var retorno = await App.RotaSoapService.UploadOSRota(tabelaOSInfo_, App.Dadosusuario.id_empresa, App.Dadosusuario.id_usuario);
+                    if (retorno != "ok")
+                    {
+                        Util.RetornaMsg(retorno ?? "Erro ao enviar as O.S.", 3, 3);
+                        VisivelProgresso = false;
+                        Processando = false;
+                        return;
+                    }
 
                     var ids_OS = alteraados.Select(c => c.id_ordem_servico).ToList();
                     TextoPercentual = $"Aguarde Enviado Imagens";
                     // Images are sent by order id after the order data, using the ids of the same
                     // changed set.
-                    await DependencyService.Get<IFileService>().EnviaMultiArquivoAWS(App.Dadosusuario.id_empresa, ids_OS);
+                    await DependencyService.Get<IFileService>().EnviaMultiArquivoAWS(App.Dadosusuario.id_empresa, ids_OS, null, null);
 
-                    // The changed flag is cleared only after both the order upload and the image
-                    // upload return without throwing. A failure in either leaves every order
+                    // The changed flag is cleared only after the server accepted the orders and the
+                    // image upload returned without throwing. A failure in either leaves every order
                     // marked as changed, so it is sent again next time.
                     foreach (var item in alteraados)
                     {
@@ -488,8 +522,8 @@ namespace JalleNex.Portable.ViewModels.Home
         private async void btnLimparEventSalvar(object senderb, EventArgs eb)
         {
             var manipulaDatabaseServices = new ManipulaDatabaseServices();
-            // Local tables are dropped and then recreated before the counters are reloaded.
-            // Neither call is awaited.
+            // Local tables are dropped and then recreated (both calls block) before the counters
+            // are reloaded.
             manipulaDatabaseServices.ExcluirTabelas(true);
             manipulaDatabaseServices.CriarTabelas(true);
             Util.RetornaMsg("Concluído.", 1, 3);
@@ -506,8 +540,7 @@ namespace JalleNex.Portable.ViewModels.Home
                 {
                     modoOffline = value;
                     OnPropertyChanged(nameof(ModoOffline));
-                    // Any change to this property flips the stored offline flag, whichever way the
-                    // bound value moved.
+                    // Any change to this property stores the switch value as the offline flag.
                     SeteModoOffline();
                 }
             }
@@ -525,9 +558,7 @@ namespace JalleNex.Portable.ViewModels.Home
                     await Application.Current.MainPage.Navigation.PushModalAsync(new FormPermissao("R"));
                 }
 
-                // The flag is toggled rather than set from ModoOffline, so it follows the switch
-                // only while the two begin equal.
-                App.Dadosusuario.offline = !App.Dadosusuario.offline;
+                App.Dadosusuario.offline = ModoOffline;
                 await App.CredentialsService.SaveCredentials(App.Dadosusuario);
                 await UpdateOfflineStatus();
                 popupLayout.IsOpen = false;
@@ -550,14 +581,13 @@ namespace JalleNex.Portable.ViewModels.Home
                         {
                             await Application.Current.MainPage.Navigation.PushModalAsync(new FormPermissao("R"));
                         }
-
-
-                        // This toggles offline mode in the same way as SeteModoOffline, and no
-                        // tables are cleared here.
-                        App.Dadosusuario.offline = !App.Dadosusuario.offline;
-                        await App.CredentialsService.SaveCredentials(App.Dadosusuario);
-                        await UpdateOfflineStatus();
-                        popupLayout.IsOpen = false;
+                        // Confirmação: "Sim" apaga e recria as tabelas, "Não" fecha.
+                        var btnSim = new Button { Text = "Sim" };
+                        btnSim.Clicked += btnLimparEventSalvar;
+                        var btnNao = new Button { Text = "Não" };
+                        btnNao.Clicked += btnLimparEvent;
+                        popupLayout = Util.RetornoPopup("Limpar dados offline", new List<object> { new Label { Text = "Deseja excluir permanentemente todas as O.S armazenadas no celular?" }, btnSim, btnNao });
+                        popupLayout.IsOpen = true;
                     }
                     catch (Exception ex)
                     {

@@ -35,6 +35,7 @@ namespace JalleNex.Portable.ViewModels.Home
         private readonly ILocalDatabaseService<FuncionarioInfo> _localDatabaseServiceFunc;
         private readonly INotificationManager _notificationManager;
         private readonly SignalHubService _signalHubService;
+        private static EventHandler notificacaoRecebida;
         /// <summary>
         /// Stays true until the first CarregaDados gets past AtualizaHome. It routes
         /// CarregaDadosCommand to a full load and makes UpdateOfflineStatus do nothing.
@@ -166,7 +167,10 @@ namespace JalleNex.Portable.ViewModels.Home
                 // This runs later, outside the constructor's try/catch. A non-numeric id part
                 // makes Convert.ToInt32 throw inside the handler, and nothing here catches it.
                 // Visit ids win over O.S ids when both are set.
-                _notificationManager.NotificationReceived += async (sender, eventArgs) => {
+                // One handler at a time: a new Home (company switch, new login) replaces the one of the previous Home.
+                if (notificacaoRecebida != null)
+                    _notificationManager.NotificationReceived -= notificacaoRecebida;
+                notificacaoRecebida = async (sender, eventArgs) => {
                     var evtData = (NotificationEventArgs)eventArgs;
                     if (evtData.IdAtendimento != null)
                     {
@@ -181,10 +185,14 @@ namespace JalleNex.Portable.ViewModels.Home
                             }
                             List<AgendamentoInfo> lstAgendamento = await App.RotaSoapService.DetalhesAgendamento(0, 300,
                                 App.Dadosusuario.id_empresa, App.Dadosusuario.id_segmento, idAtendimento);
-                            // Only the first returned schedule is opened. If the call returns
-                            // none, null is passed to the page.
-                            AgendamentoInfo agendamento = lstAgendamento.FirstOrDefault();
-                            
+                            // Only the first returned schedule is opened.
+                            AgendamentoInfo agendamento = lstAgendamento?.FirstOrDefault();
+                            if (agendamento == null)
+                            {
+                                Util.RetornaMsg("Atendimento não encontrado.", 2);
+                                return;
+                            }
+
                             await Application.Current.MainPage.Navigation.PushModalAsync(new DeslocamentoAtendimento(agendamento), false);
                         }
                     }
@@ -199,6 +207,7 @@ namespace JalleNex.Portable.ViewModels.Home
                         }
                     }
                 };
+                _notificationManager.NotificationReceived += notificacaoRecebida;
 
                 // Produces e.g. "1.4.2-57". NotificaVersaoApp compares the server's version
                 // against this exact string.
@@ -327,7 +336,7 @@ namespace JalleNex.Portable.ViewModels.Home
                     var t = new who();
                     // The hub group is left and the connection closed only while still connected
                     // and not already disconnecting. Credentials are deleted in every case.
-                    if (!_signalHubService.Desconectar && _signalHubService != null && _signalHubService.hubConnection != null && _signalHubService.hubConnection.State == Microsoft.AspNet.SignalR.Client.ConnectionState.Connected)
+                    if (_signalHubService != null && !_signalHubService.Desconectar && _signalHubService.hubConnection != null && _signalHubService.hubConnection.State == Microsoft.AspNet.SignalR.Client.ConnectionState.Connected)
                     {
                         await _signalHubService.InvokeHubMethod("RemoveConexaoGroup", App.Dadosusuario.id_usuario);
                         _signalHubService.DisconnectAsync();
@@ -351,6 +360,7 @@ namespace JalleNex.Portable.ViewModels.Home
             public string login { get; set; }
             public void atualizaTela()
             {
+                ((App)Application.Current).EncerrarSessao();
                 var loginPage = new LoginPage();
                 // Replacing MainPage discards the whole current page hierarchy, including any open
                 // modals.
@@ -688,36 +698,34 @@ namespace JalleNex.Portable.ViewModels.Home
                 // their previous values.
                 if (funcionario != null)
                 {
-                    var sit_os_concluida = Funcoes.SituacaoOSFechas();
+                    var sit_os_concluida = OrdemServico.Funcoes.SituacaoOSFechas();
 
                     DateTime dataHoje = DateTime.Now.Date;
-                    DateTime dataProx7Dias = dataHoje.AddDays(7);
-                    DateTime dataProx30Dias = dataHoje.AddDays(30);
+                    DateTime dataAmanha = dataHoje.AddDays(1);
+                    DateTime dataProx7Dias = dataHoje.AddDays(8);
+                    DateTime dataProx30Dias = dataHoje.AddDays(31);
 
                     var listaAtendimentoTemp = await _localDatabaseServiceAgendamento.GetAllItems(c => c.idSegmento == App.Dadosusuario.id_segmento && c.id_usuario == funcionario.id_usuario);
 
-                    // "H" keeps only values equal to today at 00:00. For "P", if today is day D,
-                    // the range runs from D 00:00 through D+7 00:00 inclusive, so a visit at D+7
-                    // 09:00 is left out. "M" works the same way with 30 days.
+                    // "H" keeps today; "P" today through day D+7 (whole day); "M" the same with 30 days.
                     if (SelectSituacao.id_situacao == "H")
                     {
-                        listaAtendimentoTemp = listaAtendimentoTemp.Where(c => (c.datahora_atendimento == dataHoje)).ToList();
+                        listaAtendimentoTemp = listaAtendimentoTemp.Where(c => (c.datahora_atendimento >= dataHoje) && (c.datahora_atendimento < dataAmanha)).ToList();
                     }
                     if (SelectSituacao.id_situacao == "P")
                     {
-                        listaAtendimentoTemp = listaAtendimentoTemp.Where(c => (c.datahora_atendimento >= dataHoje) && (c.datahora_atendimento <= dataProx7Dias)).ToList();
+                        listaAtendimentoTemp = listaAtendimentoTemp.Where(c => (c.datahora_atendimento >= dataHoje) && (c.datahora_atendimento < dataProx7Dias)).ToList();
 
                     }
                     if (SelectSituacao.id_situacao == "M")
                     {
-                        listaAtendimentoTemp = listaAtendimentoTemp.Where(c => (c.datahora_atendimento >= dataHoje) && (c.datahora_atendimento <= dataProx30Dias)).ToList();
+                        listaAtendimentoTemp = listaAtendimentoTemp.Where(c => (c.datahora_atendimento >= dataHoje) && (c.datahora_atendimento < dataProx30Dias)).ToList();
 
                     }
 
                     Qtdatendimento = listaAtendimentoTemp.Count > 0 ? $"{listaAtendimentoTemp.Count}" : "0";
 
-                    // The O.S count is recomputed only when at least one visit matched. Otherwise
-                    // Qtdos keeps its earlier value.
+                    Qtdos = "0";
                     if (listaAtendimentoTemp.Count > 0)
                     {
                         // Open O.S only: situations listed by Funcoes.SituacaoOSFechas are
@@ -725,16 +733,16 @@ namespace JalleNex.Portable.ViewModels.Home
                         var lstOSLocal = await _localDatabaseServiceOS.GetAllItems(c => !sit_os_concluida.Contains(c.situacao_ordem_servico));
                         if (SelectSituacao.id_situacao == "H")
                         {
-                            lstOSLocal = lstOSLocal.Where(c => (c.data_programa_ordem_servico == dataHoje)).ToList();
+                            lstOSLocal = lstOSLocal.Where(c => (c.data_programa_ordem_servico >= dataHoje) && (c.data_programa_ordem_servico < dataAmanha)).ToList();
                         }
                         if (SelectSituacao.id_situacao == "P")
                         {
-                            lstOSLocal = lstOSLocal.Where(c => (c.data_programa_ordem_servico >= dataHoje) && (c.data_programa_ordem_servico <= dataProx7Dias)).ToList();
+                            lstOSLocal = lstOSLocal.Where(c => (c.data_programa_ordem_servico >= dataHoje) && (c.data_programa_ordem_servico < dataProx7Dias)).ToList();
 
                         }
                         if (SelectSituacao.id_situacao == "M")
                         {
-                            lstOSLocal = lstOSLocal.Where(c => (c.data_programa_ordem_servico >= dataHoje) && (c.data_programa_ordem_servico <= dataProx30Dias)).ToList();
+                            lstOSLocal = lstOSLocal.Where(c => (c.data_programa_ordem_servico >= dataHoje) && (c.data_programa_ordem_servico < dataProx30Dias)).ToList();
 
                         }
                         Qtdos = lstOSLocal.Count > 0 ? $"{lstOSLocal.Count}" : "0";

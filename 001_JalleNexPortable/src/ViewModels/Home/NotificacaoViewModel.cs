@@ -61,6 +61,57 @@ namespace JalleNex.Portable.ViewModels.Home
 			IsBusy = false;
 		}
 
+		/// <summary>
+		/// Abre o que a notificação aponta: "O" a lista das O.S (ids em id_itens), "A" o atendimento,
+		/// "U" a página do aplicativo na loja.
+		/// </summary>
+		public async void OpcoesSelecaoOS(NotificacoesInfo item)
+		{
+			try
+			{
+				if (item == null)
+					return;
+
+				var ids = (item.id_itens ?? "").Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries)
+					.Select(i => Convert.ToInt32(i)).ToList();
+
+				if (item.tipo == "O" && ids.Count > 0)
+				{
+					await Application.Current.MainPage.Navigation.PushModalAsync(new ListaOSPage(new OSInfo(), ids, false, true, true), false);
+				}
+				else if (item.tipo == "A" && ids.Count > 0)
+				{
+					if (!Plugin.Connectivity.CrossConnectivity.Current.IsConnected)
+					{
+						Util.RetornaMsg(App.MsgDispositivoOffline, 2);
+						return;
+					}
+					var lista = await App.RotaSoapService.DetalhesAgendamento(0, 300, App.Dadosusuario.id_empresa, App.Dadosusuario.id_segmento, ids);
+					var agendamento = lista?.FirstOrDefault();
+					if (agendamento == null)
+					{
+						Util.RetornaMsg("Atendimento não encontrado.", 2);
+						return;
+					}
+					await Application.Current.MainPage.Navigation.PushModalAsync(new DeslocamentoAtendimento(agendamento), false);
+				}
+				else if (item.tipo == "U")
+				{
+					await Launcher.OpenAsync("market://details?id=" + AppInfo.PackageName);
+				}
+			}
+			catch (Exception e)
+			{
+				Util.RetornaMsg("Erro: " + e.Message, 3, 3);
+			}
+			finally
+			{
+				// Limpa a seleção: tocar de novo na mesma notificação abre outra vez
+				selectItem = null;
+				OnPropertyChanged("SelectItem");
+			}
+		}
+
 		public ICommand DeleteItemCommand => new Command(async f => {
 			var item = f as NotificacoesInfo;
 			// The row leaves the list only after the database delete finishes.
@@ -76,6 +127,8 @@ namespace JalleNex.Portable.ViewModels.Home
 				if (Carregando)
 				{
 					rows = await _localDatabaseService.GetAllItems(c => c.tipo != "X" && c.id_usuario == App.Dadosusuario.id_usuario);
+					// Só a página seguinte (as anteriores já estão na lista)
+					rows = rows.Skip(start).Take(limit).ToList();
 					// The empty message shows only when nothing is listed and nothing more came
 					// back.
 					if (Notificacaoes.Count <= 0 && rows.Count <= 0)

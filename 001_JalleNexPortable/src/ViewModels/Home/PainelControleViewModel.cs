@@ -97,11 +97,9 @@ namespace JalleNex.Portable.ViewModels.Home
                         var result = await Application.Current.MainPage.DisplayAlert("Atenção", "Deseja fechar a JalleNex?", "Sim", "Não");
                         if (result)
                         {
-                            // Each clause reads _signalHubService before the null check that
-                            // follows it, so the hub service has to be non-null here. Leaving the
-                            // group is only attempted while the hub connection is in the Connected
-                            // state.
-                            if(!_signalHubService.Desconectar && _signalHubService != null && _signalHubService.hubConnection != null && _signalHubService.hubConnection.State == Microsoft.AspNet.SignalR.Client.ConnectionState.Connected)
+                            // Leaving the group is only attempted while the hub connection is in
+                            // the Connected state.
+                            if(_signalHubService != null && !_signalHubService.Desconectar && _signalHubService.hubConnection != null && _signalHubService.hubConnection.State == Microsoft.AspNet.SignalR.Client.ConnectionState.Connected)
                             {
                                 // Leaving the user's group is awaited before the disconnect
                                 // starts. The disconnect itself is not awaited, so the login page
@@ -114,6 +112,7 @@ namespace JalleNex.Portable.ViewModels.Home
                             // page can still be pre-filled with it afterwards.
                             var lembrarLogin = App.Dadosusuario.login;
                             App.CredentialsService.DeleteCredentials();
+                            ((App)Application.Current).EncerrarSessao();
 
                             var loginPage = new LoginPage();
                             // Replacing MainPage with a new NavigationPage discards the old

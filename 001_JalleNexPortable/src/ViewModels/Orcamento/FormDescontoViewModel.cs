@@ -194,9 +194,8 @@ namespace JalleNex.Portable.ViewModels.Orcamento
                 if (ShowIcon)
                     return;
 
-                // The check uses the quote total recomputed in AtualizaRodape, which is already
-                // material minus discount.
-                if (Valor_desconto > OrcamentoSelecionado.ValorOrcamento)
+                // The discount is compared with the material total, before any discount.
+                if (Valor_desconto > (OrcamentoSelecionado.ValorTotalMaterial ?? 0))
                 {
                     Util.RetornaMsg("Valor do desconto maior que o valor do orçamento.", 2);
 

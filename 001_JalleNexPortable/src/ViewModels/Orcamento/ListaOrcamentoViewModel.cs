@@ -119,29 +119,7 @@ namespace JalleNex.Portable.ViewModels.Orcamento
                             return;
                         }
 
-                        // A new subscription is added every time a quote form is opened, and none
-                        // is ever removed here. Repeated opens can therefore run this handler more
-                        // than once for a single "AtualizaLista" message.
-                        MessagingCenter.Subscribe<FormOrcamentoViewModel, OrcamentoRapidoInfo>(this, "AtualizaLista", (sender, orcamentoAlterado) =>
-                        {
-                            // An edited quote replaces the existing entry at the same position so
-                            // its place in the list is kept. A quote whose id is not already
-                            // listed is added at the end.
-                            var item = Orcamentos.FirstOrDefault(c => c.id_orcamento == orcamentoAlterado.id_orcamento);
-                            if (item != null)
-                            {
-                                var index = Orcamentos.IndexOf(item);
-                                Orcamentos.Remove(item);
-                                Orcamentos.Insert(index, orcamentoAlterado);
-                                OnPropertyChanged("Orcamentos");
-                            }
-                            else
-                            {
-                                Orcamentos.Add(orcamentoAlterado);
-
-                                OnPropertyChanged("Orcamentos");
-                            }
-                        });
+                        AssinaAtualizaLista();
 
                         // Situacao "E" and TipoOrcamento 4 are the starting values for every new
                         // quote created from this screen.
@@ -160,6 +138,35 @@ namespace JalleNex.Portable.ViewModels.Orcamento
 
                 });
             }
+        }
+
+        /*Recebe o orçamento salvo no formulário. A assinatura anterior é removida antes, para que
+        uma mensagem seja tratada uma vez só.*/
+        private void AssinaAtualizaLista()
+        {
+            MessagingCenter.Unsubscribe<FormOrcamentoViewModel, OrcamentoRapidoInfo>(this, "AtualizaLista");
+            MessagingCenter.Subscribe<FormOrcamentoViewModel, OrcamentoRapidoInfo>(this, "AtualizaLista", (sender, orcamentoAlterado) =>
+            {
+                // An edited quote replaces the existing entry at the same position so
+                // its place in the list is kept. A quote whose id is not already
+                // listed is added at the end.
+                var item = Orcamentos.FirstOrDefault(c => c.id_orcamento == orcamentoAlterado.id_orcamento);
+                if (item != null)
+                {
+                    var index = Orcamentos.IndexOf(item);
+                    orcamentoAlterado.id_ordem_servico = item.id_ordem_servico;
+                    orcamentoAlterado.id_num_os = item.id_num_os;
+                    Orcamentos.Remove(item);
+                    Orcamentos.Insert(index, orcamentoAlterado);
+                    OnPropertyChanged("Orcamentos");
+                }
+                else
+                {
+                    Orcamentos.Add(orcamentoAlterado);
+
+                    OnPropertyChanged("Orcamentos");
+                }
+            });
         }
 
         public ObservableRangeCollection<OrcamentoRapidoInfo> Orcamentos { get; } //Lista de Orcamento
@@ -238,11 +245,11 @@ namespace JalleNex.Portable.ViewModels.Orcamento
                     {
                         if (App.Dadosusuario.offline)
                         {
-                            // Offline, the local query matches on the id_orcamento of the filter
-                            // object Orcamento. The constructor leaves that at its default, so
-                            // this returns only records whose id equals that default, not every
-                            // stored quote.
-                            var listaOrcamento = await _localDatabaseService.GetAllItems(c => c.id_orcamento == Orcamento.id_orcamento);
+                            // Offline, the local rows are filtered by the client chosen in the filter
+                            // (0 = all) and paged by start/App.limit like the web service.
+                            int id_cliente = Orcamento.id_cliente;
+                            var listaOrcamento = (await _localDatabaseService.GetAllItems(c => id_cliente == 0 || c.id_cliente == id_cliente))
+                                                 .OrderByDescending(c => c.data_cadastro).Skip(start).Take(App.limit).ToList();
 
                             var result = new List<OrcamentoRapidoInfo>();
 
@@ -406,7 +413,7 @@ namespace JalleNex.Portable.ViewModels.Orcamento
             funcionario.descricao = (os.descricao != null ? os.descricao.ToString() : "");
             funcionario.sub_descricao = "Colaboradore(s) que realizarão a O.S nº " + os.id_num_os;
 
-            await Application.Current.MainPage.Navigation.PushModalAsync(new ListaColaborador(os, funcionario));
+            await Application.Current.MainPage.Navigation.PushModalAsync(new ListaColaborador(os, funcionario, null, null));
         }
 
 
@@ -414,6 +421,96 @@ namespace JalleNex.Portable.ViewModels.Orcamento
         private void PopupLayout_Closing(object sender, Syncfusion.XForms.Core.CancelEventArgs e)
         {
             SelectItem = null;
+        }
+
+        /*Fecha o PopUp e limpa a seleção, como PopupLayout_Closing, para a mesma linha poder ser escolhida de novo*/
+        private void FechaPopup()
+        {
+            popupLayout.IsOpen = false;
+            PopupLayout_Closing(popupLayout, null);
+        }
+
+        /*Reinicia a paginação e recarrega a lista (após aprovar ou gerar O.S).*/
+        private async Task RecarregaLista()
+        {
+            Orcamentos.Clear();
+            start = 0;
+            total = 0;
+            Carregando = true;
+            Msg = "** Aguarde Carregando **";
+            await CarregarMaisDados();
+        }
+
+        /*PopUp de opções do orçamento selecionado: editar, aprovar, gerar O.S e iniciar o serviço*/
+        private void OpcoesSelecaoOS(OrcamentoRapidoInfo itemOrc)
+        {
+            try
+            {
+                var elementos = new List<object>();
+
+                var btnEditar = new Button { Text = "Editar Orçamento", FontAttributes = FontAttributes.Bold };
+                btnEditar.Clicked += async (s, e) =>
+                {
+                    FechaPopup();
+                    var resposta = await new Services.ApiService<OrcamentoDTO>("/v1/orcamento").GetByIdAsync(itemOrc.id_orcamento);
+                    if (!resposta.IsSuccess || resposta.Data == null)
+                    {
+                        Controls.Util.RetornaMsg(resposta.Message, 2, 3);
+                        return;
+                    }
+                    AssinaAtualizaLista();
+                    await Application.Current.MainPage.Navigation.PushModalAsync(new FormOrcamentoRapido(resposta.Data), false);
+                };
+                elementos.Add(btnEditar);
+
+                if (itemOrc.situacao == "E" || itemOrc.situacao == "A")
+                {
+                    var btnAprovar = new Button { Text = "Aprovar Orçamento", FontAttributes = FontAttributes.Bold };
+                    btnAprovar.Clicked += async (s, e) =>
+                    {
+                        FechaPopup();
+                        var resultado = await App.VendaSoapService.AprovaOrc(App.Dadosusuario.id_empresa, itemOrc.id_orcamento);
+                        Controls.Util.RetornaMsgWebApi(resultado);
+                        if (Controls.Util.TrataMsgWebApi(resultado).success)
+                            await RecarregaLista();
+                    };
+                    elementos.Add(btnAprovar);
+                }
+
+                if (itemOrc.id_ordem_servico <= 0 && App.Dadosusuario.grupoPermissoes.Contains("CriarOS"))
+                {
+                    var btnGerarOS = new Button { Text = "Gerar O.S", FontAttributes = FontAttributes.Bold };
+                    btnGerarOS.Clicked += async (s, e) =>
+                    {
+                        FechaPopup();
+                        MessagingCenter.Unsubscribe<GerarOSViewModel>(this, "AtualizaLista");
+                        MessagingCenter.Subscribe<GerarOSViewModel>(this, "AtualizaLista", async (sender) => await RecarregaLista());
+                        await Application.Current.MainPage.Navigation.PushModalAsync(new FormGerarOSOrcamento(itemOrc), false);
+                    };
+                    elementos.Add(btnGerarOS);
+                }
+                else if (itemOrc.id_ordem_servico > 0)
+                {
+                    var btnIniciar = new Button { Text = "Iniciar Serviço (O.S " + itemOrc.id_num_os + ")", FontAttributes = FontAttributes.Bold };
+                    btnIniciar.Clicked += async (s, e) =>
+                    {
+                        FechaPopup();
+                        await IniciarServicoGenerico(itemOrc);
+                    };
+                    elementos.Add(btnIniciar);
+                }
+
+                var btnFechar = new Button { Text = "Fechar", FontAttributes = FontAttributes.Bold };
+                btnFechar.Clicked += (s, e) => FechaPopup();
+                elementos.Add(btnFechar);
+
+                popupLayout = Controls.Util.RetornoPopup("Orçamento " + itemOrc.num_orcamento, elementos);
+                popupLayout.Show();
+            }
+            catch (Exception ex)
+            {
+                Controls.Util.RetornaMsg("Erro: " + ex.Message, 3, 3);
+            }
         }
 
     }

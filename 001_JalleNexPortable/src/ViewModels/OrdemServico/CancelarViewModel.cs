@@ -77,10 +77,12 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                         // catch shows the error.
                         var OrdemServicoBanco = await _localDatabaseService.GetFirstOrDefault(i => i.id_ordem_servico == OrdemServico.id_ordem_servico);
 
-                        // Type "P" gets status "J", any other type gets "K"; the reason itself is
-                        // not written to the local record here.
+                        // Type "P" gets status "J", any other type gets "K"; the reason is kept and the
+                        // record marked as changed, so it is sent on the next upload.
                         OrdemServicoBanco.situacao_ordem_servico = (OrdemServicoBanco.tipo_ordem_servico == "P") ? "J" : "K";
                         OrdemServicoBanco.data_rejeicao_os = DateTime.Now.ToLocalTime();
+                        OrdemServicoBanco.motivo_rejeicao_ordem_servico = OrdemServico.motivo_rejeicao_ordem_servico;
+                        OrdemServicoBanco.alterado = true;
 
                         await _localDatabaseService.UpdateItem(OrdemServicoBanco);
                     }

@@ -116,9 +116,9 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                 Contadores.Clear();
 
 
-                // When id_ordem_servico is zero or less, nothing is loaded and the list stays
-                // empty after the Clear above.
-                if (Contador.id_ordem_servico > 0)
+                // The counters come from the structure item: an OS's, or the one of a QR scan
+                // (which gives no OS id). With neither, the list stays empty.
+                if (Contador.id_ordem_servico > 0 || Contador.id_loc_obj_comp_pec > 0)
                 {
                     if (App.Dadosusuario.offline == false)
                     {

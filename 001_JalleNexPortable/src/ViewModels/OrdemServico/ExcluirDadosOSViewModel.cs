@@ -24,6 +24,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
         readonly ILocalDatabaseService<OutrosCustosOSInfo> _localDatabaseServiceOutros;
         readonly ILocalDatabaseService<ParadaOSInfo> _localDatabaseServiceParada;
         readonly ILocalDatabaseService<PendenciaOSInfo> _localDatabaseServicePendencia;
+        readonly ILocalDatabaseService<MaterialOSInfo> _localDatabaseServiceMaterial;
         ModelExclusao _model;
 
         /// <summary>
@@ -46,6 +47,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
             _localDatabaseServiceOutros = DependencyService.Get<ILocalDatabaseService<OutrosCustosOSInfo>>();
             _localDatabaseServiceParada = DependencyService.Get<ILocalDatabaseService<ParadaOSInfo>>();
             _localDatabaseServicePendencia = DependencyService.Get<ILocalDatabaseService<PendenciaOSInfo>>();
+            _localDatabaseServiceMaterial = DependencyService.Get<ILocalDatabaseService<MaterialOSInfo>>();
         }
 
         public async Task Salvar() 
@@ -148,6 +150,18 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                     else
                     {
                         bRetorno = await App.OrdemServicoSoapService.ExcluriPendenciaOS(App.Dadosusuario.id_empresa, _model.Id_exclusao);
+                    }
+                }
+
+                if (_model.Parametro_exclusao == "M")
+                {
+                    if (App.Dadosusuario.offline)
+                    {
+                        await _localDatabaseServiceMaterial.DeleteItem(_model.Id_exclusao);
+                    }
+                    else
+                    {
+                        bRetorno = await App.OrdemServicoSoapService.ExcluriTempoMaterialOS(App.Dadosusuario.id_empresa, App.Dadosusuario.id_usuario, _model.Id_exclusao);
                     }
                 }
                 

@@ -58,10 +58,8 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                     ok = value;
                     OnPropertyChanged("OK");
                     // Each status setter writes its code into the activity (1 OK, 2 pending, 3 not
-                    // OK). The code is written only when the flag actually changes value,
-                    // including when it is cleared, so the activity keeps the code of the last
-                    // flag that changed.
-                    Atividade.executado_atvidade_os = 1;
+                    // OK) when its flag is checked; clearing a flag writes nothing.
+                    if (value) Atividade.executado_atvidade_os = 1;
                 }
             }
         }
@@ -78,7 +76,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                 {
                     naook = value;
                     OnPropertyChanged("NAOOK");
-                    Atividade.executado_atvidade_os = 3;
+                    if (value) Atividade.executado_atvidade_os = 3;
                 }
             }
         }
@@ -94,7 +92,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                 {
                     pendente = value;
                     OnPropertyChanged("PENDENTE");
-                    Atividade.executado_atvidade_os = 2;
+                    if (value) Atividade.executado_atvidade_os = 2;
                 }
             }
         }
@@ -197,6 +195,18 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                             await App.OrdemServicoSoapService.AlterarStatusAtividade(App.Dadosusuario.id_empresa, Atividade.id_ordem_servico, Atividade.executado_atvidade_os, Tudo ? 0 : Atividade.id_atividades_ordem_servico, App.Dadosusuario.id_usuario, App.Dadosusuario.salva_pendencia_os, Atividade.obs_atividades);
                         }
 
+                        Util.RetornaMsg("Salvo com sucesso.", 1, 3);
+                        if (Tudo)
+                        {
+                            // When everything was marked, the list is reloaded from its source,
+                            // because in that case the entries in memory were not replaced.
+                            await _ViewModel.CarregaDados();
+                        }
+
+                        // The form is closed only after a successful save. If an error is thrown,
+                        // control goes to the catch and the form stays open. It closes before
+                        // the pending-item form opens, so the pop takes this form and not that one.
+                        await Application.Current.MainPage.Navigation.PopModalAsync();
                         // Status 3 is the value the NAOOK setter writes. The prompt to record an
                         // open issue appears only when the user's salva_pendencia_os flag is on,
                         // and only after the status has been saved.
@@ -211,17 +221,6 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                             }
                         }
 
-                        Util.RetornaMsg("Salvo com sucesso.", 1, 3);
-                        if (Tudo)
-                        {
-                            // When everything was marked, the list is reloaded from its source,
-                            // because in that case the entries in memory were not replaced.
-                            await _ViewModel.CarregaDados();
-                        }
-
-                        // The form is closed only after a successful save. If an error is thrown,
-                        // control goes to the catch and the form stays open.
-                        await Application.Current.MainPage.Navigation.PopModalAsync();
                         ShowIcon = false;
                     }
                 }

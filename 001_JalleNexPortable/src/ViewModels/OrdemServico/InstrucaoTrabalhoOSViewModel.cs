@@ -261,7 +261,8 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                             descricao_instrucao_trabalho = item.id_instrucao > 0 ? instrucaoTrabalho.Where(c => c.id_instrucao_trabalho == item.id_instrucao).FirstOrDefault().descricao_instrucao_trabalho : "",
                             titulo_instrucao_trabalho = item.id_instrucao > 0 ? instrucaoTrabalho.Where(c => c.id_instrucao_trabalho == item.id_instrucao).FirstOrDefault().titulo_instrucao_trabalho : "",
                             id_instrucao = item.id_instrucao,
-                            id_instrucao_trabalho_ordem_servico = item.id_instrucao_trabalho_ordem_servico
+                            id_instrucao_trabalho_ordem_servico = item.id_instrucao_trabalho_ordem_servico,
+                            id_ordem_servico = InstrucaoTrabalho.id_ordem_servico
                         });
                     }
                 }
@@ -278,7 +279,8 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                             descricao_instrucao_trabalho = item.descricao_instrucao_trabalho,
                             titulo_instrucao_trabalho = item.titulo_instrucao_trabalho,
                             id_instrucao = item.id_instrucao,
-                            id_instrucao_trabalho_ordem_servico = item.id_instrucao_trabalho_ordem_servico
+                            id_instrucao_trabalho_ordem_servico = item.id_instrucao_trabalho_ordem_servico,
+                            id_ordem_servico = InstrucaoTrabalho.id_ordem_servico
                         });
                     }
                 }

@@ -538,7 +538,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
 
                 // Labour is offered in the report only for segment 5, independently of the
                 // MaoObraRealizadaOS permission that drives Hidden_Mao.
-                if (OrdemServico.segmento_usuario == 5)
+                if (App.Dadosusuario.id_segmento == 5)
                 {
                     stackLayout.Children.Add(com_mao_obra);
                 }
@@ -588,7 +588,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                     // The report options travel as query parameters built from bool?.ToString(),
                     // so each flag is "True", "False" or an empty string when the box is
                     // indeterminate. Boxes never added to the popup (for example com_mao_obra when
-                    // segmento_usuario is not 5) are still sent, as "False" unless they were set
+                    // the user's segment is not 5) are still sent, as "False" unless they were set
                     // elsewhere. Parameter names must match what the imprimirOS endpoint reads;
                     // values are concatenated without URL encoding.
                     string url = App.UrlPort + "/ordemservico/imprimirOS?id_ordem_servico=" + OrdemServico.id_ordem_servico + "&id_usuario=" + App.Dadosusuario.id_usuario + "&id_empresa=" + App.Dadosusuario.id_empresa + "&id_segmento=" + App.Dadosusuario.id_segmento + "&checkEmBranco=" + os_informacao.IsChecked.ToString() + "&checkInstrucaoOS=" + instrucao_trabalho.IsChecked.ToString() + "&checkMaterialOS=" + com_material.IsChecked.ToString() + "&checkOutrosCustosOS=" + com_custo_adicional.IsChecked.ToString() +
@@ -604,10 +604,11 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                     Opacity = 1;
                 };
 
-                // popupLayout is created once in the constructor and reused. Each run of this
-                // command adds it again to the given Grid and rebuilds the popup content. The Grid
+                // popupLayout is created once in the constructor and reused: it is added to the
+                // given Grid once, and each run of this command rebuilds the popup content. The Grid
                 // passed as the command parameter must be able to host it.
-                page.Children.Add(popupLayout);
+                if (!page.Children.Contains(popupLayout))
+                    page.Children.Add(popupLayout);
 
                 stackLayout.Children.Add(button);
 
@@ -620,7 +621,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
 
                 popupLayout.StaysOpen = true;
                 popupLayout.WidthRequest = 350;
-                popupLayout.HeaderTitle = "Documentos desta Ordem de Serviço\n" + this.ordemServico.numos;
+                popupLayout.HeaderTitle = "Documentos desta Ordem de Serviço\n" + this.ordemServico.id_num_os;
                 popupLayout.AppearanceMode = PopupButtonAppearanceMode.OkCancel;
                 popupLayout.PopupView.AnimationMode = AnimationMode.Zoom;
                 popupLayout.HeightRequest = 450;

@@ -221,9 +221,9 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                             // A specific work order number takes precedence over the selected ids.
                             // The structure filter "X" then narrows the result further to one
                             // client.
-                            if (OrdemServico.id_ordem_servico > 0)
+                            if (OrdemServico.id_num_os > 0)
                             {
-                                list = list.Where(a => a.id_num_os == OrdemServico.id_ordem_servico).ToList();
+                                list = list.Where(a => a.id_num_os == OrdemServico.id_num_os).ToList();
                             }
                             else if (Ids_os.Count() > 0 && Ids_os != null)
                             {
@@ -288,7 +288,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                                     data_previsao_final = item.data_previsao_final,
                                     necessidade_ordem_servico = item.necessidade_ordem_servico,
                                     tipo_ordem_servico = item.tipo_ordem_servico,
-                                    qtdeAtividade = item.qtdeAtividade ?? 0,
+                                    qtdeAtividade = item.qtdeAtividade,
                                     situacao_ordem_servico = item.situacao_ordem_servico,
                                     cor = corSituacao.Cor,
                                     situacao = corSituacao.Situacao,
@@ -514,6 +514,154 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
         void PopupLayout_Closing(object sender, Syncfusion.XForms.Core.CancelEventArgs e)
         {
             SelectItem = null;
+        }
+
+        /// <summary>
+        /// Opções da O.S tocada na lista, conforme a situação dela: lançamento sempre; solicitação
+        /// em aberto pode ser rejeitada; O.S em aberto pode ser fechada, assinada ou cancelada;
+        /// O.S concluída pode ser reaberta.
+        /// </summary>
+        void OpcoesSelecaoOS(OSInfo os)
+        {
+            try
+            {
+                popupLayout = Util.RetornoPopup("O.S Nº " + os.id_num_os + "\n" + os.situacao, OpcoesOS(os, this, null, () => popupLayout.IsOpen = false));
+                popupLayout.PropertyChanged += (s, e) =>
+                {
+                    if (e.PropertyName == "IsOpen" && !((SfPopupLayout)s).IsOpen)
+                        PopupLayout_Closing(s, new Syncfusion.XForms.Core.CancelEventArgs());
+                };
+                popupLayout.Show();
+            }
+            catch (Exception ex)
+            {
+                Util.RetornaMsg("Erro: " + ex.Message, 3, 3);
+            }
+        }
+
+        /// <summary>
+        /// Botões das opções de uma O.S, usados pela lista de O.S e pela lista do QR Code (a tela
+        /// que fica aberta é informada em viewModelOS ou viewModelQR).
+        /// </summary>
+        public static List<object> OpcoesOS(OSInfo os, OrdemServicoViewModel viewModelOS, Outros.FiltrarOSQRCodeViewModel viewModelQR, Action fechar)
+        {
+            var opcoes = new List<object>();
+            void Opcao(string texto, Func<Page> pagina)
+            {
+                var botao = new Button { Text = texto, FontAttributes = FontAttributes.Bold };
+                botao.Clicked += async (s, e) =>
+                {
+                    fechar();
+                    await Application.Current.MainPage.Navigation.PushModalAsync(pagina());
+                };
+                opcoes.Add(botao);
+            }
+
+            bool rejeitada = os.data_rejeicao_os != null;
+            bool fechada = !rejeitada && os.data_fechamento_os != null;
+            bool solicitacao = !rejeitada && !fechada && os.situacao_ordem_servico == "S" && os.data_programa_ordem_servico == null;
+
+            if (App.Dadosusuario.grupoPermissoes.Contains("LancamentoOS"))
+                Opcao("Lançamento da O.S", () => new FormOrdemServicoLancamento(os, viewModelOS, viewModelQR));
+            if (solicitacao)
+                Opcao("Rejeitar Solicitação", () => new FormRejeitarSolicitacao(os, viewModelOS, viewModelQR));
+            else if (!rejeitada && !fechada)
+            {
+                Opcao("Fechar O.S", () => new FormFecharOS(os, viewModelOS, viewModelQR));
+                Opcao("Assinatura do Técnico", () => new FormAssinarTecnicoOS(os));
+                Opcao("Assinatura do Supervisor", () => new FormAssinarSupervisorOS(os));
+                Opcao("Assinatura do Responsável Local", () => new FormAssinarResponsavel_local(os));
+                Opcao("Cancelar O.S", () => new FormCancelarOS(os, viewModelOS, viewModelQR));
+            }
+            else if (fechada)
+                Opcao("Reabrir O.S", () => new FormReabrirOS(os, viewModelOS, viewModelQR));
+
+            var voltar = new Button { Text = "Voltar" };
+            voltar.Clicked += (s, e) => fechar();
+            opcoes.Add(voltar);
+            return opcoes;
+        }
+
+        /// <summary>
+        /// Botão "+": nova solicitação de serviço ou nova O.S corretiva, conforme as permissões.
+        /// </summary>
+        void CarregaOpcoesAdicionar(object parametro)
+        {
+            try
+            {
+                var opcoes = new List<object>();
+                if (App.Dadosusuario.grupoPermissoes.Contains("CriarSolicitacaoServico"))
+                {
+                    var btnSolicitacao = new Button { Text = "Nova Solicitação", FontAttributes = FontAttributes.Bold };
+                    btnSolicitacao.Clicked += async (s, e) =>
+                    {
+                        popupLayout.IsOpen = false;
+                        await Application.Current.MainPage.Navigation.PushModalAsync(new FormSolicitacaoPage(new OSInfo()));
+                    };
+                    opcoes.Add(btnSolicitacao);
+                }
+                if (App.Dadosusuario.grupoPermissoes.Contains("CriarOS"))
+                {
+                    var btnOS = new Button { Text = "Nova O.S Corretiva", FontAttributes = FontAttributes.Bold };
+                    btnOS.Clicked += async (s, e) =>
+                    {
+                        popupLayout.IsOpen = false;
+                        await Application.Current.MainPage.Navigation.PushModalAsync(new FormOrdemServicoPage(new OSInfo()));
+                    };
+                    opcoes.Add(btnOS);
+                }
+                if (opcoes.Count == 0)
+                {
+                    Util.RetornaMsg("Sem permissão de acesso.", 2, 3);
+                    return;
+                }
+                popupLayout = Util.RetornoPopup("Adicionar", opcoes);
+                popupLayout.Show();
+            }
+            catch (Exception ex)
+            {
+                Util.RetornaMsg("Erro: " + ex.Message, 3, 3);
+            }
+        }
+
+        /// <summary>
+        /// Menu da lista: assinar ou fechar em lote as O.S selecionadas (Ids_os).
+        /// </summary>
+        void CarregaOpcoesMenu()
+        {
+            try
+            {
+                if (!App.Dadosusuario.grupoPermissoes.Contains("AssinarOSEmLote"))
+                {
+                    Util.RetornaMsg("Sem permissão de acesso.", 2, 3);
+                    return;
+                }
+                if (Ids_os == null || Ids_os.Count() <= 0)
+                {
+                    Util.RetornaMsg("Nenhuma da O.S selecionada.", 2, 3);
+                    return;
+                }
+
+                var btnAssinar = new Button { Text = "Assinar O.S em Lote", FontAttributes = FontAttributes.Bold };
+                btnAssinar.Clicked += async (s, e) =>
+                {
+                    popupLayout.IsOpen = false;
+                    await Application.Current.MainPage.Navigation.PushModalAsync(new FormAssinarLote(OrdemServico, Ids_os, OrdemServicos));
+                };
+                var btnFechar = new Button { Text = "Fechar O.S em Lote", FontAttributes = FontAttributes.Bold };
+                btnFechar.Clicked += async (s, e) =>
+                {
+                    popupLayout.IsOpen = false;
+                    await Application.Current.MainPage.Navigation.PushModalAsync(new FormFecharLote(OrdemServico, this, null, Ids_os, false));
+                };
+
+                popupLayout = Util.RetornoPopup(Ids_os.Count() + " O.S selecionada(s)", new List<object> { btnAssinar, btnFechar });
+                popupLayout.Show();
+            }
+            catch (Exception ex)
+            {
+                Util.RetornaMsg("Erro: " + ex.Message, 3, 3);
+            }
         }
     }
 }

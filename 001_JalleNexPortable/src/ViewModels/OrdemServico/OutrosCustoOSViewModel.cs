@@ -228,5 +228,13 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                 Util.RetornaMsg("Erro: " + ex.Message, 3, 3);
             }
         }
+        /// <summary>
+        /// Outros custos não têm alteração no servidor (só inclusão e exclusão): avisa e interrompe a edição.
+        /// </summary>
+        public bool ExibirAlerta()
+        {
+            Util.RetornaMsg("Alteração de outros custos não disponível: exclua e inclua novamente.", 2, 3);
+            return true;
+        }
     }
 }

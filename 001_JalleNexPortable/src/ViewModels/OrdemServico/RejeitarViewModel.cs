@@ -63,13 +63,6 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                 if (ShowIcon)
                     return;
 
-                //Verifica se existe internet
-                if (!CrossConnectivity.Current.IsConnected)
-                {
-                    Util.RetornaMsg("Erro de conexão, dispositivo sem internet.", 2, 3);
-                    return;
-                }
-
                 //Verifica se existe algum motivo ou justificativa para recusa da OS
                 if (string.IsNullOrEmpty(OrdemServico.motivo_rejeicao_ordem_servico) || string.IsNullOrWhiteSpace(OrdemServico.motivo_rejeicao_ordem_servico))
                 {
@@ -98,6 +91,13 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                 }
                 else
                 {
+                    //Verifica se existe internet (o modo offline não precisa)
+                    if (!CrossConnectivity.Current.IsConnected)
+                    {
+                        Util.RetornaMsg("Erro de conexão, dispositivo sem internet.", 2, 3);
+                        ShowIcon = false;
+                        return;
+                    }
                     await App.OrdemServicoSoapService.RejeitarOS(App.Dadosusuario.id_empresa, OrdemServico.id_ordem_servico.ToString(), OrdemServico.motivo_rejeicao_ordem_servico, App.Dadosusuario.id_usuario, App.Dadosusuario.id_segmento);
                 }
 

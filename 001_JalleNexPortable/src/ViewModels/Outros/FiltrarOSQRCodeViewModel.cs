@@ -58,15 +58,15 @@ namespace JalleNex.Portable.ViewModels.Outros
                     selectSituacao = value;
 
                     // OrdemServico must already be set before this setter runs, as the constructor
-                    // does, because the chosen status is copied into the query parameters and a
-                    // null value throws here.
-                    OrdemServico.situacao_ordem_servico = value.id_situacao;
+                    // does, because the chosen status is copied into the query parameters. A chip
+                    // deselected gives null: no status filter.
+                    OrdemServico.situacao_ordem_servico = value?.id_situacao;
 
                     OnPropertyChanged(nameof(SelectSituacao));
 
 
                     // Statuses H, P and M hide the date filter; every other status shows it.
-                    ShowDatas = !(selectSituacao.id_situacao == "H" || selectSituacao.id_situacao == "P" || selectSituacao.id_situacao == "M");
+                    ShowDatas = !(selectSituacao?.id_situacao == "H" || selectSituacao?.id_situacao == "P" || selectSituacao?.id_situacao == "M");
 
                     OnPropertyChanged(nameof(ShowDatas));
 
@@ -97,7 +97,7 @@ namespace JalleNex.Portable.ViewModels.Outros
                 {
                     selectPrioridade = value;
 
-                    OrdemServico.id_prioridade = value.Id;
+                    OrdemServico.id_prioridade = value?.Id;
                     OnPropertyChanged(nameof(SelectPrioridade));
 
 
@@ -287,8 +287,8 @@ namespace JalleNex.Portable.ViewModels.Outros
             Controls.Util.AdicionarPrioridade(PrioridadeCollection);
             Controls.Util.AdicionarTiposDatas(TipoDatasCollection, "Q");
 
+            // The SelectSituacao setter above has already started the first page.
             IsBusy = true;
-            CarregaDados();
         }
 
         public async Task CarregarMaisDados()
@@ -313,7 +313,7 @@ namespace JalleNex.Portable.ViewModels.Outros
                 // load-more calls return without a service call until a filter change resets it.
                 if (Carregando)
                 {
-                    List<OSInfo> Lista = await App.OrdemServicoSoapService.ListaOSMobile(start, App.limit, App.Dadosusuario.id_usuario, App.Dadosusuario.id_empresa, App.Dadosusuario.id_segmento, Ids_os, this.OrdemServico.tipo_estrutura, this.OrdemServico.id_estrutura, this.OrdemServico.data_inicio, this.OrdemServico.data_fim, null, App.Dadosusuario.super_usuario, App.Dadosusuario.idsHasEmpSeg, null, this.OrdemServico.filtro_data_atendimento, null, false, this.SelectSituacao.id_situacao, this.OrdemServico.codigo, this.OrdemServico.id_prioridade);
+                    List<OSInfo> Lista = await App.OrdemServicoSoapService.ListaOSMobile(start, App.limit, App.Dadosusuario.id_usuario, App.Dadosusuario.id_empresa, App.Dadosusuario.id_segmento, Ids_os, this.OrdemServico.tipo_estrutura, this.OrdemServico.id_estrutura, this.OrdemServico.data_inicio, this.OrdemServico.data_fim, null, App.Dadosusuario.super_usuario, App.Dadosusuario.idsHasEmpSeg, null, this.OrdemServico.filtro_data_atendimento, null, false, this.SelectSituacao?.id_situacao, this.OrdemServico.codigo, this.OrdemServico.id_prioridade);
                     // The empty-list message shows only when nothing has been loaded yet; an empty
                     // later page just ends paging below.
                     if (OrdemServicos.Count() <= 0 && Lista.Count() <= 0)
@@ -383,36 +383,34 @@ namespace JalleNex.Portable.ViewModels.Outros
                     {
                         if (tipo == "F")
                         {
-                            // On closing, the item's own type decides first: C stays C and P
-                            // becomes F. Other types take Q when this screen's OrdemServico type
-                            // is O, otherwise U.
-                            string situacao = item.tipo_ordem_servico == "C" ? "C" : item.tipo_ordem_servico == "P" ? "F" : this.OrdemServico.tipo_ordem_servico == "O" ? "Q" : "U";
+                            // On closing, the item's type decides: C stays C, P becomes F, O
+                            // becomes Q, otherwise U.
+                            string situacao = item.tipo_ordem_servico == "C" ? "C" : item.tipo_ordem_servico == "P" ? "F" : item.tipo_ordem_servico == "O" ? "Q" : "U";
                             item.data_fechamento_os = data;
-                            item.situacao = situacao;
+                            item.situacao_ordem_servico = situacao;
                         }
 
                         if (tipo == "C")
                         {
-                            // Cancelling gives J when this screen's OrdemServico type is P,
-                            // otherwise K.
-                            string situacao = this.OrdemServico.tipo_ordem_servico == "P" ? "J" : "K";
+                            // Cancelling gives J when the item's type is P, otherwise K.
+                            string situacao = item.tipo_ordem_servico == "P" ? "J" : "K";
                             item.data_rejeicao_os = data;
-                            item.situacao = situacao;
+                            item.situacao_ordem_servico = situacao;
                         }
 
                         if (tipo == "J")
                         {
-                            // Reopening clears the closing date. The status follows this screen's
-                            // OrdemServico type: P to H, C to I, O to O, anything else to T.
-                            string situacao = this.OrdemServico.tipo_ordem_servico == "P" ? "H" : this.OrdemServico.tipo_ordem_servico == "C" ? "I" : this.OrdemServico.tipo_ordem_servico == "O" ? "O" : "T";
+                            // Reopening clears the closing date. The status follows the item's
+                            // type: P to H, C to I, O to O, anything else to T.
+                            string situacao = item.tipo_ordem_servico == "P" ? "H" : item.tipo_ordem_servico == "C" ? "I" : item.tipo_ordem_servico == "O" ? "O" : "T";
                             item.data_fechamento_os = null;
-                            item.situacao = situacao;
+                            item.situacao_ordem_servico = situacao;
                         }
 
                         if (tipo == "R")
                         {
                             item.data_rejeicao_os = data;
-                            item.situacao = "R";
+                            item.situacao_ordem_servico = "R";
                         }
 
                         // Called once per matching row. Rows whose id is not loaded are skipped
@@ -482,6 +480,58 @@ namespace JalleNex.Portable.ViewModels.Outros
             // Clearing the selection lets the same row be picked again to reopen its options. The
             // null value does not call OpcoesSelecaoOS.
             SelectItem = null;
+        }
+
+        /// <summary>
+        /// Opções da O.S tocada, as mesmas da lista de O.S (OrdemServicoViewModel.OpcoesOS).
+        /// </summary>
+        void OpcoesSelecaoOS(OSInfo os)
+        {
+            try
+            {
+                popupLayout = Util.RetornoPopup("O.S Nº " + os.id_num_os + "\n" + os.situacao, JalleNex.Portable.ViewModels.OrdemServico.OrdemServicoViewModel.OpcoesOS(os, null, this, () => popupLayout.IsOpen = false));
+                popupLayout.PropertyChanged += (s, e) =>
+                {
+                    if (e.PropertyName == "IsOpen" && !((SfPopupLayout)s).IsOpen)
+                        PopupLayout_Closing(s, new Syncfusion.XForms.Core.CancelEventArgs());
+                };
+                popupLayout.Show();
+            }
+            catch (Exception ex)
+            {
+                Util.RetornaMsg("Erro: " + ex.Message, 3, 3);
+            }
+        }
+
+        /// <summary>
+        /// Menu da lista: assinar ou fechar em lote as O.S selecionadas (Ids_os).
+        /// </summary>
+        void CarregaOpcoesMenu()
+        {
+            if (!App.Dadosusuario.grupoPermissoes.Contains("AssinarOSEmLote"))
+            {
+                Util.RetornaMsg("Sem permissão de acesso.", 2, 3);
+                return;
+            }
+            if (Ids_os == null || Ids_os.Count() <= 0)
+            {
+                Util.RetornaMsg("Nenhuma da O.S selecionada.", 2, 3);
+                return;
+            }
+            var btnAssinar = new Button { Text = "Assinar O.S em Lote", FontAttributes = FontAttributes.Bold };
+            btnAssinar.Clicked += async (s, e) =>
+            {
+                popupLayout.IsOpen = false;
+                await Application.Current.MainPage.Navigation.PushModalAsync(new FormAssinarLote(OrdemServico, Ids_os, OrdemServicos));
+            };
+            var btnFechar = new Button { Text = "Fechar O.S em Lote", FontAttributes = FontAttributes.Bold };
+            btnFechar.Clicked += async (s, e) =>
+            {
+                popupLayout.IsOpen = false;
+                await Application.Current.MainPage.Navigation.PushModalAsync(new FormFecharLote(OrdemServico, null, this, Ids_os, false));
+            };
+            popupLayout = Util.RetornoPopup(Ids_os.Count() + " O.S selecionada(s)", new List<object> { btnAssinar, btnFechar });
+            popupLayout.Show();
         }
     }
 }

@@ -225,10 +225,10 @@ namespace JalleNex.Portable.ViewModels.Outros
                 else
                 {
                     // Online, the server resolves the raw scanned parameters for the user's
-                    // company; a result with no site id (0 or less) is treated as not found.
+                    // company; a result with neither a site nor a client is treated as not found.
                     var retorno = await App.OrdemServicoSoapService.geraUrl(_parametros, App.Dadosusuario.id_empresa);
 
-                    if (retorno != null && retorno.id_local_ordem_servico > 0)
+                    if (retorno != null && (retorno.id_local_ordem_servico > 0 || retorno.id_cliente > 0))
                     {
                         Item = new OSInfo
                         {
@@ -391,11 +391,13 @@ namespace JalleNex.Portable.ViewModels.Outros
         public async Task<Tuple<int, int?, int?, int?>[]> id_loc_obj_comp(string tipo, int id)
         {
             // Builds the site, equipment, component and part ids for the scanned item by walking
-            // up its parents. The site id is always filled; each lower level is null when the
-            // scanned item sits above it. Example: a component with id 7 under equipment 3 at site
-            // 1 gives (1, 3, 7, null).
+            // up its parents. The site id is filled (0 for a client's label); each lower level is
+            // null when the scanned item sits above it. Example: a component with id 7 under
+            // equipment 3 at site 1 gives (1, 3, 7, null).
             try
             {
+                if (tipo == "X")
+                    return new[] { Tuple.Create(0, (int?)null, (int?)null, (int?)null) };
                 if (tipo == "L")
                 {
                     LocalizacaoInfo localizacao = await _localDatabaseServiceLocalizaco.GetFirstOrDefault(a => a.id_localizacao == id);

@@ -151,7 +151,9 @@ namespace JalleNex.Portable.ViewModels.Outros
                 // file is renamed under pdfjs in the docs path.
                 string localTo = System.IO.Path.Combine(fileService.GetDocsPath(), "pdfjs/" + Title + ".pdf");
 
-                fileService.ChangeFileName(localFilePath, localTo);
+                // The file now lives under its new name, which the next share starts from.
+                if (fileService.ChangeFileName(localFilePath, localTo))
+                    LocalPath = localTo;
 
                 await Share.RequestAsync(new ShareFileRequest
                 {

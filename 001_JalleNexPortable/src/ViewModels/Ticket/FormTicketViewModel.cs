@@ -308,8 +308,10 @@ namespace JalleNex.Portable.ViewModels.Ticket
 
 
                 // The server's reply is shown, and the modal is closed after any reply that did
-                // not throw.
+                // not throw. A successful save reloads the ticket list.
                 Util.RetornaMsgWebApi(resultado);
+                if (Util.TrataMsgWebApi(resultado).success)
+                    MessagingCenter.Send(this, "AtualizaLista");
                 await App.Current.MainPage.Navigation.PopModalAsync();
                 ShowIcon = false;
             }
@@ -378,7 +380,7 @@ namespace JalleNex.Portable.ViewModels.Ticket
                     Tipo = "X",
                 };
 
-                await App.Current.MainPage.Navigation.PushModalAsync(new FormCliente(c), false);
+                await App.Current.MainPage.Navigation.PushModalAsync(new FormCliente(c, null), false);
                 return;
             }
 

@@ -2,7 +2,7 @@ using Plugin.Connectivity;
 using JalleNex.Portable.Controls;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.Views;
-using JalleNex.Portable.Views.Outros;
+using JalleNex.Portable.ViewModels.Orcamento;
 using JalleNex.Portable.Views.Ticket;
 using Syncfusion.XForms.Buttons;
 using Syncfusion.XForms.PopupLayout;
@@ -107,8 +107,24 @@ namespace JalleNex.Portable.ViewModels.Ticket
             TicketSelecionado = new AtendimentoInfo();
             Atendimentos = new ObservableRangeCollection<AtendimentoInfo>();
             IsBusy = true;
+            // A ticket saved, or an O.S generated from one, reloads the list.
+            MessagingCenter.Subscribe<FormTicketViewModel>(this, "AtualizaLista", async (sender) => await RecarregaLista());
+            MessagingCenter.Subscribe<GerarOSViewModel>(this, "AtualizaLista", async (sender) => await RecarregaLista());
             // This call is not awaited, so the constructor returns before any data arrives.
             CarregaDados();
+        }
+
+        /// <summary>
+        /// Clears the list and loads it again from the first page, with the current filter.
+        /// </summary>
+        public async Task RecarregaLista()
+        {
+            Atendimentos.Clear();
+            start = 0;
+            total = 0;
+            Carregando = true;
+            Msg = "** Aguarde Carregando **";
+            await CarregarMaisDados();
         }
 
         public async Task CarregarMaisDados()
@@ -182,6 +198,94 @@ namespace JalleNex.Portable.ViewModels.Ticket
         {
             // Clearing the selection means the next tap on the same row raises the change again.
             SelectItem = null;
+        }
+
+        private void FechaPopup()
+        {
+            popupLayout.IsOpen = false;
+            PopupLayout_Closing(popupLayout, null);
+        }
+
+        /// <summary>
+        /// Shows the server's reply and, when it succeeded, reloads the list.
+        /// </summary>
+        private async Task TrataResposta(string resultado)
+        {
+            Util.RetornaMsgWebApi(resultado);
+            if (Util.TrataMsgWebApi(resultado).success)
+                await RecarregaLista();
+        }
+
+        /// <summary>
+        /// Options of the chosen ticket: edit, generate an O.S, generate a quote, conclude, delete.
+        /// </summary>
+        private void OpcoesSelecaoOS(AtendimentoInfo ticket)
+        {
+            try
+            {
+                var elementos = new List<object>();
+
+                var btnEditar = new Button { Text = "Editar Ticket", FontAttributes = FontAttributes.Bold };
+                btnEditar.Clicked += async (s, e) =>
+                {
+                    FechaPopup();
+                    await Application.Current.MainPage.Navigation.PushModalAsync(new FormTicket(ticket), false);
+                };
+                elementos.Add(btnEditar);
+
+                if (ticket.id_ordem_servico == null && App.Dadosusuario.grupoPermissoes.Contains("CriarOS"))
+                {
+                    var btnGerarOS = new Button { Text = "Gerar O.S", FontAttributes = FontAttributes.Bold };
+                    btnGerarOS.Clicked += async (s, e) =>
+                    {
+                        FechaPopup();
+                        await Application.Current.MainPage.Navigation.PushModalAsync(new FormGerarOSTikets(ticket), false);
+                    };
+                    elementos.Add(btnGerarOS);
+                }
+
+                if (ticket.id_orcamento == null && App.Dadosusuario.grupoPermissoes.Contains("CriarOrcamentoRapido"))
+                {
+                    var btnGerarOrcamento = new Button { Text = "Gerar Orçamento", FontAttributes = FontAttributes.Bold };
+                    btnGerarOrcamento.Clicked += async (s, e) =>
+                    {
+                        FechaPopup();
+                        await TrataResposta(await App.AtendimentoSoapService.GeraOrcamentoAtendimento(ticket.id_atendimento, App.Dadosusuario.id_empresa, App.Dadosusuario.id_usuario));
+                    };
+                    elementos.Add(btnGerarOrcamento);
+                }
+
+                if (ticket.id_situacao != 3)
+                {
+                    var btnConcluir = new Button { Text = "Concluir Ticket", FontAttributes = FontAttributes.Bold };
+                    btnConcluir.Clicked += async (s, e) =>
+                    {
+                        FechaPopup();
+                        await TrataResposta(await App.AtendimentoSoapService.ConcluirAtendimento(ticket));
+                    };
+                    elementos.Add(btnConcluir);
+                }
+
+                var btnExcluir = new Button { Text = "Excluir Ticket", FontAttributes = FontAttributes.Bold, TextColor = Color.Red };
+                btnExcluir.Clicked += async (s, e) =>
+                {
+                    FechaPopup();
+                    if (await Application.Current.MainPage.DisplayAlert("Excluir", "Deseja excluir o ticket de " + ticket.nomeCliente + "?", "Sim", "Não"))
+                        await TrataResposta(await App.AtendimentoSoapService.ExcluiAtendimento(ticket));
+                };
+                elementos.Add(btnExcluir);
+
+                var btnFechar = new Button { Text = "Fechar", FontAttributes = FontAttributes.Bold };
+                btnFechar.Clicked += (s, e) => FechaPopup();
+                elementos.Add(btnFechar);
+
+                popupLayout = Util.RetornoPopup("Ticket " + ticket.nomeCliente, elementos);
+                popupLayout.Show();
+            }
+            catch (Exception ex)
+            {
+                Util.RetornaMsg($"Erro: {ex.Message}", 3, 3);
+            }
         }
     }
 }

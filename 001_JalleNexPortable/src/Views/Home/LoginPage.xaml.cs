@@ -55,30 +55,12 @@ namespace JalleNex.Portable.Views.Home
                     {
                         info.login = login;
 
-                        // Credentials are saved only when none exist yet, so a later sign-in with
-                        // another account leaves the first stored set in place.
-                        if (await App.CredentialsService.DoCredentialsExist() == null)
-                        {
-                            // Records whether the typed password equals App.SenhaMestre, so the
-                            // stored credentials carry that flag.
-                            info.senha_mestre = password == App.SenhaMestre;
-                            await App.CredentialsService.SaveCredentials(info);
-                        }
+                        // Guarda sempre as credenciais deste login (também define App.Dadosusuario),
+                        // marcando se a senha digitada é a App.SenhaMestre.
+                        info.senha_mestre = password == App.SenhaMestre;
+                        await App.CredentialsService.SaveCredentials(info);
 
-                        ((App)Application.Current).RegistraPendencias();
-
-                        ((App)Application.Current).StartSignalR();
-
-                        ((App)Application.Current).AjustarStackTitleParaAndroidNovo();
-
-                        // The home screen replaces MainPage before location updates start, so they
-                        // begin once the login page is no longer the root.
-                        Application.Current.MainPage = new HomeInicio();
-
-                        // Short pause after swapping MainPage and before location updates start.
-                        await Task.Delay(200);
-
-                        await ((App)Application.Current).StartLocationUpdates();
+                        await ((App)Application.Current).IniciarSessao(info);
                     }
                     else if (info.erro == "naopossuisegmento")
                     {

@@ -1,15 +1,8 @@
-using NetCore.JalleNex_Forms.AppLib.Converters;
-using NetCore.JalleNex_Forms.AppLib.LibraryViewModels;
-using NetCore.JalleNex_Forms.Mobile.Platform;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.ViewModels.OrdemServico;
 using JalleNex.Portable.ViewModels.Outros;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Xamarin.Essentials;
-using JalleNex.Portable.Services;
-using Xamarin.CommunityToolkit.UI.Views.Options;
 
 
 namespace JalleNex.Portable.Views.OrdemServico

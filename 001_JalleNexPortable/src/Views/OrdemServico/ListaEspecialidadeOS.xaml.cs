@@ -1,6 +1,7 @@
 using System;
 using Xamarin.Forms;
 using Syncfusion.XForms.PopupLayout;
+using static JalleNex.Portable.Presentations.PopupMenu;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.ViewModels.OrdemServico;
 
@@ -28,7 +29,11 @@ namespace JalleNex.Portable.Views.OrdemServico
 
             listViewEspOS.ItemTapped += (async (sender , args) =>
             {
-                if (((Label)sender).Text == "Excluir")
+                // The sender of a menu option is its label; the action is chosen by its text.
+                async void OpcaoEspecialidade(object s, EventArgs a)
+                {
+                popupLayout.IsOpen = false;
+                if (((Label)s).Text == "Excluir")
                 {
                     var id_segmento = App.Dadosusuario.id_segmento;
 
@@ -46,6 +51,11 @@ namespace JalleNex.Portable.Views.OrdemServico
 
                     await Application.Current.MainPage.Navigation.PushModalAsync(new FormExcluirItemOS(model));
                 }
+                }
+
+                popupLayout.AbsoluteView = await CreatePopupLayout(new string[] { "Excluir" }, OpcaoEspecialidade);
+                popupLayout.IsOpen = true;
+                ((ListView)sender).SelectedItem = null;
             });
         }
 

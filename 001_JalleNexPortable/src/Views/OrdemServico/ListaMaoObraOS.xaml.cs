@@ -15,12 +15,15 @@ namespace JalleNex.Portable.Views.OrdemServico
 			this.BindingContext = new ListaMaoObraOSViewModel(parametros);
 		}
 		/// <summary>
-		/// Runs every time the page reappears; BindingContext must still be a
-		/// ListaMaoObraOSViewModel.
+		/// Reloads every time the page reappears (after the menu, add, edit or delete forms close);
+		/// the first load is the RefreshView's, started by the view model's IsBusy.
 		/// </summary>
 		protected override void OnAppearing()
 		{
-			(this.BindingContext as ListaMaoObraOSViewModel).RemoveItem();
+			base.OnAppearing();
+			var viewModel = this.BindingContext as ListaMaoObraOSViewModel;
+			if (!viewModel.IsBusy)
+				viewModel.CarregaDadosCommand.Execute(null);
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using Syncfusion.XForms.PopupLayout;
+using static JalleNex.Portable.Presentations.PopupMenu;
 using JalleNex.Portable.Models;
 using JalleNex.Portable.ViewModels;
 using JalleNex.Portable.ViewModels.OrdemServico;
@@ -27,7 +28,11 @@ namespace JalleNex.Portable.Views.OrdemServico
 
             listViewParadaOS.ItemTapped += async (sender, args) =>
             {
-                if (((Label)sender).Text == "Excluir")
+                // The sender of a menu option is its label; the action is chosen by its text.
+                async void OpcaoParada(object s, EventArgs a)
+                {
+                popupLayout.IsOpen = false;
+                if (((Label)s).Text == "Excluir")
                 {
                     var item_excluir = new JalleNex.Portable.Models.ModelExclusao();
                     item_excluir.id_ordem_servico = ((JalleNex.Portable.Models.ParadaOSInfo)args.Item).id_ordem_servico;
@@ -40,6 +45,11 @@ namespace JalleNex.Portable.Views.OrdemServico
 
                     await App.Current.MainPage.Navigation.PushModalAsync(new FormExcluirItemOS(item_excluir));
                 }
+                }
+
+                popupLayout.AbsoluteView = await CreatePopupLayout(new string[] { "Excluir" }, OpcaoParada);
+                popupLayout.IsOpen = true;
+                ((ListView)sender).SelectedItem = null;
             };
         }
 

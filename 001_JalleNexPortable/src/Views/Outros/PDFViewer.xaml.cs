@@ -16,9 +16,12 @@ namespace JalleNex.Portable.Views.Outros
 
         protected override async void OnAppearing()
         {
-            // OnAppearing fires each time the page is shown, so this load call repeats on every
-            // return.
-            await (BindingContext as PDFViewModel).CarregaDados();
+            base.OnAppearing();
+            // OnAppearing fires each time the page is shown (also back from the share sheet); the
+            // PDF is downloaded on the first one only.
+            var viewModel = BindingContext as PDFViewModel;
+            if (viewModel.PdfDocumentStream == null)
+                await viewModel.CarregaDados();
         }
     }
 }

@@ -10,7 +10,6 @@ namespace JalleNex.Portable.Views.Outros
 
 
     [global::Xamarin.Forms.Xaml.XamlCompilation(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views\\Outros\\FormAssinarFecharDireto.xaml")]
     public partial class FormAssinarFecharDireto : global::Xamarin.Forms.ContentPage {
         AssinarFiltrarViewModel _viewModel;
 

@@ -1,5 +1,5 @@
 using JalleNex.Portable.Models;
-using JalleNex.Portable.ViewModels.Ticket;
+using JalleNex.Portable.ViewModels.Orcamento;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

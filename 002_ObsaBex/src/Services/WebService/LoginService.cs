@@ -260,6 +260,13 @@ namespace ObsaBex.Services.WebService
             // are taken into a full LoginInfo. This replaces the session info the same way a new
             // login does.
             InfoEmpresaUsuario resp = e.Result;
+            if (resp == null)
+            {
+                // A refused sign-in or switch answers nothing: no session info.
+                info = null;
+                getRequestComplete?.TrySetResult(true);
+                return;
+            }
             info = new LoginInfo()
             {
                 id_usuario = resp.id_usuario,
@@ -288,15 +295,14 @@ namespace ObsaBex.Services.WebService
                 assinatura_mao_obra = resp.assinatura_mao_obra,
                 colaborador_outras_os = resp.colaborador_outras_os,
                 obrigatorio_fechar_servico = resp.obrigatorio_fechar_servico,
-                // indica que o próprio serviço não executou nenhuma exceção, apenas faz um fetch no banco e recupera as informações.
-                erro = "ok",
+                // "ok", ou o motivo da recusa (UsuarioDesativado, dataexpirada, naopossuisegmento...).
+                erro = resp.erro,
             };
             getRequestComplete?.TrySetResult(true);
         }
 
         /// <summary>
-        /// On failure this returns the LoginInfo from the previous login or switch, so the caller
-        /// still sees the old company and segment.
+        /// On failure this returns null (not the LoginInfo of the previous login or switch).
         /// </summary>
         public async Task<LoginInfo> AlteraEmpresaSegmento(int idUsuario, int idEmpresa, int idSegmento)
         {
@@ -313,7 +319,7 @@ namespace ObsaBex.Services.WebService
                 Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
 
-            return info;
+            return null;
         }
 
         private void Login_jallenexComplete(object sender, Login_jallenexCompletedEventArgs e)
@@ -335,6 +341,13 @@ namespace ObsaBex.Services.WebService
             // Every field is copied explicitly. A field the service adds later is lost unless it
             // is also listed here and in AlteraEmpresaSegmentoComplete.
             InfoEmpresaUsuario resp = e.Result;
+            if (resp == null)
+            {
+                // A refused sign-in or switch answers nothing: no session info.
+                info = null;
+                getRequestComplete?.TrySetResult(true);
+                return;
+            }
 
             info = new LoginInfo()
             {
@@ -364,15 +377,15 @@ namespace ObsaBex.Services.WebService
                 assinatura_mao_obra = resp.assinatura_mao_obra,
                 colaborador_outras_os = resp.colaborador_outras_os,
                 obrigatorio_fechar_servico = resp.obrigatorio_fechar_servico,
-                // indica que o próprio serviço não executou nenhuma exceção, apenas faz um fetch no banco e recupera as informações.
-                erro = "ok",
+                // "ok", ou o motivo da recusa (UsuarioDesativado, dataexpirada, naopossuisegmento...).
+                erro = resp.erro,
             };
             getRequestComplete?.TrySetResult(true);
         }
 
         /// <summary>
-        /// Credentials are sent as given. Any failure, including a network error, is logged and the
-        /// previous info is returned, which is null before the first successful login.
+        /// Credentials are sent as given. Any failure, including a network error, is logged and
+        /// null is returned (never the info of an earlier login).
         /// </summary>
         public async Task<LoginInfo> Login_jallenex(string login, string senha)
         {
@@ -389,7 +402,7 @@ namespace ObsaBex.Services.WebService
                 Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
 
-            return info;
+            return null;
         }
     }
 }

@@ -215,8 +215,9 @@ namespace ObsaBex.Services.WebService
                 getRequestComplete = getRequestComplete ?? new TaskCompletionSource<bool>();
 
                 // Builds an OSInfo from the structure identifiers the service resolved from the
-                // parameter. Only these fields are filled; the rest keep their defaults.
-                OrdemServico = new OSInfo
+                // parameter. Only these fields are filled; the rest keep their defaults. A code
+                // the service does not know gives no result: null.
+                OrdemServico = e.Result == null ? null : new OSInfo
                 {
                     id_cliente = e.Result.id_cli,
                     id_local_ordem_servico = e.Result.id_loc,

@@ -253,12 +253,14 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 System.Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
 
             if (e.Error != null)
             {
                 System.Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
 
@@ -715,12 +717,14 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 System.Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
 
             if (e.Error != null)
             {
                 System.Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
 
@@ -798,12 +802,14 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 System.Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
 
             if (e.Error != null)
             {
                 System.Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
 
@@ -1143,12 +1149,15 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 System.Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
 
             if (e.Error != null)
             {
                 System.Console.WriteLine(e.Error.Message.ToString());
+                s_salvou = null;
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }          
 

@@ -109,7 +109,50 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral
         #endregion
 
         #region Commands
+        /// <summary>
+        /// The FAB (no parameter) adds a root client or location; a row's "+" (the tree as
+        /// parameter) adds a child of the selected row. The options popup's labels go to
+        /// Adicionar_Tapped.
+        /// </summary>
         public ICommand AdicionarCommand
+        {
+            get
+            {
+                return new Command<object>((object obj) =>
+                {
+                    paiAdicionar = obj == null ? null : SelectedItem;
+                    string[] opcoes = paiAdicionar == null ? new[] { "Novo Cliente", $"Novo {Util.TextLoc}" }
+                        : paiAdicionar.Tipo == "X" ? new[] { $"Novo {Util.TextLoc}" }
+                        : paiAdicionar.Tipo == "L" ? new[] { $"Novo {Util.TextLoc}", $"Novo {Util.TextObj}" }
+                        : paiAdicionar.Tipo == "O" ? new[] { $"Novo {Util.TextComp}" }
+                        : paiAdicionar.Tipo == "C" ? new[] { "Nova Peça" } : new string[0];
+                    if (opcoes.Length == 0)
+                        return;
+
+                    var elementos = new List<object>();
+                    foreach (var texto in opcoes)
+                    {
+                        var label = new Label { Text = texto, FontSize = 17, Padding = new Thickness(10) };
+                        var toque = new TapGestureRecognizer();
+                        toque.Tapped += Adicionar_Tapped;
+                        label.GestureRecognizers.Add(toque);
+                        elementos.Add(label);
+                    }
+                    popupLayout = Util.RetornoPopup(paiAdicionar == null ? "Adicionar" : paiAdicionar.ItemName, elementos);
+                    popupLayout.IsOpen = true;
+                });
+            }
+
+        }
+
+        TreeViewInfo paiAdicionar;
+
+        public ICommand AlterarCommand { get; set; }
+
+        /// <summary>
+        /// Deletes the selected row on the server and, when it is gone, from the tree.
+        /// </summary>
+        public ICommand ExcluirCommand
         {
 
             get
@@ -117,57 +160,16 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral
 
                 return new Command<object>(async (object obj) =>
                 {
-                    // SelectedNode is cleared so that AdicionarItem later places the new client or
-                    // location at the root.
-                    SelectedNode = null;
-                    Label t = (Label)obj;
-                    // The action is chosen by the tapped Label's text. This must match the popup's
-                    // labels exactly, including the current Util.TextLoc value.
-                    if (t.Text == "Novo Cliente")
-                    {
-                        ClienteDTO model = new ClienteDTO();
-                        model.Tipo = "X";
+                    TreeViewInfo model = SelectedItem;
+                    if (model == null || !await Application.Current.MainPage.DisplayAlert("Excluir", $"Excluir {model.ItemName}?", "Sim", "Não"))
+                        return;
 
-                        // The popup is closed before the modal form is pushed, so the form does
-                        // not open with the popup still showing behind it.
-                        popupLayout.IsOpen = false; //Logo depois abre 
-
-                        await AbrirFormulario(new FormCliente(model,this));
-                    }
-
-                    if (t.Text == $"Novo {Util.TextLoc}")
-                    {
-                        LocalizacaoDTO modelLoc = new LocalizacaoDTO();
-                        modelLoc.Tipo = "L";
-                        modelLoc.Ativo = true;
-
-                        popupLayout.IsOpen = false; //Logo depois abre 
-
-                        await AbrirFormulario(new FormLocalizacao(modelLoc,this));
-                    }
-
-                });
-            }
-
-        }
-
-        public ICommand AlterarCommand { get; set; }
-
-        public ICommand ExcluirCommand
-        {
-
-            get
-            {
-
-                return new Command<object>((object obj) =>
-                {
-                    SelectedNode = null;
-                    Label t = (Label)obj;
-                    // The Label's binding context is expected to be the row's TreeViewInfo. The
-                    // cast throws if it is anything else.
-                    TreeViewInfo model = (TreeViewInfo)t.BindingContext;
-
-                    popupLayout.IsOpen = false;
+                    Response<TreeViewInfo> resposta = await new ApiService<TreeViewInfo>(
+                        model.Tipo == "X" ? "/v1/cliente" : model.Tipo == "L" ? "/v1/localizacao" : model.Tipo == "O" ? "/v1/objeto" : model.Tipo == "C" ? "/v1/componente" : "/v1/peca")
+                        .DeleteAsync(model.ID);
+                    Util.RetornaMsg(resposta.Message, resposta.IsSuccess ? 1 : 2, 3);
+                    if (resposta.IsSuccess)
+                        RemoveItem();
                 });
             }
         }
@@ -572,8 +574,8 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral
         #region Funções Auxiliares
 
         /// <summary>
-        /// This loads the root level: top-level locations first, then clients. Both are appended to
-        /// DadosInfo, so calling it twice without clearing duplicates every root entry.
+        /// This loads the root level: top-level locations first, then clients, in place of what
+        /// DadosInfo held.
         /// </summary>
         private async Task CarregaDados()
         {
@@ -581,6 +583,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral
             {
                 // The short delay lets the page finish appearing before the requests start.
                 await Task.Delay(500);
+                DadosInfo.Clear();
 
                 //Carregar Raiz
 
@@ -857,7 +860,9 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral
 
         private async void Adicionar_Tapped(object s, EventArgs a)
         {
-            SelectedNode = null;
+            var pai = paiAdicionar;
+            if (pai == null)
+                SelectedNode = null;
             Label t = (Label)s;
             if (t.Text == "Novo Cliente")
             {
@@ -874,10 +879,30 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral
                 LocalizacaoDTO modelLoc = new LocalizacaoDTO();
                 modelLoc.Tipo = "L";
                 modelLoc.Ativo = true;
+                modelLoc.IdCliente = pai?.Tipo == "X" ? (int?)pai.ID : null;
+                modelLoc.IdParent = pai?.Tipo == "L" ? (int?)pai.ID : null;
 
                 popupLayout.IsOpen = false;
 
                 await AbrirFormulario(new FormLocalizacao(modelLoc, this));
+            }
+
+            if (t.Text == $"Novo {Util.TextObj}")
+            {
+                popupLayout.IsOpen = false;
+                await AbrirFormulario(new FormObjeto(new ObjetoDTO { Tipo = "O", AtivoObjetoManutencao = true, LocalizacaoIdLocalizacao = pai.ID }, this));
+            }
+
+            if (t.Text == $"Novo {Util.TextComp}")
+            {
+                popupLayout.IsOpen = false;
+                await AbrirFormulario(new Views.Cadastro.EstuturaGeral.FormComponente(new ComponenteDTO { Tipo = "C", AtivoComponente = true, ObjetoManutencaoIdObjetoManutencao = pai.ID }, this));
+            }
+
+            if (t.Text == "Nova Peça")
+            {
+                popupLayout.IsOpen = false;
+                await AbrirFormulario(new FormPeca(new PecaDTO { Tipo = "P", AtivoPecas = true, IdComponente = pai.ID }, this));
             }
         }
 

@@ -227,6 +227,22 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral
                 }
             }
         }
+        /// <summary>
+        /// Options of a tapped O.S.: open it in its page, as the O.S. list does.
+        /// </summary>
+        private void OpcoesSelecaoOS(OSInfo item)
+        {
+            Button botaoVisualizar = Util.BtnVisualizarOS();
+            botaoVisualizar.Clicked += async (s, a) =>
+            {
+                popupLayout.IsOpen = false;
+                SelectItem = null;
+                await Application.Current.MainPage.Navigation.PushModalAsync(new FormOrdemServicoLancamento(item, null, null));
+            };
+            popupLayout = Util.RetornoPopup("O.S " + item.id_num_os, new List<object> { botaoVisualizar });
+            popupLayout.IsOpen = true;
+        }
+
         void PopupLayout_Closing(object sender, CancelEventArgs e)
         {
             SelectItem = null;

@@ -307,7 +307,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Cliente
             catch (Exception ex)
             {
                 IsBusy = false;
-                Util.RetornaMsg($"Erro: {ex.Message}", nMsgTipo: 3, nMsgDuration: 3);
+                Util.RetornaMsg($"Erro: {ex.Message}", 3);
             }
             finally
             {
@@ -385,10 +385,6 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Cliente
                         var img = new FontImageSource() { FontFamily = "FontAwesomeSolid", Glyph = "\uf07B" };
                         Color corAzul = (Color)Application.Current.Resources["AzulColor"];
 
-                        // Copies the id the service returned, so a newly added record carries its
-                        // server-assigned id from here on. On an update this is the same id.
-                        Cliente.IdClientes = response.Data.IdClientes;
-
                         if (_listaEstruturaGeralViewModel != null)
                         {
                             TreeViewInfo treeViewInfo = new TreeViewInfo()
@@ -405,6 +401,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Cliente
 
                             if (Cliente == null || Cliente.IdClientes == 0)
                             {
+                                Cliente.IdClientes = response.Data.IdClientes;
                                 treeViewInfo.ID = Cliente.IdClientes;
                                 _listaEstruturaGeralViewModel.AdicionarItem(treeViewInfo);
                             }
@@ -435,7 +432,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Cliente
             catch (Exception ex)
             {
                 ShowIcon = false;
-                Util.RetornaMsg($"Erro: { ex.Message}", nMsgTipo: 3, nMsgDuration: 3);
+                Util.RetornaMsg($"Erro: { ex.Message}", 3);
             }
         }
 
@@ -461,7 +458,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Cliente
             }
             catch (Exception ex)
             {
-                Util.RetornaMsg($"Erro: {ex.Message}", nMsgTipo: 3, nMsgDuration: 3);
+                Util.RetornaMsg($"Erro: {ex.Message}", 3);
             }
         }
 

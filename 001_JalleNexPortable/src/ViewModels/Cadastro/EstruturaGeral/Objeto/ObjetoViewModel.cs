@@ -150,11 +150,11 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Objeto
                     Page page = new Page();
                     if (parametro == "O")
                     {
-                        page = new FormFamiliaObjeto(new FamiliaObjetoDTO() { Ativo = true });
+                        page = new FormFamiliaObjeto(new FamiliaObjetoDTO() { Ativo = true }, null);
                     }
                     else if (parametro == "F")
                     {
-                        page = new FormFornecedor(new FornecedoresDTO() { Ativo = true });
+                        page = new FormFornecedor(new FornecedoresDTO() { Ativo = true }, null);
                     }
 
                     await Application.Current.MainPage.Navigation.PushModalAsync(page, false);

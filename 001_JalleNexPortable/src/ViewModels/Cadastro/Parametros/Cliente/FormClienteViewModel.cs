@@ -303,7 +303,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.Cliente
                 // finally also clears IsBusy; the constructor set it true so the screen shows as
                 // busy until loading ends.
                 IsBusy = false;
-                Util.RetornaMsg("Erro: " + ex.Message, TipoMensagem.Erro, 3);
+                Util.RetornaMsg("Erro: " + ex.Message, Enumerators.TypeMsgEnum.Error, 3);
             }
             finally
             {
@@ -333,7 +333,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.Cliente
             }
             catch (Exception ex)
             {
-                Util.RetornaMsg("Erro: " + ex.Message, TipoMensagem.Erro, 3);
+                Util.RetornaMsg("Erro: " + ex.Message, Enumerators.TypeMsgEnum.Error, 3);
             }
         }
 
@@ -375,27 +375,27 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.Cliente
                     // message shows per tap. A 0 town id counts as missing, as does null.
                     if (Cliente.StatusCliente == null)
                     {
-                        Util.RetornaMsg(@"Informe Status Cliente", TipoMensagem.Alerta, 3);
+                        Util.RetornaMsg(@"Informe Status Cliente", Enumerators.TypeMsgEnum.Warning, 3);
                         return;
                     }
                     else if (Cliente.TipoCliente == null)
                     {
-                        Util.RetornaMsg(@"Informe Tipo Cliente", TipoMensagem.Alerta, 3);
+                        Util.RetornaMsg(@"Informe Tipo Cliente", Enumerators.TypeMsgEnum.Warning, 3);
                         return;
                     }
                     else if (Cliente.RazaoSocial == null)
                     {
-                        Util.RetornaMsg(@"Informe Razão Social", TipoMensagem.Alerta, 3);
+                        Util.RetornaMsg(@"Informe Razão Social", Enumerators.TypeMsgEnum.Warning, 3);
                         return;
                     }
                     else if (Cliente.NomeFantasia == null)
                     {
-                        Util.RetornaMsg(@"Informe Nome Fantasia", TipoMensagem.Alerta, 3);
+                        Util.RetornaMsg(@"Informe Nome Fantasia", Enumerators.TypeMsgEnum.Warning, 3);
                         return;
                     }
                     else if (Cliente.IdMunicipio == null || Cliente.IdMunicipio == 0)
                     {
-                        Util.RetornaMsg(@"Informe o Município", TipoMensagem.Alerta, 3);
+                        Util.RetornaMsg(@"Informe o Município", Enumerators.TypeMsgEnum.Warning, 3);
                         return;
                     }
                     #endregion
@@ -461,7 +461,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.Cliente
 
                     // The service message shows for both success and failure; on failure the modal
                     // stays open and ShowIcon is cleared so the user can try again.
-                    Util.RetornaMsg(req.Message, req.IsSuccess ? TipoMensagem.Sucesso : TipoMensagem.Alerta, 3);
+                    Util.RetornaMsg(req.Message, req.IsSuccess ? Enumerators.TypeMsgEnum.Success : Enumerators.TypeMsgEnum.Warning, 3);
                     ShowIcon = false;
                     #endregion
                 }
@@ -470,7 +470,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.Cliente
             {
                 // ShowIcon is cleared here as well, so an exception does not leave saving blocked.
                 ShowIcon = false;
-                Util.RetornaMsg("Erro: " + ex.Message, TipoMensagem.Erro, 3);
+                Util.RetornaMsg("Erro: " + ex.Message, Enumerators.TypeMsgEnum.Error, 3);
             }
         }
     }

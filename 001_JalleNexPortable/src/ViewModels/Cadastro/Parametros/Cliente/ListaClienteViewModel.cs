@@ -75,7 +75,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.Cliente
             {
                 return new Command(async () =>{
                     ClienteDTO dto = new ClienteDTO();
-                    await Application.Current.MainPage.Navigation.PushModalAsync(new FormCliente(dto));
+                    await Application.Current.MainPage.Navigation.PushModalAsync(new FormCliente(dto, this));
                     return;
                 });
             }
@@ -193,37 +193,32 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.Cliente
                 popupLayout.PopupView.ShowFooter = false;
 
 
-                popupLayout.PopupView.Content = new LayoutOpcao
+                popupLayout.PopupView.Content = new StackLayout
                 {
-                    TipoRelatorio = null,
-                    EmiteTodos = false,
-                    ButtonAprovar = new ButtonView
+                    Children = {
+                    new Button
                     {
                         Text = "Editar Registro",
-                        Icone = "check_circle_little.png",
                         WidthRequest = 150,
                         HeightRequest = 50,
-                        TextDirection = TextDirection.RightToLeft,
                         Command = new Command(async () =>
                         {
                             // Close the popup before navigating so it is not left open behind the
                             // form.
                             popupLayout.IsOpen = false;
 
-                            FormCliente Tela = new FormCliente(SelectItem);
+                            FormCliente Tela = new FormCliente(SelectItem, this);
 
                             await Application.Current.MainPage.Navigation.PushModalAsync(Tela);
 
                             return;
                         })
                     },
-                    ButtonReprovar = new ButtonView
+                    new Button
                     {
                         Text = "Cancelar Registro",
-                        Icone = "exit_little.png",
                         WidthRequest = 150,
                         HeightRequest = 50,
-                        TextDirection = TextDirection.RightToLeft,
                         Command = new Command(async () =>
                         {
 
@@ -236,14 +231,14 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.Cliente
 
                             Controls.Util.RetornaMsg(ret.Message, ret.IsSuccess ? 1 : 2, 3);
 
-                            // The row is removed from the list whether or not the server reported
-                            // success.
-                            Clientes.Remove(SelectItem);
+                            if (ret.IsSuccess)
+                                Clientes.Remove(SelectItem);
 
                             return;
                         })
-                    }
+                    } }
                 };
+                popupLayout.IsOpen = true;
             }
             catch (Exception ex)
             {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Threading.Tasks;
 using JalleNex.Portable.Controls;
+using JalleNex.Portable.Helpers;
 using JalleNex.Portable.Models.DTO.Parametros;
 using JalleNex.Portable.Services;
 using JalleNex.Portable.ViewModels.Base;
@@ -234,8 +235,8 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.FamiliaComponente
             
                 // Message type 1 is used for success and 2 for failure.
                 Controls.Util.RetornaMsg(resultado.Message, resultado.IsSuccess ? 1 : 2, 3);
-                // The item is removed from the local list whatever resultado.IsSuccess reports.
-                FamiliaComponentes.Remove(this.SelectItem);
+                if (resultado.IsSuccess)
+                    FamiliaComponentes.Remove(this.SelectItem);
             };
 
             elementos.Add(botaoExcluir);
@@ -272,7 +273,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.FamiliaComponente
 
            
 
-            // The popup is created already open and is shown by pushing it inside a NavPage.
+            // The popup is created already open, which shows it.
             this.popupLayout                    = new SfPopupLayout
             {
                 WidthRequest                    = 500,
@@ -305,7 +306,6 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.FamiliaComponente
                         
                     }
             }; 
-            mainPage.Navigation.PushAsync(new NavPage(this.popupLayout));
         }
     }
 }

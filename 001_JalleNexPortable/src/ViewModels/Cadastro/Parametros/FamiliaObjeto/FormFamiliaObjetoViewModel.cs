@@ -67,7 +67,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.FamiliaObjeto
                     // Only null is rejected; an empty description passes through to the API.
                     if(FamiliaObjeto.DescricaoFamObjMan == null)
                     {
-                        Util.RetornaMsg("Informe a Descrição", Util.Atencao, Util.Short);
+                        Util.RetornaMsg("Informe a Descrição", 2, 3);
                         return;
                     }
                     ShowIcon = true;
@@ -106,7 +106,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.FamiliaObjeto
 
                     // Runs on failure too: the server message is shown and the form stays open for
                     // correction.
-                    Util.RetornaMsg(response.Message, response.IsSuccess ? Util.Sucesso : Util.Erro, Util.Short);
+                    Util.RetornaMsg(response.Message, response.IsSuccess ? 1 : 3, 3);
                     ShowIcon = false;
                 }
             }
@@ -114,7 +114,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.FamiliaObjeto
             {
                 // Clears the in-flight flag so the user can retry after an exception.
                 ShowIcon = false;
-                Util.RetornaMsg("Erro: " + ex.Message, Util.Falha, Util.Short);
+                Util.RetornaMsg("Erro: " + ex.Message, 3, 3);
             }
         }
     }

@@ -157,5 +157,34 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.FamiliaObjeto
             }
         }
         #endregion
+
+        /// <summary>
+        /// Options of the selected row: edit it in the form, or delete it on the server.
+        /// </summary>
+        private void OpcoesSelecao()
+        {
+            var item = SelectItem;
+            if (item == null)
+                return;
+            Button botaoAlterar = new Button() { Text = "Alterar" };
+            botaoAlterar.Clicked += async (s, a) =>
+            {
+                popupLayout.IsOpen = false;
+                SelectItem = null;
+                await Application.Current.MainPage.Navigation.PushModalAsync(new FormFamiliaObjeto(item, this));
+            };
+            Button botaoExcluir = new Button() { Text = "Excluir", TextColor = Color.FromHex(Helpers.Constants.COR_ERROR) };
+            botaoExcluir.Clicked += async (s, a) =>
+            {
+                popupLayout.IsOpen = false;
+                SelectItem = null;
+                var resultado = await new ApiService<FamiliaObjetoDTO>("/v1/familiaobjeto").DeleteAsync(item.IdFamObjMan);
+                Util.RetornaMsg(resultado.Message, resultado.IsSuccess ? 1 : 2, 3);
+                if (resultado.IsSuccess)
+                    FamiliaObjetos.Remove(item);
+            };
+            popupLayout = Util.RetornoPopup("Selecione a Opção Abaixo:", new List<object> { botaoAlterar, botaoExcluir });
+            popupLayout.IsOpen = true;
+        }
     }
 }
