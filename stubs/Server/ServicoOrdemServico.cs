@@ -91,6 +91,9 @@ namespace Server
         public InfoOrdemServico[] ListaOSMobile(int start, int limit, int id_usuario, int id_empresa, int id_segmento, int[] id_ordem_servico, string tipo_estrutura, int? id_estrutura, DateTime? data_inicio, DateTime? data_fim, int? id_mao_obra, bool super_usuario, int idsEmpHasSeg, int? id_tipo_servico, string filtro_data_atendimento, int? id_num_os, bool agendada, string situacao_ordem_servico, string codigo, int? id_prioridade)
         {
             bool busca = (id_ordem_servico != null && id_ordem_servico.Length > 0) || id_num_os > 0 || !string.IsNullOrEmpty(codigo) || id_estrutura != null;
+            // The home period (H/P/M) counts scheduled dates ahead; an unscheduled OS has none, so that list shows the open ones.
+            if (!busca && !agendada && (situacao_ordem_servico == "H" || situacao_ordem_servico == "P" || situacao_ordem_servico == "M"))
+                situacao_ordem_servico = "A";
             var q = Filtra(id_empresa, id_segmento, tipo_estrutura, id_estrutura, data_inicio, data_fim, filtro_data_atendimento, situacao_ordem_servico, id_prioridade)
                 .Where(o => id_ordem_servico == null || id_ordem_servico.Length == 0 || id_ordem_servico.Contains(o.id_ordem_servico))
                 .Where(o => id_num_os == null || id_num_os <= 0 || o.id_num_os == id_num_os)

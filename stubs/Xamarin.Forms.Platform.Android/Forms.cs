@@ -146,10 +146,12 @@ namespace Xamarin.Forms.Platform.Android
         public override double ScalingFactor => 3;
     }
 
-    /// <summary>The phone's animations are switched off (animator duration scale 0), so animations jump to their end.</summary>
+    /// <summary>
+    /// The phone's animations are on, but a text screen draws no frames: an animation started never ends (with
+    /// animations off they would end at once, and an animation restarted when it ends would loop without a break).
+    /// </summary>
     sealed class AndroidTicker : Ticker
     {
-        public override bool SystemEnabled => false;
         protected override void EnableTimer() { }
         protected override void DisableTimer() { }
     }

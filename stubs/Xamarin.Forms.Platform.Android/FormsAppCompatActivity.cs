@@ -156,7 +156,11 @@ namespace Xamarin.Forms.Platform.Android
         static void OnApplicationChanged(object sender, PropertyChangedEventArgs e)
         {
             if (e.PropertyName == nameof(Application.MainPage))
+            {
+                // A new main page gets a new platform: the modal pages of the old one are gone.
+                (Application.NavigationProxy.ModalStack as IList<Page>)?.Clear();
                 PostSync();
+            }
         }
 
         static void OnModal(object sender, EventArgs e) => PostSync();

@@ -5,6 +5,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -35,6 +36,30 @@ namespace Xamarin.Forms.Platform.Android
         sealed class Rows
         {
             public readonly List<KeyValuePair<object, View>> Views = new List<KeyValuePair<object, View>>();
+            /// <summary>Items (re)inserted or a reset since the last render: a list draws their rows anew.</summary>
+            public readonly HashSet<object> Inserted = new HashSet<object>();
+            public bool Reset;
+            INotifyCollectionChanged observed;
+
+            public void Observe(object source)
+            {
+                if (ReferenceEquals(source, observed))
+                    return;
+                if (observed != null)
+                    observed.CollectionChanged -= Changed;
+                observed = source as INotifyCollectionChanged;
+                if (observed != null)
+                    observed.CollectionChanged += Changed;
+                Reset = true;
+            }
+
+            void Changed(object sender, NotifyCollectionChangedEventArgs e)
+            {
+                if (e.Action == NotifyCollectionChangedAction.Reset)
+                    Reset = true;
+                foreach (var item in e.NewItems?.Cast<object>() ?? Enumerable.Empty<object>())
+                    Inserted.Add(item);
+            }
         }
 
         static readonly ConditionalWeakTable<Element, Rows> rowCache = new ConditionalWeakTable<Element, Rows>();
@@ -592,7 +617,12 @@ namespace Xamarin.Forms.Platform.Android
         void AddHeader(object header, DataTemplate template, Element owner, int depth)
         {
             if (header is View view)
+            {
+                // A list's header, footer and empty view share its data, as the platform list attaches them.
+                if (view.Parent == null && owner is ItemsView list)
+                    list.AddLogicalChild(view);
                 Walk(view, depth);
+            }
             else if (template != null && header != null)
             {
                 var content = Instantiate(template, header, owner) as View;
@@ -618,6 +648,10 @@ namespace Xamarin.Forms.Platform.Android
             var source = items.ItemsSource?.Cast<object>().ToList() ?? new List<object>();
             var grouped = items as GroupableItemsView;
             var rows = rowCache.GetOrCreateValue(items);
+            rows.Observe(items.ItemsSource);
+            if (rows.Reset)
+                rows.Inserted.UnionWith(source);
+            rows.Reset = false;
             int index = 0;
             if (grouped != null && grouped.IsGrouped)
             {
@@ -692,8 +726,9 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>The view of row index for the item: kept while the same item stays at that index, as a recycling list keeps it.</summary>
         static View Row(Rows rows, int index, object item, DataTemplate template, ItemsView owner)
         {
-            if (index < rows.Views.Count && Equals(rows.Views[index].Key, item))
+            if (index < rows.Views.Count && Equals(rows.Views[index].Key, item) && !rows.Inserted.Remove(item))
                 return rows.Views[index].Value;
+            rows.Inserted.Remove(item);
             var view = Instantiate(template, item, owner) as View ?? new Label { Text = item?.ToString() };
             if (index < rows.Views.Count)
             {

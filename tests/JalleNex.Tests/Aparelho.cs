@@ -21,9 +21,17 @@ namespace JalleNex.Tests
 
         public static Screen Liga(bool manterDados = false)
         {
+            // O app do teste anterior encerra a sessão (localização, SignalR), como ao fechar o app.
+            if (Xamarin.Forms.Application.Current is JalleNex.Portable.App anterior)
+                global::Android.OS.Looper.MainLooper.Invoke(anterior.EncerrarSessao);
+            // Nada do app anterior continua inscrito no MessagingCenter, como num processo novo.
+            typeof(Xamarin.Forms.MessagingCenter).GetMethod("ClearSubscribers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Invoke(null, null);
+            // O mesmo porto a cada teste: os serviços SOAP do app guardam o endereço enquanto o processo vive.
+            var porta = Servidor?.Porta ?? 0;
             Servidor?.Stop();
             Servidor = new Server.Servidor();
-            Servidor.Start(0);
+            Servidor.Start(porta);
             if (!manterDados || PastaDados == null)
             {
                 PastaDados = Path.Combine(Path.GetTempPath(), "jallenex-teste-" + Guid.NewGuid().ToString("N"));

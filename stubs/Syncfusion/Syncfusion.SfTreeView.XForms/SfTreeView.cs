@@ -3,7 +3,8 @@
 // Each row is an expander Button ("+"/"-", shown when the node has children or LoadOnDemandCommand can
 // load them) and the ItemTemplate view (a View or a ViewCell) bound to the node's Content; tapping a
 // row selects it (SelectedItem = Content, two-way by default) and runs TapCommand with the node.
-// Expanding a node without children runs LoadOnDemandCommand with the node.
+// Expanding a node runs LoadOnDemandCommand with the node whenever the command can execute for it (the
+// command then populates and expands it); other nodes just open.
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -180,7 +181,7 @@ namespace Syncfusion.XForms.TreeView
                 node.IsExpanded = false;
                 return;
             }
-            if (node.ChildNodes.Count == 0 && LoadOnDemandCommand != null && LoadOnDemandCommand.CanExecute(node))
+            if (LoadOnDemandCommand != null && LoadOnDemandCommand.CanExecute(node))
                 LoadOnDemandCommand.Execute(node);
             else
                 node.IsExpanded = true;

@@ -36,7 +36,8 @@ namespace JalleNex.Portable.ViewModels.Cadastro
                 {
                     cadastroSelecionado = value;
                     OnPropertyChanged("CadastroSelecionado");
-                    CarregaDados();
+                    // The page's RefreshView runs CarregaDadosCommand when IsBusy turns on.
+                    IsBusy = true;
                 }
             }
         }
@@ -56,7 +57,6 @@ namespace JalleNex.Portable.ViewModels.Cadastro
         {
             try
             {
-                IsBusy = true;
                 Registros.Clear();
                 Msg = "** Aguarde Carregando **";
                 if (CadastroSelecionado == null)

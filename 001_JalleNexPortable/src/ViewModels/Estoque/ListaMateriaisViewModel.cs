@@ -45,15 +45,14 @@ namespace JalleNex.Portable.ViewModels.Estoque
         {
             Title = "Materiais";
             Materiais = new ObservableRangeCollection<ComboMaterial>();
+            // The page's RefreshView runs CarregaDadosCommand when IsBusy turns on.
             IsBusy = true;
-            CarregaDados();
         }
 
         public async Task CarregaDados()
         {
             try
             {
-                IsBusy = true;
                 Materiais.Clear();
                 var u = App.Dadosusuario;
                 var lista = await App.OrdemServicoSoapService.ListaComboMateriais(0, null, u.id_empresa, u.id_segmento, u.idsHasEmpSeg, u.id_usuario, u.super_usuario, null);

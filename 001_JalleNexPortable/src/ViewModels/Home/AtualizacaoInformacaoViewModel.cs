@@ -353,6 +353,9 @@ namespace JalleNex.Portable.ViewModels.Home
                 var tabelaOSInfo2 = await _localDatabaseService.GetAllItems();
                 Baixado = tabelaOSInfo2.Count > 999 ? "999+" : tabelaOSInfo2.Count.ToString();
                 Abaixar = "0";
+                // Nothing waits any more: a second download must not fetch (and overwrite) the same O.S.
+                Ids_os = new List<int>();
+                Ids_Agendmaneto = new List<int>();
                 VisivelProgresso = false;
                 Processando = false;
                 showOpcoes("AB");
@@ -482,6 +485,9 @@ namespace JalleNex.Portable.ViewModels.Home
                     await CarregaDados();
                 }
                 IsOffline = App.Dadosusuario.offline;
+                // The switch shows the stored flag, also when another screen changed it.
+                modoOffline = App.Dadosusuario.offline;
+                OnPropertyChanged(nameof(ModoOffline));
             }
         }
 

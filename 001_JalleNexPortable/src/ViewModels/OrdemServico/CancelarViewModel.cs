@@ -97,8 +97,14 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                         }
 
                         //Atualiza os dados da OS no Servidor
-                        await App.OrdemServicoSoapService.CancelarOS(App.Dadosusuario.id_empresa,
+                        var retorno = await App.OrdemServicoSoapService.CancelarOS(App.Dadosusuario.id_empresa,
                             OrdemServico.id_ordem_servico, OrdemServico.motivo_rejeicao_ordem_servico, App.Dadosusuario.id_usuario);
+                        if (retorno != null && retorno.StartsWith("Erro"))
+                        {
+                            Util.RetornaMsg(retorno, 2, 3);
+                            ShowIcon = false;
+                            return;
+                        }
                     }
 
                     var listaSecord = new List<int> { OrdemServico.id_ordem_servico };

@@ -137,7 +137,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                         int.TryParse((retorno ?? "").Replace("limite:", ""), out int id_lancamento);
                         string os = await App.OrdemServicoSoapService.PreparaNovaOS(App.Dadosusuario.id_empresa, App.Dadosusuario.id_segmento, Contador.id_contador,
                             id_lancamento, Contador.tipo, DateTime.Now, leitura, null, null, App.Dadosusuario.nome_usuario, App.Dadosusuario.id_usuario, null);
-                        Util.RetornaMsg(os != null && os.StartsWith("Erro") ? os : $"O.S {os} aberta.", 1, 3);
+                        Util.RetornaMsg(os != null && os.StartsWith("Erro") ? os : "Nova O.S aberta.", 1, 3);
                     }
                 }
 

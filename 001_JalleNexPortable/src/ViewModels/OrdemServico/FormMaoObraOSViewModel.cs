@@ -219,8 +219,8 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
 
             try
             {
+                // Só ShowIcon: IsBusy liga o RefreshView, que recarregaria o formulário durante a gravação.
                 ShowIcon = true;
-                IsBusy = true;
                 CalculaValor();
                 MaoObra.nome_colaborador = MaoObraCollection.Where(c => c.idfuncionario == MaoObra.id_funcionario_tempo_mao_de_obra).Select(c => c.nome_funcionario).FirstOrDefault();
 

@@ -333,8 +333,8 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
 
             try
             {
+                // Só ShowIcon: IsBusy liga o RefreshView, que recarregaria o formulário durante a gravação.
                 ShowIcon = true;
-                IsBusy = true;
                 CalculaValor();
 
                 if (App.Dadosusuario.offline)

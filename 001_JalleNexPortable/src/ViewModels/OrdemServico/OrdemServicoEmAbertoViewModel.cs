@@ -201,8 +201,8 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
 
             try
             {
+                // Só ShowIcon: IsBusy liga o RefreshView, que recarregaria a tela durante a gravação.
                 ShowIcon = true;
-                IsBusy = true;
                 foreach (var m in encerrar)
                 {
                     if (App.Dadosusuario.offline)

@@ -54,7 +54,16 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                     Local.alterado = true;
                     await _localDatabaseService.UpdateItem(Local);
                 }
-                else{ await App.OrdemServicoSoapService.ReabrirOS(App.Dadosusuario.id_empresa, OrdemServico.id_ordem_servico, App.Dadosusuario.id_usuario); }
+                else
+                {
+                    var retorno = await App.OrdemServicoSoapService.ReabrirOS(App.Dadosusuario.id_empresa, OrdemServico.id_ordem_servico, App.Dadosusuario.id_usuario);
+                    if (retorno != null && retorno.StartsWith("Erro"))
+                    {
+                        Util.RetornaMsg(retorno, 2, 3);
+                        ShowIcon = false;
+                        return;
+                    }
+                }
 
                 var ids = new List<int>(); ids.Add(OrdemServico.id_ordem_servico);
                 Util.RetornaMsg("O.S reaberta com sucesso.", 1, Util.ErrorTypeMessage.Error);

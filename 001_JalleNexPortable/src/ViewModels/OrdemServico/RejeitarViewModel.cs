@@ -98,7 +98,13 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                         ShowIcon = false;
                         return;
                     }
-                    await App.OrdemServicoSoapService.RejeitarOS(App.Dadosusuario.id_empresa, OrdemServico.id_ordem_servico.ToString(), OrdemServico.motivo_rejeicao_ordem_servico, App.Dadosusuario.id_usuario, App.Dadosusuario.id_segmento);
+                    var retorno = await App.OrdemServicoSoapService.RejeitarOS(App.Dadosusuario.id_empresa, OrdemServico.id_ordem_servico.ToString(), OrdemServico.motivo_rejeicao_ordem_servico, App.Dadosusuario.id_usuario, App.Dadosusuario.id_segmento);
+                    if (retorno != null && retorno.StartsWith("Erro"))
+                    {
+                        Util.RetornaMsg(retorno, 2, 3);
+                        ShowIcon = false;
+                        return;
+                    }
                 }
 
                 // The refresh methods take a list of ids, so the single rejected order is wrapped

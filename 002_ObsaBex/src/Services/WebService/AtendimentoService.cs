@@ -133,6 +133,7 @@ namespace ObsaBex.Services.WebService
             {
                 Console.WriteLine("Ping failed:");
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -238,6 +239,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -304,6 +306,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -368,6 +371,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -430,6 +434,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -492,6 +497,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -542,6 +548,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -594,6 +601,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -659,6 +667,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -720,6 +729,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -779,6 +789,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -833,6 +844,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -887,6 +899,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -940,6 +953,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -1000,6 +1014,7 @@ namespace ObsaBex.Services.WebService
             {
                 Console.WriteLine("Ping failed:");
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -1055,6 +1070,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.
@@ -1108,6 +1124,7 @@ namespace ObsaBex.Services.WebService
             if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message);
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
             // Set the Completion flag.

@@ -167,6 +167,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -207,6 +208,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -260,6 +262,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -298,6 +301,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -332,6 +336,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -366,6 +371,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -400,6 +406,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -432,6 +439,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -464,6 +472,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -496,6 +505,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -531,6 +541,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -577,6 +588,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -609,6 +621,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -645,6 +658,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -679,6 +693,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -718,6 +733,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -750,6 +766,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -782,6 +799,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -818,6 +836,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -850,6 +869,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -882,6 +902,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -914,6 +935,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -948,6 +970,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -980,6 +1003,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1012,6 +1036,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1050,6 +1075,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1083,6 +1109,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1119,6 +1146,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1155,6 +1183,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1234,6 +1263,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1268,6 +1298,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1301,6 +1332,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1335,6 +1367,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1380,6 +1413,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1424,6 +1458,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1468,6 +1503,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1512,6 +1548,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1559,6 +1596,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1606,6 +1644,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1661,6 +1700,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1712,6 +1752,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1760,6 +1801,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1860,6 +1902,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1906,6 +1949,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1954,6 +1998,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -1998,6 +2043,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2047,6 +2093,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2096,6 +2143,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2142,6 +2190,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2193,6 +2242,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2237,6 +2287,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2285,6 +2336,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2329,6 +2381,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2375,6 +2428,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2418,6 +2472,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2465,6 +2520,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2506,6 +2562,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2577,6 +2634,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2627,6 +2685,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2678,6 +2737,7 @@ namespace ObsaBex.Services.WebService
                 else if (e.Error != null)
                 {
                     Console.WriteLine(e.Error.Message.ToString());
+                    getRequestComplete?.TrySetException(e.Error);
                 }
                 else
                 {
@@ -2728,6 +2788,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2772,6 +2833,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2815,6 +2877,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2861,6 +2924,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {
@@ -2914,6 +2978,7 @@ namespace ObsaBex.Services.WebService
             else if (e.Error != null)
             {
                 Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
             }
             else
             {

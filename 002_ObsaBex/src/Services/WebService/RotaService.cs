@@ -59,12 +59,14 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 System.Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
 
             if (e.Error != null)
             {
                 System.Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
 
@@ -152,12 +154,14 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 System.Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
 
             if (e.Error != null)
             {
                 System.Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
 
@@ -1478,6 +1482,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 System.Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
 
@@ -1485,6 +1490,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Console.WriteLine("Ping failed:");
                 System.Console.WriteLine(e.Error.Message.ToString());
+                getRequestComplete?.TrySetException(e.Error);
                 return;
             }
 

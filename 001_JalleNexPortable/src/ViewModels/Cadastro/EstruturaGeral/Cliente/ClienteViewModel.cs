@@ -385,6 +385,10 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Cliente
                         var img = new FontImageSource() { FontFamily = "FontAwesomeSolid", Glyph = "\uf07B" };
                         Color corAzul = (Color)Application.Current.Resources["AzulColor"];
 
+                        bool novo = Cliente.IdClientes == 0;
+                        if (novo)
+                            Cliente.IdClientes = response.Data.IdClientes;
+
                         if (_listaEstruturaGeralViewModel != null)
                         {
                             TreeViewInfo treeViewInfo = new TreeViewInfo()
@@ -399,10 +403,8 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Cliente
                                 IconCor = corAzul
                             };
 
-                            if (Cliente == null || Cliente.IdClientes == 0)
+                            if (novo)
                             {
-                                Cliente.IdClientes = response.Data.IdClientes;
-                                treeViewInfo.ID = Cliente.IdClientes;
                                 _listaEstruturaGeralViewModel.AdicionarItem(treeViewInfo);
                             }
                             else

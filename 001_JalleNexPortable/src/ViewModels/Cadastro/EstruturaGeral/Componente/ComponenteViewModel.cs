@@ -151,7 +151,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Componente
             });
             MessagingCenter.Subscribe<FormFornecedorViewModel, FornecedoresDTO>(this, "FornecedorCadastrado", (sender, novocadastro) =>
             {
-                var novo = new ComboBox() { Id = novocadastro.IdFornecedor, Descricao = novocadastro.NomeFornecedor };
+                var novo = new ComboBox() { Id = novocadastro.IdFornecedor, Descricao = novocadastro.NomeFantasiaFornecedor };
                 this.FornecedorObjetoCollection.Add(novo);
                 SelecionaFornecedorObjeto = FornecedorObjetoCollection.FirstOrDefault(c => c.Id == novo.Id);
             });
@@ -198,8 +198,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Componente
                     var fornecedorObjetoCollectionAux = new List<ComboBox>();
                     foreach (var itemFornecedor in resultFornecedor.Data)
                     {
-                        // The picker shows the supplier's trade name, while the entry added after
-                        // registration at line 150 uses NomeFornecedor.
+                        // The picker shows the supplier's trade name.
                         fornecedorObjetoCollectionAux.Add(new ComboBox() { Id = itemFornecedor.IdFornecedor, Descricao = itemFornecedor.NomeFantasiaFornecedor });
                     }
                     if (fornecedorObjetoCollectionAux.Count > 0)

@@ -187,9 +187,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral.Objeto
             });
             MessagingCenter.Subscribe<FormFornecedorViewModel, FornecedoresDTO>(this, "FornecedorCadastrado", (sender, novocadastro) =>
             {
-                // NomeFornecedor is used here, while the initial load uses NomeFantasiaFornecedor,
-                // so the label of a newly added supplier can differ from the loaded ones.
-                var novo = new ComboBox { Id = novocadastro.IdFornecedor, Descricao = novocadastro.NomeFornecedor };
+                var novo = new ComboBox { Id = novocadastro.IdFornecedor, Descricao = novocadastro.NomeFantasiaFornecedor };
                 FornecedorObjetoCollection.Add(novo);
                 SelecionaFornecedorObjeto = FornecedorObjetoCollection.FirstOrDefault(c => c.Id == novo.Id);
             });
