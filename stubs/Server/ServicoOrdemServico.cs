@@ -10,8 +10,20 @@ namespace Server
     public class ServicoOrdemServico
     {
         private readonly Dados dados;
+        private readonly S3.ArmazenamentoS3 arquivos;
 
-        public ServicoOrdemServico(Dados dados) => this.dados = dados;
+        public ServicoOrdemServico(Dados dados, S3.ArmazenamentoS3 arquivos = null)
+        {
+            this.dados = dados;
+            this.arquivos = arquivos;
+        }
+
+        /// <summary>The photos sent (base64) with a new OS go to its image folder, where the app lists them.</summary>
+        private void GravaFotos(InfoOrdemServico o, string[] arquivo)
+        {
+            for (int i = 0; arquivos != null && i < (arquivo?.Length ?? 0); i++)
+                arquivos.Grava("jallenex", $"{o.id_empresa}/OS/{o.id_ordem_servico}/Imagens/Foto_{i + 1}.jpg", Convert.FromBase64String(arquivo[i]), "image/jpeg");
+        }
 
         private const string Ok = "ok";
         private static string Erro(string msg) => "Erro: " + msg;
@@ -157,6 +169,7 @@ namespace Server
             o.necessidade_ordem_servico = necessidade_ordem_servico;
             o.id_prioridade = id_prioridade;
             Estrutura(o, id_cliente, id_local_ordem_servico, id_objeto_ordem_servico, id_componentes, id_peca_ordem_servico);
+            GravaFotos(o, arquivo);
             return o.id_ordem_servico.ToString();
         }
 
@@ -184,6 +197,7 @@ namespace Server
             if (!string.IsNullOrEmpty(codigo))
                 o.codigo = codigo;
             Estrutura(o, id_cliente, id_local_ordem_servico, id_objeto_ordem_servico, id_componentes, id_peca_ordem_servico);
+            GravaFotos(o, arquivo);
             // A checklist (activity group) becomes the OS activities.
             var grupo = dados.grupos_atividade.FirstOrDefault(g => g.id_preventiva == id_grupo_atividade);
             if (grupo != null)

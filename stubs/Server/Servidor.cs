@@ -30,7 +30,7 @@ namespace Server
         {
             Dados = dados ?? Dados.Carrega();
             Adiciona("Login", typeof(ObsaBex.LoginWS.Login), new ServicoLogin(Dados));
-            Adiciona("OrdemServico", typeof(ObsaBex.OrdemServicoWS.OrdemServico), new ServicoOrdemServico(Dados));
+            Adiciona("OrdemServico", typeof(ObsaBex.OrdemServicoWS.OrdemServico), new ServicoOrdemServico(Dados, Arquivos));
             Adiciona("Rotas", typeof(ObsaBex.RotasWS.Rotas), new ServicoRotas(Dados));
             Adiciona("Atendimento", typeof(ObsaBex.AtendimentoWS.Atendimento), new ServicoAtendimento(Dados));
             Adiciona("Vendas", typeof(ObsaBex.VendasWS.Vendas), new ServicoVendas(Dados));

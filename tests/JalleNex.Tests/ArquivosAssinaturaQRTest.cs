@@ -303,14 +303,12 @@ namespace JalleNex.Tests
             Toque(tela, "Ler QRCode", -1);
             tela.Digita("[entry] arquivo da imagem", nova);
             tela.Linha("Item não encontrado.");
-            tela.Render(); File.WriteAllText("/tmp/v-qr/screen1.txt", string.Join("\n", tela.Lines));
             tela.Toca("OK");
 
             Toque(tela, "Ler QRCode", -1);
             tela.Digita("[entry] arquivo da imagem", etiqueta);
             tela.Linha("ELV-01-Elevador social");
             tela.Linha("Nova Solicitação");
-            tela.Render(); File.WriteAllText("/tmp/v-qr/screen.txt", string.Join("\n", tela.Lines));
         }
     }
 }

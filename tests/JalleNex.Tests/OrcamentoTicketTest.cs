@@ -119,9 +119,17 @@ namespace JalleNex.Tests
             tela.Toca("Editar Orçamento");
             tela.Linha("\"ORC-0003\"");
             tela.Execute("type " + (Exata(tela, "Solicitante") + 1) + " Maria");
+            tela.Toca("[tap] Arquivo");
+            tela.Toca("[image] glyph"); // Adicionar Foto
+            tela.Toca("Galeria");
+            var foto = System.IO.Path.Combine(Aparelho.PastaDados, "foto.png");
+            System.IO.File.WriteAllBytes(foto, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg=="));
+            tela.Execute("answer " + tela.Linha("[button] OK") + " " + foto);
+            tela.Linha("Foto_1");
             tela.Toca("SALVAR");
             tela.Linha("Orçamento alterado com sucesso.");
             Assert.Equal("Maria", dados.orcamentos.Single(o => o.id_orcamento == 3).nome_solicitante);
+            Assert.Single(Aparelho.Servidor.Arquivos.Lista("jallenex", "1/ORC/3/Imagens/"));
             Assert.Single(dados.Tabela("itensorcamento"));
         }
 

@@ -123,9 +123,16 @@ namespace JalleNex.Tests
             DigitaAbaixo(tela, "Nome do Solicitante", "Síndico");
             tela.Toca("Média");
             DigitaAbaixo(tela, "Necessidade", "Porta travando");
+            tela.Toca("[image] glyph"); // Adicionar Foto
+            tela.Toca("Galeria");
+            var foto = System.IO.Path.Combine(Aparelho.PastaDados, "foto.png");
+            System.IO.File.WriteAllBytes(foto, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg=="));
+            tela.Execute("answer " + tela.Linha("[button] OK") + " " + foto);
+            tela.Linha("Foto_1");
             tela.Toca("SALVAR");
             tela.Linha("sucesso");
             var nova = Dados.ordens_servico.Last();
+            Assert.Single(Aparelho.Servidor.Arquivos.Lista("jallenex", "1/OS/" + nova.id_ordem_servico + "/Imagens/"));
             Assert.Equal("Porta travando", nova.necessidade_ordem_servico);
             Assert.Equal("S", nova.situacao_ordem_servico);
             Assert.Equal(2, nova.id_prioridade);
@@ -146,10 +153,16 @@ namespace JalleNex.Tests
             EscolheAbaixo(tela, "Localização", "BLA-Bloco A", 2);
             tela.Execute("pick " + (tela.Linha("Prioridade") - 1) + " Instalação"); // Tipo de Serviço
             DigitaAbaixo(tela, "Necessidade", "Trocar lâmpadas");
+            tela.Toca("Adicionar Checklist na O.S");
+            tela.Toca("SALVAR");
+            tela.Linha("Informe o Checklist Atividade.");
+            tela.Toca("OK");
+            EscolheAbaixo(tela, "Checklist Atividade", "PMOC ar condicionado");
             tela.Toca("SALVAR");
             tela.Linha("sucesso");
             var nova = Dados.ordens_servico.Last();
             Assert.Equal("Trocar lâmpadas", nova.necessidade_ordem_servico);
+            Assert.Contains(Dados.atividades, a => a.id_ordem_servico == nova.id_ordem_servico);
             Assert.Equal("C", nova.tipo_ordem_servico);
             Assert.Equal(3, nova.id_tipo_servico_ordem_servico);
         }

@@ -181,7 +181,137 @@ namespace JalleNex.Tests
         }
 
         [Fact]
-        public void ContaAtendimentosEOSPorPeriodoOnlineEOffline()
+        public void ContaAtendimentosEOSPorPeriodoOnline()
+        {
+            var tela = EntraNaHome();
+            tela.Linha("Atendimentos: 2");
+            tela.Escolhe("[picker] Período", "Para Hoje");
+            tela.Linha("Atendimentos: 1");
+            tela.Linha("O.S: 1");
+            tela.Escolhe("[picker] Período", "Próximo 07 dias");
+            tela.Linha("O.S: 2");
+            // Offline, os números vêm do SQLite: CentralOfflineTest.LigaEDesligaOModoOffline.
+        }
+
+        [Fact]
+        public void SaiPeloPainelDeControle()
+        {
+            var tela = EntraNaHome();
+            tela.Toca("Configurações");
+            tela.Toca("Sair");
+            tela.Toca("Não");
+            tela.Linha("== PainelControle");
+            tela.Toca("Sair");
+            tela.Toca("Sim");
+            tela.Linha("[entry] Login: \"tecnico\"");
+            Assert.Equal(-1, tela.Find("PainelControle"));
+
+            // As credenciais se foram: o aparelho abre de novo no login
+            tela = Aparelho.Liga(manterDados: true);
+            tela.Linha("[entry] Login");
+        }
+
+        [Fact]
+        public void SessaoEncerradaQuandoEntraEmOutroAparelho()
+        {
+            var tela = EntraNaHome();
+            tela.Toca("Configurações");
+            // O mesmo usuário entra em outro aparelho
+            Assert.Equal("ok", new Server.ServicoLogin(Aparelho.Servidor.Dados).Login_jallenex("tecnico", "tecnico123").erro);
+            tela.Linha("A sessão foi encerrada. Sessão foi iniciada em outro dispositivo");
+            tela.Linha("[entry] Login: \"tecnico\"");
+            Assert.Equal(-1, tela.Find("PainelControle"));
+        }
+
+        [Fact]
+        public void TrocaEmpresaESegmentoEOPainelMostraOndeEstou()
+        {
+            var tela = EntraNaHome();
+            tela.Toca("Configurações");
+            tela.Linha("Manutenção Modelo Ltda - Manutenção Predial");
+            tela.Linha("001 - 001 - 011");
+            tela.Linha("Carlos");
+            tela.Toca("Empresa/Segmento");
+            tela.Toca("SALVAR");
+            tela.Linha("Informe uma Empresa");
+            tela.Toca("OK");
+            tela.Escolhe("Manutenção Modelo Ltda |", "Serviços Exemplo S.A.");
+            tela.Toca("SALVAR");
+            tela.Linha("Informe um Segmento");
+            tela.Toca("OK");
+            tela.Escolhe("(Geral)", "Geral");
+            tela.Toca("SALVAR");
+            tela.Linha("Alteração realizada com sucesso.");
+            tela.Toca("OK");
+            tela.Linha("Lista de Fábrica para atendimento");
+            tela.Linha("O.S: 0");
+            Assert.Equal(2, Aparelho.Servidor.Dados.Usuario(1).id_empresa_atual);
+
+            tela.Toca("Configurações");
+            tela.Linha("Serviços Exemplo S.A. - Geral");
+            tela.Linha("003 - 002 - 021");
+        }
+
+        [Fact]
+        public void AlteraASenhaESaiDeTodosOsAparelhos()
+        {
+            var tela = EntraNaHome();
+            tela.Toca("Configurações");
+            tela.Toca("Alterar Senha");
+            tela.Digita("Senha atual", "errada");
+            tela.Digita("Nova senha", "nova123");
+            tela.Digita("Confirmação da nova senha", "nova124");
+            tela.Toca("SALVAR");
+            tela.Linha("Nova Senha não confere com a Confirmação da Senha");
+            tela.Toca("OK");
+            tela.Digita("Confirmação da nova senha", "nova123");
+            tela.Toca("SALVAR");
+            tela.Linha("Senha atual incorreta.");
+            tela.Toca("OK");
+            Assert.Equal("tecnico123", Aparelho.Servidor.Dados.Usuario(1).senha);
+
+            tela.Toca("Alterar Senha");
+            tela.Digita("Senha atual", "tecnico123");
+            tela.Digita("Nova senha", "nova123");
+            tela.Digita("Confirmação da nova senha", "nova123");
+            tela.Toca("[ ]"); // sair de todos os dispositivos
+            tela.Toca("SALVAR");
+            tela.Linha("Senha alterada com sucesso.");
+            tela.Toca("OK");
+            tela.Linha("[entry] Login");
+            Assert.Equal("nova123", Aparelho.Servidor.Dados.Usuario(1).senha);
+
+            tela.Entra("tecnico", "tecnico123");
+            tela.Linha("Login ou senha incorretos");
+            tela.Digita("[entry] Senha", "nova123");
+            tela.Toca("Entrar");
+            tela.Toca("Não");
+            tela.Linha("O.S: 3");
+        }
+
+        [Fact]
+        public void ConcedeOuNegaAPermissaoDaCamera()
+        {
+            var tela = EntraNaHome();
+            AcaoRapida(tela, "Ler QRCode");
+            tela.Linha("Usar sua Câmera");
+            tela.Toca("Agora Não");
+            tela.Linha("== Início");
+
+            AcaoRapida(tela, "Ler QRCode");
+            tela.Toca("Continuar");
+            tela.Responde("Negar");
+            AcaoRapida(tela, "Ler QRCode");
+            tela.Linha("Usar sua Câmera"); // negada: pede de novo
+
+            tela.Toca("Continuar");
+            tela.Responde("[button] Permitir");
+            AcaoRapida(tela, "Ler QRCode");
+            tela.Linha("== ScannerPage");
+        }
+
+        [Fact]
+        public void ContaAtendimentosEOSPorPeriodoOnline()
         {
             var tela = EntraNaHome();
             tela.Linha("Atendimentos: 2");

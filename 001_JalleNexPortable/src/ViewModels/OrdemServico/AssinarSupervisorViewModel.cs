@@ -65,11 +65,21 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
         /// The base constructor gets null; the database service is resolved through
         /// DependencyService.
         /// </summary>
-        public AssinarSupervisorViewModel(OSInfo model) : base(null)
+        public AssinarSupervisorViewModel(OSInfo model) : this(model, "Supervisor", "S") { }
+
+        /// <summary>
+        /// A mesma assinatura para o técnico e o responsável local: muda a pasta local e o tipo do arquivo enviado.
+        /// </summary>
+        protected AssinarSupervisorViewModel(OSInfo model, string pasta, string tipo) : base(null)
         {
             _localDatabaseServiceOS = DependencyService.Get<ILocalDatabaseService<OSInfo>>();
             this.OrdemServico = model;
+            this.pasta = pasta;
+            this.tipo = tipo;
         }
+
+        private readonly string pasta;
+        private readonly string tipo;
         //Methods
 
         private async Task SupervisorSignature()
@@ -121,10 +131,10 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                             this.OrdemServico.alterado = true;
                             await _localDatabaseServiceOS.UpdateItem(this.OrdemServico);
 
-                            // The path is built as company id, order id, then "Supervisor/", so
-                            // each order keeps its own folder for the supervisor image.
+                            // The path is built as company id, order id, then the signer's folder
+                            // ("Supervisor/"...), so each order keeps its own folder for the image.
                             retorno = DependencyService.Get<IFileService>().
-                                            SaveArquivo(App.Dadosusuario.id_empresa + "/" + this.OrdemServico.id_ordem_servico + "/Supervisor/", "Assinatura.jpeg", this.SignatureDataSupervisor.ToArray());
+                                            SaveArquivo(App.Dadosusuario.id_empresa + "/" + this.OrdemServico.id_ordem_servico + "/" + pasta + "/", "Assinatura.jpeg", this.SignatureDataSupervisor.ToArray());
                         }
                         catch (Exception e) { retorno = false; }
                     }
@@ -142,9 +152,9 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                             return;
                         }
 
-                        // "S" and the null argument are passed as they stand; any exception from
-                        // the upload counts as a failed save.
-                        try { retorno = await DependencyService.Get<IFileService>().EnviaArquivoAWS(App.Dadosusuario.id_empresa, this.OrdemServico.id_ordem_servico, null, "S", "Assinatura.jpeg", this.SignatureDataSupervisor.ToArray()); }
+                        // The signer's type ("S"...) and the null argument are passed as they stand;
+                        // any exception from the upload counts as a failed save.
+                        try { retorno = await DependencyService.Get<IFileService>().EnviaArquivoAWS(App.Dadosusuario.id_empresa, this.OrdemServico.id_ordem_servico, null, tipo, "Assinatura.jpeg", this.SignatureDataSupervisor.ToArray()); }
                         catch (Exception e) { retorno = false; }
                         #endregion
                     }
