@@ -103,7 +103,8 @@ namespace Server
             if (deslogar_tudo)
             {
                 u.sessao++;
-                HubMetodos.De(dados)?.EncerraSessoes(u.id_usuario);
+                // Este aparelho também é avisado, depois de receber a resposta.
+                Servidor.DepoisDaResposta(() => HubMetodos.De(dados)?.EncerraSessoes(u.id_usuario));
             }
             return "Senha alterada com sucesso.";
         }

@@ -87,6 +87,17 @@ namespace Server
             }
         }
 
+        [ThreadStatic] private static List<Action> depoisDaResposta;
+
+        /// <summary>Runs the action once the SOAP answer being made on this thread has been sent (as a server that answers, then notifies).</summary>
+        public static void DepoisDaResposta(Action acao)
+        {
+            if (depoisDaResposta != null)
+                depoisDaResposta.Add(acao);
+            else
+                acao();
+        }
+
         private void Atende(HttpListenerContext ctx)
         {
             var req = ctx.Request;
@@ -102,8 +113,12 @@ namespace Server
                         Escreve(resp, 404, "text/plain", Encoding.UTF8.GetBytes("Serviço não encontrado"));
                         return;
                     }
+                    depoisDaResposta = new List<Action>();
                     var corpo = servico.Responde(req.Headers["SOAPAction"], req.InputStream, out int status);
                     Escreve(resp, status, "text/xml; charset=utf-8", corpo);
+                    var acoes = depoisDaResposta;
+                    depoisDaResposta = null;
+                    acoes.ForEach(a => a());
                 }
                 else if (caminho.StartsWith("/v1/", StringComparison.OrdinalIgnoreCase) || caminho.Equals("/v1", StringComparison.OrdinalIgnoreCase))
                 {
