@@ -69,25 +69,45 @@ namespace JalleNex.Tests
 
             Baixa(tela);
             tela.Toca("Abrir O.S offline");
-            tela.Toca("1003");
+            tela.Toca("1004");
             tela.Toca("Cancelar O.S");
             tela.Digita("[editor]", "Equipamento desativado");
             tela.Toca("SALVAR");
             tela.Toca("OK");
+            // Uma atividade da 1003 e todas as da 1009.
+            tela.Toca("1003");
+            tela.Toca("Lançamento da O.S");
+            tela.Toca("[button] Atividades");
+            tela.Toca("Verificar dreno");
+            tela.Toca("OK (tap)");
+            tela.Toca("[button] SALVAR");
+            tela.Toca("[button] OK");
+            tela.Execute("back");
+            tela.Execute("back");
+            tela.Toca("1009");
+            tela.Toca("Lançamento da O.S");
+            tela.Toca("[button] Atividades");
+            tela.Toca("[image button] glyph");
+            tela.Toca("PENDENTE");
+            tela.Toca("[button] SALVAR");
+            tela.Toca("[button] OK");
+            tela.Execute("back");
+            tela.Execute("back");
             tela.Toca("1002");
             tela.Toca("Assinatura do Técnico");
             tela.Digita("[entry] x,y", "10,10 60,40");
             tela.Toca("SALVAR");
             tela.Toca("OK");
             tela.Execute("back");
-            tela.Toca("[tap] 2 | Esperando envio");
+            tela.Toca("[tap] 4 | Esperando envio");
             tela.Toca("Enviar O.S");
             tela.Linha("Enviado com sucesso.");
             tela.Toca("OK");
             tela.Linha("[tap] 0 | Esperando envio");
 
             var servidor = Aparelho.Servidor;
-            Assert.Equal("J", servidor.Dados.ordens_servico.Single(o => o.id_ordem_servico == 3).situacao_ordem_servico);
+            Assert.Equal("K", servidor.Dados.ordens_servico.Single(o => o.id_ordem_servico == 4).situacao_ordem_servico);
+            Assert.Equal(new[] { 0, 0, 1, 2, 2 }, servidor.Dados.atividades.Where(a => a.id_ordem_servico == 3 || a.id_ordem_servico == 9).Select(a => a.executado_atvidade_os));
             Assert.Contains(servidor.Arquivos.Lista("jallenex", "1/OS/2/"), o => o.Chave.EndsWith("Assinatura.jpeg"));
         }
 

@@ -99,6 +99,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
 
         private readonly ILocalDatabaseService<AtvOSInfo> _localDatabaseServiceAtv;
         private readonly ILocalDatabaseService<EspecialidadeInfo> _localDatabaseServiceEsp;
+        private readonly ILocalDatabaseService<OSInfo> _localDatabaseServiceOS;
         private AtividadeOSViewModel _ViewModel { get; }
 
         public ICommand SalvarCommand
@@ -117,6 +118,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
         {
             _localDatabaseServiceAtv = DependencyService.Get<ILocalDatabaseService<AtvOSInfo>>();
             _localDatabaseServiceEsp = DependencyService.Get<ILocalDatabaseService<EspecialidadeInfo>>();
+            _localDatabaseServiceOS = DependencyService.Get<ILocalDatabaseService<OSInfo>>();
             Atividade = parametros;
             Tudo = tudo;
             _ViewModel = ViewModel;
@@ -168,6 +170,13 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
 
                         if (App.Dadosusuario.offline)
                         {
+                            OSInfo osInfo = await _localDatabaseServiceOS.GetFirstOrDefault(c => c.id_ordem_servico == Atividade.id_ordem_servico);
+                            if (osInfo != null)
+                            {
+                                osInfo.alterado = true;
+                                await _localDatabaseServiceOS.UpdateItem(osInfo);
+                            }
+
                             //Atualiza Atividades OS
                             if (!Tudo)
                             {
