@@ -27,6 +27,7 @@ namespace Xamarin.Forms.Platform.Android
             public Action Tap;
             public Action<string> Type;
             public Action<string> Pick;
+            public Action PickOpen;
             public Action Enter;
             public Action Scroll;
             public PendingDialog Dialog;
@@ -216,6 +217,13 @@ namespace Xamarin.Forms.Platform.Android
                             && (verb == "type" ? lines[n].Type : (object)lines[n].Pick) != null)
                             line = lines[n];
                         Action action = Act(verb, line, argument);
+                        // A phone opens the list, and lets what its opening started fill it, before the user chooses.
+                        if (verb == "pick" && line.PickOpen != null)
+                        {
+                            looper.Invoke(line.PickOpen);
+                            if (!WaitIdle(baseline))
+                                throw new ScreenException("the app did not settle in " + Timeout.TotalSeconds + " s");
+                        }
                         looper.Invoke(action);
                         break;
                     }
@@ -456,15 +464,18 @@ namespace Xamarin.Forms.Platform.Android
                         own = Add(depth, "[picker" + (picker.IsEnabled ? "" : " disabled") + "] " + picker.Title + ": " + Quote(selected)
                             + " (" + string.Join(" | ", picker.Items) + ")");
                         if (picker.IsEnabled)
+                        {
+                            own.PickOpen = () => Focus(picker, true);
                             own.Pick = t =>
                             {
                                 var index = IndexOf(picker.Items, t);
+                                if (index >= 0)
+                                    picker.SetValueFromRenderer(Picker.SelectedIndexProperty, index);
+                                Focus(picker, false);
                                 if (index < 0)
                                     throw new ScreenException("no item " + t);
-                                Focus(picker, true);
-                                picker.SetValueFromRenderer(Picker.SelectedIndexProperty, index);
-                                Focus(picker, false);
                             };
+                        }
                         own.Tap = () => { Focus(picker, true); Focus(picker, false); };
                         break;
                     }

@@ -241,6 +241,9 @@ namespace JalleNex.Tests
             tela.Toca("Lançamento de O.S");
             tela.Toca("Todas");
             tela.Execute("pick " + tela.Linha("Data Inicial") + " " + DateTime.Today.AddDays(-40).ToString("dd/MM/yyyy"));
+            tela.Escolhe("Data Pesquisa", "Data de Programação"); // a 1001 não tem data programada
+            tela.Linha("[row] 1002");
+            Assert.Equal(-1, tela.Find("[row] 1001"));
             tela.Escolhe("Data Pesquisa", "Data de Solicitação");
             tela.Linha("[row] 1001");
             tela.Linha("[row] 1002");

@@ -152,6 +152,8 @@ namespace JalleNex.Tests
             tela.Digita("Descrição", "Monitor multiparâmetro");
             tela.Toca("SALVAR");
             tela.Toca("OK");
+            tela.Execute("back");
+            tela.Linha("[tap] AC-UTI-01-MONITOR MULTIPARÂMETRO"); // o nó filho alterado fica na árvore
             var objeto = Registro("objeto", "TagObjetoManutencao", "AC-UTI-01");
             Assert.Equal("Monitor multiparâmetro", (string)objeto["DescricaoObjetoManutencao"]);
             Assert.Equal((int)Registro("familiaobjeto", "DescricaoFamObjMan", "Monitores")["IdFamObjMan"], (int)objeto["FamiliaObjetoManutencaoIdFamObjMan"]);

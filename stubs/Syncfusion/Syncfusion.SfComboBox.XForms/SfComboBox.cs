@@ -1,6 +1,6 @@
 // Stand-in for Syncfusion.XForms.ComboBox.SfComboBox (Syncfusion.SfComboBox.XForms): a ContentView over a
-// core Picker listing DataSource by DisplayMemberPath. Picking sets SelectedItem and, through
-// SelectedValuePath, SelectedValue; setting either from the bindings selects the matching item.
+// core Picker listing DataSource by DisplayMemberPath. Picking sets SelectedValue (through
+// SelectedValuePath), then SelectedItem; setting either from the bindings selects the matching item.
 // With AllowFiltering an Entry above the Picker narrows its items to those containing the typed text.
 using System;
 using System.Collections;
@@ -162,8 +162,9 @@ namespace Syncfusion.XForms.ComboBox
             updating = true;
             try
             {
-                SelectedItem = item;
+                // The value first: a SelectedItem binding's setter may read the bound value.
                 SelectedValue = ValueOf(item);
+                SelectedItem = item;
             }
             finally
             {

@@ -1,5 +1,6 @@
 // Stand-in for Syncfusion.TreeView.Engine.TreeViewNode (Syncfusion.SfTreeView.XForms): a node of the tree
-// over one data item (Content), with its ChildNodes (which set their ParentNode) and expansion state.
+// over one data item (Content), with its ChildNodes (which set their ParentNode, kept once taken
+// out) and expansion state.
 // Any change to a node or its children tells the SfTreeView that shows it to redraw.
 using System;
 using System.Collections;
@@ -24,19 +25,6 @@ namespace Syncfusion.TreeView.Engine
                     node.ParentNode = owner;
             base.OnCollectionChanged(e);
             owner.SetDirty();
-        }
-
-        protected override void ClearItems()
-        {
-            foreach (var node in this)
-                node.ParentNode = null;
-            base.ClearItems();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].ParentNode = null;
-            base.RemoveItem(index);
         }
     }
 
