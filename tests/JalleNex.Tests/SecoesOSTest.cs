@@ -23,6 +23,7 @@ namespace JalleNex.Tests
         public void AtividadeNaoOkGeraPendenciaETodasFicamPendentes()
         {
             var tela = AbreSecao("Atividades");
+            tela.Linha("[row] Verificar dreno | Especialidade: Refrigeração | Tempo Previsto: 01:30");
             tela.Toca("Verificar dreno");
             tela.Toca("[button] SALVAR");
             tela.Linha("Informe o status da atividade.");

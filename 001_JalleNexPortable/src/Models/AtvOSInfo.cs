@@ -23,6 +23,10 @@ namespace JalleNex.Portable.Models
 
         public int? tempo_previsto_atividades { get; set; }
 
+        /// <summary>The planned time as "HH:mm", for the list.</summary>
+        [Ignore]
+        public string verifica_tempo_previsto_atividades => JalleNex.Portable.Controls.Util.TempoDisponibilidade(tempo_previsto_atividades);
+
         public string instrucao_trabalho_atividades { get; set; }
 
         public string exige_parada_atividades { get; set; }
