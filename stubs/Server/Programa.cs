@@ -43,7 +43,7 @@ namespace Server
                         Console.WriteLine("Agendado: " + Agenda(servidor, partes[1], int.Parse(partes[2]),
                             DateTime.ParseExact(partes[3] + " " + partes[4], "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture)));
                     else if (partes.Length == 2 && partes[0] == "versao")
-                        HubMetodos.De(servidor.Dados).VersaoAndroid = partes[1];
+                        Console.WriteLine("Versão Android publicada: " + (HubMetodos.De(servidor.Dados).VersaoAndroid = partes[1]));
                     else if (partes.Length > 0)
                         Console.WriteLine("Comandos: sair | agendar LOGIN NºOS dd/MM/yyyy HH:mm | versao X.Y.Z-N");
                 }

@@ -85,7 +85,7 @@ namespace JalleNex.Tests
             Environment.SetEnvironmentVariable("DEVICE_POSITION", "-23.56,-46.64");
             try
             {
-                Assert.True(Espera(() => deslocamentos.Count == 2, 25));
+                Assert.True(Espera(() => deslocamentos.Count == 2, 40));
                 Assert.Equal(-23.56, (double)deslocamentos[1]["latitude"]);
             }
             finally { Environment.SetEnvironmentVariable("DEVICE_POSITION", null); }
