@@ -32,7 +32,7 @@ namespace Server
             while ((linha = Console.In.ReadLine()) != null)
             {
                 var partes = linha.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                if (linha.Trim() == "sair" || linha.Trim() == "quit")
+                if (partes.Length == 1 && (partes[0] == "sair" || partes[0] == "quit"))
                 {
                     servidor.Stop();
                     return 0;
@@ -72,7 +72,7 @@ namespace Server
                     id_agendamento = id,
                     id_segmento = os.id_segmento,
                     codigo_agendamento = "AG-" + id.ToString("D4"),
-                    nome_atendimento = (string)cliente?["NomeFantasia"] ?? os.s_cliente,
+                    nome_atendimento = (string)cliente?["NomeFantasia"],
                     endereco_atendimento = cliente == null ? "" : $"{cliente["Endereco"]}, {cliente["NumCliente"]} - {cliente["Bairro"]}",
                     datahora_atendimento = data,
                     prioridade = "N",
