@@ -54,6 +54,13 @@ namespace JalleNex.Tests
             foreach (var os in new[] { "1002", "1003", "1004", "1009" })
                 tela.Linha("[row] " + os);
             Assert.True(App.Dadosusuario.offline);
+            // O custo baixado mostra sua linha de custo, como online.
+            tela.Toca("[row] 1002");
+            tela.Toca("Lançamento da O.S");
+            tela.Toca("Outros Custos");
+            tela.Linha("[row] Estacionamento | Custo: R$ 15,00");
+            tela.Execute("back");
+            tela.Execute("back");
             tela.Execute("back");
             tela.Linha("[switch on]"); // a Central mostra o modo que a abertura ligou
         }

@@ -23,9 +23,10 @@ namespace JalleNex.Portable.Models
 
         public double custo_total_tempo_outros_custos { get; set; }
 
-        /// <summary>The list shows the cost line of a row that has a cost.</summary>
+        /// <summary>The list shows the cost line of a row that has a cost: the unit cost, which the form requires of every
+        /// saved row (the download keeps the unit cost but not the total).</summary>
         [Ignore]
-        public bool visivelcusto => custo_total_tempo_outros_custos > 0;
+        public bool visivelcusto => custo_tempo_outros_custos > 0;
 
         public double custo_tempo_outros_custos_unitario { get; set; }
     }
