@@ -63,5 +63,14 @@ namespace JalleNex.Tests
             tela.Digita("[entry] Senha", senha);
             tela.Toca("Entrar");
         }
+
+        /// <summary>Espera até a condição valer ou os segundos passarem; diz se ela vale.</summary>
+        public static bool Espera(Func<bool> condicao, int segundos = 10)
+        {
+            var fim = DateTime.UtcNow.AddSeconds(segundos);
+            while (!condicao() && DateTime.UtcNow < fim)
+                System.Threading.Thread.Sleep(100);
+            return condicao();
+        }
     }
 }

@@ -176,8 +176,7 @@ namespace JalleNex.Tests
         private static void Baixa(Screen tela)
         {
             // Como o usuário, baixa depois que a Central recarregou (a recarga pode passar do limite de quietude da tela).
-            for (var espera = 0; global::Android.OS.Looper.MainLooper.PendingOperations > 0 && espera < 200; espera++)
-                System.Threading.Thread.Sleep(100);
+            Aparelho.Espera(() => global::Android.OS.Looper.MainLooper.PendingOperations == 0, 20);
             tela.Toca("Esperando para download");
             tela.Toca("Baixar O.S");
             tela.Linha("O.S baixadas");

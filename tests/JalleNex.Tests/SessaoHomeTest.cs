@@ -391,12 +391,6 @@ namespace JalleNex.Tests
 
         private static int Linhas(Screen tela) => tela.Lines.Count(l => l.StartsWith("[row"));
 
-        private static void Espera(Func<bool> condicao)
-        {
-            var fim = DateTime.UtcNow.AddSeconds(10);
-            while (!condicao() && DateTime.UtcNow < fim)
-                Thread.Sleep(100);
-            Assert.True(condicao());
-        }
+        private static void Espera(Func<bool> condicao) => Assert.True(Aparelho.Espera(condicao));
     }
 }

@@ -78,14 +78,14 @@ namespace JalleNex.Tests
 
             tela.Toca("Informar Deslocamento");
             tela.Toca("[button] SIM");
-            Assert.True(Espera(() => deslocamentos.Count == 1));
+            Assert.True(Aparelho.Espera(() => deslocamentos.Count == 1));
             Assert.Equal("D", (string)deslocamentos[0]["tipo"]);
             Assert.Equal(-23.5505, (double)deslocamentos[0]["latitude"]);
 
             Environment.SetEnvironmentVariable("DEVICE_POSITION", "-23.56,-46.64");
             try
             {
-                Assert.True(Espera(() => deslocamentos.Count == 2, 40));
+                Assert.True(Aparelho.Espera(() => deslocamentos.Count == 2, 40));
                 Assert.Equal(-23.56, (double)deslocamentos[1]["latitude"]);
             }
             finally { Environment.SetEnvironmentVariable("DEVICE_POSITION", null); }
@@ -202,14 +202,6 @@ namespace JalleNex.Tests
         {
             tela.Toca("Continuar");
             tela.Toca("[button] Permitir");
-        }
-
-        private static bool Espera(Func<bool> condicao, int segundos = 10)
-        {
-            var fim = DateTime.UtcNow.AddSeconds(segundos);
-            while (!condicao() && DateTime.UtcNow < fim)
-                System.Threading.Thread.Sleep(100);
-            return condicao();
         }
     }
 }
