@@ -24,7 +24,7 @@ namespace JalleNex.Portable.AtendimentoWS {
 
         private System.Nullable<int> idempHasSegField;
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool IsVendas {
             get {
                 return this.isVendasField;
