@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Threading.Tasks;
 
 using Xamarin.Forms;
@@ -8,17 +9,21 @@ namespace JalleNex.Portable.Controls
 	public class RotateBehavior : Behavior<Image>
 	{
 		//https://learn.microsoft.com/es-mx/xamarin/xamarin-forms/user-interface/animation/rotation
+		CancellationTokenSource rotationCts;
+
 		protected override async void OnAttachedTo(Image image)
 		{
 			base.OnAttachedTo(image);
+			rotationCts = new CancellationTokenSource();
 
 			await StartImageRotation(image);
 		}
 
 		async Task StartImageRotation(Image image)
 		{
-			// Loops for the image's lifetime; detaching does not stop it.
-			while (true)
+			// Loops until the behavior is detached from the image.
+			var token = rotationCts.Token;
+			while (!token.IsCancellationRequested)
 			{
 				await image.RotateTo(360, 1000);
 				// RotateTo animates from the current angle, so resetting to 0 makes each pass a
@@ -29,6 +34,8 @@ namespace JalleNex.Portable.Controls
 
 		protected override void OnDetachingFrom(Image image)
 		{
+			rotationCts?.Cancel();
+			ViewExtensions.CancelAnimations(image);
 			base.OnDetachingFrom(image);
 		}
 	}
