@@ -31,6 +31,7 @@ namespace JalleNex.Portable.LoginWS {
         
         private int msgLoginField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public bool usuariosAcessChanged {
             get {
                 return this.usuariosAcessChangedField;
@@ -41,6 +42,7 @@ namespace JalleNex.Portable.LoginWS {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public bool idEmpresasChanged {
             get {
                 return this.idEmpresasChangedField;
@@ -51,6 +53,7 @@ namespace JalleNex.Portable.LoginWS {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public bool nomeEmpresasChanged {
             get {
                 return this.nomeEmpresasChangedField;
