@@ -158,6 +158,16 @@ namespace JalleNex.Tests
             Assert.Equal("Monitor multiparâmetro", (string)objeto["DescricaoObjetoManutencao"]);
             Assert.Equal((int)Registro("familiaobjeto", "DescricaoFamObjMan", "Monitores")["IdFamObjMan"], (int)objeto["FamiliaObjetoManutencaoIdFamObjMan"]);
             Assert.Equal((int)Registro("fornecedores", "NomeFantasiaFornecedor", "Philips")["IdFornecedor"], (int)objeto["FornecedoresIdFornecedor"]);
+
+            // O nó com filhos abertos é trocado no pai, não repetido.
+            Icone(tela, "UTI-UTI ADULTO", 1);
+            tela.Toca("| Cadastro |");
+            tela.Digita("Descrição", "UTI Geral");
+            tela.Toca("SALVAR");
+            tela.Toca("OK");
+            tela.Execute("back");
+            tela.Linha("[tap] UTI-UTI GERAL");
+            Assert.True(tela.Find("UTI-UTI ADULTO") < 0, tela.Render());
         }
 
         [Fact]

@@ -726,13 +726,13 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral
                     else
                     {
                         // When the selected node has children, the item is searched for among
-                        // those children rather than the node itself being removed. If no child
-                        // matches, FirstOrDefault returns null and nothing is removed.
-                        var filho = SelectedNode.ChildNodes.FirstOrDefault(node =>
+                        // its parent's children. If no child matches, FirstOrDefault returns
+                        // null and nothing is removed.
+                        var filho = SelectedNode.ParentNode.ChildNodes.FirstOrDefault(node =>
                             ((TreeViewInfo)node.Content).ID == SelectedItem.ID &&
                             ((TreeViewInfo)node.Content).ItemName == SelectedItem.ItemName &&
                             ((TreeViewInfo)node.Content).Tipo == SelectedItem.Tipo);
-                        SelectedNode.ChildNodes.Remove(filho);
+                        SelectedNode.ParentNode.ChildNodes.Remove(filho);
                     }
                 }
                 else
@@ -798,12 +798,12 @@ namespace JalleNex.Portable.ViewModels.Cadastro.EstruturaGeral
                     }
                     else
                     {
-                        var filho = SelectedNode.ChildNodes.FirstOrDefault(node =>
+                        var filho = SelectedNode.ParentNode.ChildNodes.FirstOrDefault(node =>
                             ((TreeViewInfo)node.Content).ID == SelectedItem.ID &&
                             ((TreeViewInfo)node.Content).ItemName == SelectedItem.ItemName &&
                             ((TreeViewInfo)node.Content).Tipo == SelectedItem.Tipo);
-                        SelectedNode.ChildNodes.Remove(filho);
-                        SelectedNode.ChildNodes.Add(novoNode);
+                        SelectedNode.ParentNode.ChildNodes.Remove(filho);
+                        SelectedNode.ParentNode.ChildNodes.Add(novoNode);
                     }
                 }
                 else
