@@ -441,7 +441,7 @@ namespace JalleNex.Portable.ViewModels.Cadastro.Parametros.Cliente
                                 _listaClienteViewModel.Clientes.Add(Cliente);
                             }
                         }
-                        else
+                        else if (_listaClienteViewModel != null)
                         {
                             // Atualizar o cliente existente na lista em ListaClienteViewModel
                             Util.UpdateItemInCollection(_listaClienteViewModel.Clientes,
