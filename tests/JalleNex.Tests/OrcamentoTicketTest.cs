@@ -131,6 +131,25 @@ namespace JalleNex.Tests
             Assert.Equal("Maria", dados.orcamentos.Single(o => o.id_orcamento == 3).nome_solicitante);
             Assert.Single(Aparelho.Servidor.Arquivos.Lista("jallenex", "1/ORC/3/Imagens/"));
             Assert.Single(dados.Tabela("itensorcamento"));
+
+            // A parcela recebida em parte abre com o valor recebido guardado.
+            var parcela = dados.contas_receber.Single(c => c.id_orcamento == 3);
+            (parcela.recebido, parcela.valor_recebido, parcela.data_recebido) = (true, 120, new DateTime(2026, 12, 10));
+            tela.Toca("OK");
+            tela.Toca("Orçamento: ORC-0003");
+            tela.Toca("Editar Orçamento");
+            tela.Toca("[tap] Forma Pagamento");
+            tela.Toca("[tap] Formas de pagamentos");
+            tela.Execute("tap " + (Exata(tela, "Parcela: 1") + 2)); // o lápis
+            tela.Linha("[date] 10/12/2026");
+            tela.Linha("[entry] : \"R$ 120,00\"");
+            tela.Toca("SALVAR");
+            tela.Linha("Parcela: 1");
+            tela.Toca("SALVAR");
+            tela.Linha("1 parcela(s) de R$ 300,00 - PIX");
+            tela.Toca("SALVAR");
+            tela.Linha("Orçamento alterado com sucesso.");
+            Assert.Equal(120.0, dados.contas_receber.Single(c => c.id_orcamento == 3).valor_recebido);
         }
 
         [Fact]

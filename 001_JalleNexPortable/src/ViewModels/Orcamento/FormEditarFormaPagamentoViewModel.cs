@@ -106,10 +106,9 @@ namespace JalleNex.Portable.ViewModels.Orcamento
         public FormEditarFormaPagamentoViewModel(ContasReceberDTO selectItem)
         {
             ItemContaReceber = selectItem;
-            // This runs after ItemContaReceber is set because the Recebido setter writes into it.
-            // When the stored flag already equals the default false, the setter does nothing, so
+            // The backing field is set directly so the Recebido setter does not run here, and
             // paid fields are left as loaded.
-            Recebido = ItemContaReceber.Recebido;
+            _recebido = ItemContaReceber.Recebido;
 
             FormaPagamentoCollection = new ObservableRangeCollection<ComboBox>();
             CategoriaReceitaCollection = new ObservableRangeCollection<ComboBox>();
