@@ -100,6 +100,16 @@ namespace JalleNex.Tests
             tela.Toca("SALVAR");
             tela.Linha("Os valores das parcelas está diferente do valor total do orçamento.");
             tela.Toca("OK");
+            // 300 em 7 parcelas não soma exato em double, mas soma R$ 300,00.
+            for (int i = 0; i < 5; i++)
+                tela.Toca("[button] +");
+            tela.Linha("Parcela: 7");
+            tela.Toca("SALVAR");
+            tela.Linha("7 parcela(s) de R$ 300,00 - PIX");
+            tela.Toca("[tap] Formas de pagamentos");
+            for (int i = 0; i < 5; i++)
+                tela.Toca("[button] -");
+            tela.Linha("Valor: R$ 150,00");
             tela.Toca("[button] -");
             tela.Linha("Valor: R$ 300,00");
             tela.Toca("SALVAR");

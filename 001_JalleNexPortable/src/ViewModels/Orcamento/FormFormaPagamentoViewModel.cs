@@ -348,10 +348,9 @@ namespace JalleNex.Portable.ViewModels.Orcamento
                 }
 
                 var SomaParcelas = ContasReceber.Sum((c) => c.Valor);
-                // This is an exact floating-point comparison. An even split that cannot be
-                // represented exactly, such as 100 over 3 instalments, can make the sum differ
-                // slightly from the total and block saving.
-                if (SomaParcelas != OrcamentoSelecionado.ValorOrcamento)
+                // The comparison is made on values rounded to cents, so an even split that cannot
+                // be represented exactly, such as 100 over 3 instalments, does not block saving.
+                if (Math.Round(SomaParcelas, 2) != Math.Round(OrcamentoSelecionado.ValorOrcamento, 2))
                 {
                     Util.RetornaMsg("Os valores das parcelas está diferente do valor total do orçamento. Ajuste os valores das parcelas.", 2, 3);
                     return;
