@@ -46,10 +46,10 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                 {
                     selectItem = value;
                     OnPropertyChanged("SelectItem");
-                    // Every change of selection, including a new non-null item, builds and opens
+                    // Every change of selection to a non-null item builds and opens
                     // the edit/delete popup; setting the same item again raises nothing, so the
                     // popup does not reopen for a repeat pick.
-                    OpcoesSelecaoOS();
+                    if (value != null) OpcoesSelecaoOS();
                 }
             }
         }
@@ -312,8 +312,8 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
             if (MaoObras.Count() > 0 && SelectItem != null)
             {
                 MaoObras.Remove(SelectItem);
-                // Clearing the selection here goes through the setter, which calls OpcoesSelecaoOS
-                // and builds a fresh popup even though no item is selected.
+                // Clearing the selection here goes through the setter, which opens no popup
+                // when no item is selected.
                 SelectItem = null;
             }
         }
