@@ -105,8 +105,8 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
             {
                 string totalHora = "";
 
-                // While ShowIcon is true the save does nothing and the modal stays open.
-                if (ShowIcon == true)
+                // While ShowIcon is true or a save is in progress the save does nothing and the modal stays open.
+                if (ShowIcon == true || IsBusy)
                     return;
 
                 // A stop flagged as a failure must carry a failure type; a null or non-positive id
