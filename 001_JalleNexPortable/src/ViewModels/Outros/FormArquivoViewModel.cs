@@ -61,10 +61,9 @@ namespace JalleNex.Portable.ViewModels.Outros
                 // A zero-length response is treated as a failure to view the picture.
                 if (response.Length > 0)
                 {
-                    var stream = new System.IO.MemoryStream(response);
-                    // The factory returns the same MemoryStream every time, so the image source
-                    // gets one stream instance rather than a fresh stream on each call.
-                    this.Souce_imagem  = ImageSource.FromStream(() => { return stream; });
+                    // The factory creates a new MemoryStream on each call, so the image source
+                    // gets a fresh stream whenever it loads the picture.
+                    this.Souce_imagem  = ImageSource.FromStream(() => { return new System.IO.MemoryStream(response); });
                     OnPropertyChanged("Souce_imagem");
                 }
                 else
