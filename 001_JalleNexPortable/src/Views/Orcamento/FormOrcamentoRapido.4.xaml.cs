@@ -170,16 +170,15 @@ namespace JalleNex.Portable.Views.Orcamento
             ((FormServicosConsulta)((OrcamentoRapidoViewModel)BindingContext).IrProServico().TargetPage).Title = "Orçamento Rápido - Service Call";
             ((MenuShellViewModel)Shell.Current.BindingContext).AlterarPagina(((OrcamentoRapidoViewModel)BindingContext).IrProServico().TargetPage);
 
-            // This adds a second handler for the same message each time the button is pressed.
-            // Unlike the constructor's handler, it stores the whole string without splitting on
-            // '-'. Which value ends up in ProdServico therefore depends on the order the handlers
-            // run.
+            // Earlier handlers for this message are removed first, so only one stays active. Like
+            // the constructor's handler, it keeps only the text before the first '-'.
+            MessagingCenter.Unsubscribe<FormServicosConsulta, string>(this, "ConsultaServicoOrcamentoRapido");
             MessagingCenter.Subscribe<FormServicosConsulta, string>(this, "ConsultaServicoOrcamentoRapido",
                 (sender, imageFilePath) =>
                 {
                     if (imageFilePath != null)
                     {
-                        ((OrcamentoRapidoViewModel)BindingContext).ProdServico = imageFilePath;
+                        ((OrcamentoRapidoViewModel)BindingContext).ProdServico = imageFilePath.Split('-')[0];
                     }
                 });
         }
@@ -237,7 +236,10 @@ namespace JalleNex.Portable.Views.Orcamento
                             Quantidade = Convert.ToDecimal(arr[0].Trim().Replace(",", "."), CultureInfo.InvariantCulture)
                         });
                     else
+                    {
+                        dsd.Quantidade = Convert.ToDecimal(arr[0].Trim().Replace(",", "."), CultureInfo.InvariantCulture);
                         MessagingCenter.Send(this, "ConsultaServicoOrcamentoRapido", material.Descricao);
+                    }
 
                     // This is sent after both the add and the already-present branches.
                     // Subscribers on this message key therefore receive valor as well as any
