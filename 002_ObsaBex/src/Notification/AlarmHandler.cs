@@ -10,8 +10,7 @@ namespace ObsaBex.Notification
         public override void OnReceive(Context context, Intent intent)
         {
 
-            // Any intent with extras triggers both notifications; missing keys reach them as null
-            // strings.
+            // Each notification is posted only when the intent carries its own id extra.
             if (intent?.Extras != null)
             {
                 // Uses the shared manager when one exists, otherwise creates a new one so an alarm
@@ -20,13 +19,15 @@ namespace ObsaBex.Notification
 
                 string nome_atendimento = intent.GetStringExtra("nome_atendimento");
                 string id_atendimento = intent.GetStringExtra("id_atendimento");
-                notificationManager.ShowAtendimento(nome_atendimento, id_atendimento);
+                if (id_atendimento != null)
+                    notificationManager.ShowAtendimento(nome_atendimento, id_atendimento);
 
                 string id_ordem_servico = intent.GetStringExtra("id_ordem_servico");
                 string id_num_os = intent.GetStringExtra("id_num_os");
-                // Always runs after the service call notification, even when the intent carried no
-                // work order extras.
-                notificationManager.ShowOS(id_ordem_servico, id_num_os);
+                // Runs after the service call notification, only when the intent carried work order
+                // extras.
+                if (id_ordem_servico != null)
+                    notificationManager.ShowOS(id_ordem_servico, id_num_os);
 
             }
         }
