@@ -95,7 +95,7 @@ namespace ObsaBex.Notification
                 intent.PutExtra(IdAtendimento, id_atendimento);
                 intent.PutExtra(NomeAtendimento, nome_atendimento);
 
-                PendingIntent pendingIntent = PendingIntent.GetBroadcast(Android.App.Application.Context, pendingIntentId++, intent, PendingIntentFlags.CancelCurrent);
+                PendingIntent pendingIntent = PendingIntent.GetBroadcast(Android.App.Application.Context, pendingIntentId++, intent, PendingIntentFlags.CancelCurrent | PendingIntentFlags.Immutable);
                 long triggerTime = GetNotifyTime(notifyTime.Value);
                 AlarmManager alarmManager = Android.App.Application.Context.GetSystemService(Context.AlarmService) as AlarmManager;
                 // Since API 19 Set is inexact, so the alarm may fire somewhat after triggerTime.
@@ -139,7 +139,7 @@ namespace ObsaBex.Notification
                 intent.PutExtra(IdOrdemServico, id_ordem_servico);
                 intent.PutExtra(IdNumOS, id_num_os);
 
-                PendingIntent pendingIntent = PendingIntent.GetBroadcast(Android.App.Application.Context, pendingIntentId++, intent, PendingIntentFlags.CancelCurrent);
+                PendingIntent pendingIntent = PendingIntent.GetBroadcast(Android.App.Application.Context, pendingIntentId++, intent, PendingIntentFlags.CancelCurrent | PendingIntentFlags.Immutable);
                 long triggerTime = GetNotifyTime(notifyTime.Value);
                 AlarmManager alarmManager = Android.App.Application.Context.GetSystemService(Context.AlarmService) as AlarmManager;
                 alarmManager.Set(AlarmType.RtcWakeup, triggerTime, pendingIntent);
@@ -253,7 +253,7 @@ namespace ObsaBex.Notification
         {
             Intent intent = new Intent(Android.App.Application.Context, typeof(AlarmHandler));
 
-            PendingIntent pendingIntent = PendingIntent.GetBroadcast(Android.App.Application.Context, id, intent, PendingIntentFlags.CancelCurrent);
+            PendingIntent pendingIntent = PendingIntent.GetBroadcast(Android.App.Application.Context, id, intent, PendingIntentFlags.CancelCurrent | PendingIntentFlags.Immutable);
             AlarmManager alarmManager = Android.App.Application.Context.GetSystemService(Context.AlarmService) as AlarmManager;
             alarmManager.Cancel(pendingIntent);
         }
