@@ -50,7 +50,10 @@ namespace JalleNex.Tests
         {
             Entra();
             var u = App.Dadosusuario;
+            Assert.NotNull(Chama(() => App.VendaSoapService.AprovaOrc(u.id_empresa, 2)));
             Aparelho.Servidor.Stop();
+
+            Assert.Equal("Erro", Chama(() => App.VendaSoapService.AprovaOrc(u.id_empresa, 2))); // não a resposta da aprovação anterior
 
             Assert.Null(Chama(() => App.LoginSoapService.Login_jallenex("tecnico", "tecnico123")));
             Chama(() => App.RotaSoapService.ListaCalendario(u.id_empresa, u.id_segmento, u.id_usuario, DateTime.Today.Month, DateTime.Today.Year, "", "", "S"));

@@ -190,8 +190,7 @@ namespace ObsaBex.Services.WebService
 
         /// <summary>
         /// Turns a quote into a work order and returns the service's reply string. On failure it
-        /// returns the reply of the last successful GerarOSOrcamento or AprovaOrc call, because
-        /// both write s_salvou.
+        /// returns "Erro", which Util.TrataMsgWebApi reads as a failure.
         /// </summary>
         public async Task<string> GerarOSOrcamento(int idEmpresa,
                                                    int idSegmento,
@@ -240,7 +239,7 @@ namespace ObsaBex.Services.WebService
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", e.Message);
             }
 
-            return s_salvou;
+            return "Erro";
         }
 
         private void AprovaOrcCompleted(object sender, AprovaOrcCompletedEventArgs e)
@@ -270,8 +269,8 @@ namespace ObsaBex.Services.WebService
         }
 
         /// <summary>
-        /// Approves one quote. The result is the service's reply string, or the previous s_salvou
-        /// value if the call fails.
+        /// Approves one quote. The result is the service's reply string, or "Erro" (a failure
+        /// for Util.TrataMsgWebApi) if the call fails.
         /// </summary>
         public async Task<string> AprovaOrc(int idEmpresa,
                                             int id_orcamento)
@@ -292,7 +291,7 @@ namespace ObsaBex.Services.WebService
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", e.Message);
             }
 
-            return s_salvou;
+            return "Erro";
         }
 
         private void ListaValorVendaCompleted(object sender, ListaValorVendaCompletedEventArgs e)
