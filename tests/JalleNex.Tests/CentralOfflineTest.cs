@@ -9,7 +9,7 @@ using Xunit;
 
 namespace JalleNex.Tests
 {
-    /// <summary>F1-F6: a Central Offline (contadores, download, O.S offline, envio, limpeza, modo offline).</summary>
+    /// <summary>A Central Offline (contadores, download, O.S offline, envio, limpeza, modo offline).</summary>
     public class CentralOfflineTest
     {
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace JalleNex.Tests
 {
-    /// <summary>B1-B4 (orçamentos) e T1-T4 (tickets).</summary>
+    /// <summary>Orçamentos e tickets.</summary>
     public class OrcamentoTicketTest
     {
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace JalleNex.Tests
 {
-    /// <summary>S1-S9 (sessão e configurações) e H1-H10 (Home, avisos em tempo real, notificações).</summary>
+    /// <summary>Sessão e configurações; Home, avisos em tempo real e notificações.</summary>
     public class SessaoHomeTest
     {
         [Fact]
