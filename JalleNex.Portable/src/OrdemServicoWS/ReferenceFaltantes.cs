@@ -1,4 +1,4 @@
-// Tipos que o contrato OrdemServicoSoap e InfoOrdemServico citam e que faltavam aqui; campos iguais aos das cópias em 002_ObsaBex/src/OrdemServicoWS/reference.cs.
+// Tipos que o contrato OrdemServicoSoap e InfoOrdemServico citam e que faltavam aqui; campos iguais aos das cópias em ObsaBex/src/OrdemServicoWS/reference.cs.
 namespace JalleNex.Portable.OrdemServicoWS {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
