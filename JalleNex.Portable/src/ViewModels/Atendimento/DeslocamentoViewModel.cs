@@ -372,19 +372,19 @@ namespace JalleNex.Portable.ViewModels.Atendimento
                 TextoPercentual = "Aguarde Processando...";
 
                 int[] idsAg = new int[] { Agendamento.id_agendamento };
-                var lisT_taIns = await App.RotaSoapService.DownloadOSAgendamento(Ids_os.ToArray(), idsAg, App.Dadosusuario.id_empresa, App.Dadosusuario.id_segmento);
+                var osBaixadas = await App.RotaSoapService.DownloadOSAgendamento(Ids_os.ToArray(), idsAg, App.Dadosusuario.id_empresa, App.Dadosusuario.id_segmento);
                 Processando = false;
-                if (lisT_taIns.Count() > 0)
+                if (osBaixadas.Count() > 0)
                 {
                     int cont = 1;
                     
                     // Schedule rows are stored before the work orders. Rows that carry an
                     // agendamento are never counted as orders.
-                    foreach (TabelaOSInfo age in lisT_taIns.Where(c => c.agendamento != null))
+                    foreach (TabelaOSInfo age in osBaixadas.Where(c => c.agendamento != null))
                     {
                         await rota.BaixarAgendamento(age.agendamento);
                     }
-                    foreach (TabelaOSInfo per in lisT_taIns.Where(c => c.id_ordem_servico > 0 && c.agendamento == null))
+                    foreach (TabelaOSInfo per in osBaixadas.Where(c => c.id_ordem_servico > 0 && c.agendamento == null))
                     {
                         await rota.BaixarOS(per);
                         TextoPercentual = "Aguarde Baixando O.S:  " + cont + " / " + Ids_os.Count;
@@ -404,7 +404,7 @@ namespace JalleNex.Portable.ViewModels.Atendimento
                     Util.RetornaMsg("Nenhum registro encontrado.", 2, 3);
 
                 rota = null;
-                lisT_taIns = null;
+                osBaixadas = null;
             }
             catch (Exception ex)
             {

@@ -204,11 +204,11 @@ namespace JalleNex.Portable.Views.Orcamento
                 // string, so changing the wording of the dialog stops deletes from working.
                 material.OnDelete = (valor) =>
                 {
-                    var dsd = ((OrcamentoRapidoViewModel)BindingContext).Itens.Find(x => x.MaterialName == material.Descricao);
-                    if (dsd != null)
+                    var itemExistente = ((OrcamentoRapidoViewModel)BindingContext).Itens.Find(x => x.MaterialName == material.Descricao);
+                    if (itemExistente != null)
                     {
                         if (valor.Text == "Deseja deletar o produto/serviço do orçamento?")
-                            ((OrcamentoRapidoViewModel)BindingContext).Itens.Remove(dsd);
+                            ((OrcamentoRapidoViewModel)BindingContext).Itens.Remove(itemExistente);
                     }
 
                     MessagingCenter.Send(this, "ConsultaServicoOrcamentoRapido", valor);
@@ -216,7 +216,7 @@ namespace JalleNex.Portable.Views.Orcamento
 
                 material.OnSave = (valor) =>
                 {
-                    var dsd = ((OrcamentoRapidoViewModel)BindingContext).Itens.Find(x => x.MaterialName == material.Descricao);
+                    var itemExistente = ((OrcamentoRapidoViewModel)BindingContext).Itens.Find(x => x.MaterialName == material.Descricao);
                     var prodServico = valor;
 
                     // valor is expected as "quantity-description". For example "2,5-Pintura" gives
@@ -226,7 +226,7 @@ namespace JalleNex.Portable.Views.Orcamento
                     // numeric makes Convert.ToDecimal throw.
                     var arr = prodServico.Split('-');
                     // A new line starts with Valor and Custo of 1 rather than a looked-up price.
-                    if (dsd == null)
+                    if (itemExistente == null)
                         ((OrcamentoRapidoViewModel)BindingContext).Itens.Add(new OrcamentoItem
                         {
                             MaterialName = arr[1].Trim(),
@@ -237,7 +237,7 @@ namespace JalleNex.Portable.Views.Orcamento
                         });
                     else
                     {
-                        dsd.Quantidade = Convert.ToDecimal(arr[0].Trim().Replace(",", "."), CultureInfo.InvariantCulture);
+                        itemExistente.Quantidade = Convert.ToDecimal(arr[0].Trim().Replace(",", "."), CultureInfo.InvariantCulture);
                         MessagingCenter.Send(this, "ConsultaServicoOrcamentoRapido", material.Descricao);
                     }
 
