@@ -9,7 +9,7 @@ using Xunit;
 
 namespace JalleNex.Tests
 {
-    /// <summary>A camada de serviços (SOAP do 002 e REST) devolve o que o servidor guarda.</summary>
+    /// <summary>A camada de serviços (SOAP do ObsaBex e REST) devolve o que o servidor guarda.</summary>
     public class ServicosTest
     {
         [Fact]
