@@ -85,7 +85,7 @@ namespace JalleNex.Portable.Services
             try
             {
                 var senhaParameter = $"?IdEmpresa={App.Dadosusuario.id_empresa}" +
-                    $"&Login={App.Dadosusuario.login}&Senha={SenhaMestre}";
+                    $"&Login={Uri.EscapeDataString(App.Dadosusuario.login)}&Senha={Uri.EscapeDataString(SenhaMestre)}";
 
                 var urlTokenEndPoint = "/v1/token/" + senhaParameter;
 
@@ -103,6 +103,7 @@ namespace JalleNex.Portable.Services
                         Token = objeto.Data.Token
                     };
 
+                    await _localDatabaseService.DeleteItems(i => i.IdEmpresa == dados.IdEmpresa);
                     await _localDatabaseService.AddItem(dados);
 
                     return objeto.Data.Token ?? string.Empty;
