@@ -483,7 +483,6 @@ namespace JalleNex.Portable.ViewModels.Home
             catch (Exception ex)
             {
                 Util.RetornaMsg("Erro: " + ex.Message, 3);
-                throw;
             }
         });
 
