@@ -393,16 +393,20 @@ namespace JalleNex.Portable.ViewModels.Orcamento
 
             if (App.Dadosusuario.offline)
             {
-                // Offline, the service order is looked up by id and by the user's segment. If no
-                // match is found, os can be null and the os.descricao access further down would
-                // throw.
+                // Offline, the service order is looked up by id and by the user's segment; one not
+                // stored on the phone stops here with a message.
                 os = await _localDatabaseServiceOS.GetFirstOrDefault(c => c.id_ordem_servico == itemOrc.id_ordem_servico && c.id_segmento == App.Dadosusuario.id_segmento);
             } 
             else 
             {
                 os = await App.OrdemServicoSoapService.BuscaDadosOS(itemOrc.id_ordem_servico, App.Dadosusuario.id_empresa);
             }
-            
+            if (os == null)
+            {
+                Controls.Util.RetornaMsg("Nenhum registro encontrado.", 2, 3);
+                return;
+            }
+
             FuncionarioInfo funcionario = new FuncionarioInfo();
 
             funcionario.id_ordem_servico = itemOrc.id_ordem_servico;
