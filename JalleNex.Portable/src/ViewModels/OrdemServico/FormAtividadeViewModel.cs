@@ -139,6 +139,7 @@ namespace JalleNex.Portable.ViewModels.OrdemServico
                     }
                     else
                     {
+                        ShowIcon = true;
                         var updateItemAtv = new AtvOSInfo();
                         if (!Tudo)
                         {
