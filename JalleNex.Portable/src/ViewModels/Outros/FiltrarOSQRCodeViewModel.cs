@@ -76,6 +76,7 @@ namespace JalleNex.Portable.ViewModels.Outros
                     Msg = "** Aguarde Carregando **";
                     start = 0;
                     Carregando = true;
+                    filtro++;
 
                     CarregarMaisDados();
                 }
@@ -105,6 +106,7 @@ namespace JalleNex.Portable.ViewModels.Outros
                     Msg = "** Aguarde Carregando **";
                     start = 0;
                     Carregando = true;
+                    filtro++;
 
                     CarregarMaisDados();
                 }
@@ -123,6 +125,7 @@ namespace JalleNex.Portable.ViewModels.Outros
                 if (selectTipoData != value)
                 {
                     selectTipoData = value;
+                    OrdemServico.filtro_data_atendimento = (value as ComboTipoDatas)?.id_tipo_data;
 
                     OnPropertyChanged(nameof(SelectTipoData));
 
@@ -130,6 +133,7 @@ namespace JalleNex.Portable.ViewModels.Outros
                     Msg = "** Aguarde Carregando **";
                     start = 0;
                     Carregando = true;
+                    filtro++;
                     CarregarMaisDados();
                 }
             }
@@ -291,10 +295,15 @@ namespace JalleNex.Portable.ViewModels.Outros
             IsBusy = true;
         }
 
+        /// <summary>
+        /// Counts the filter changes, so a page asked for under an earlier filter is not shown.
+        /// </summary>
+        int filtro;
+
         public async Task CarregarMaisDados()
         {
             // IsBusy stops a second page request while one is in flight; a load-more trigger
-            // during a fetch is ignored, not queued.
+            // during a fetch is ignored, not queued (a filter change is picked up by CarregaDados).
             if (IsBusy)
                 return;
 
@@ -313,7 +322,15 @@ namespace JalleNex.Portable.ViewModels.Outros
                 // load-more calls return without a service call until a filter change resets it.
                 if (Carregando)
                 {
+                    int filtroPedido = filtro;
                     List<OSInfo> Lista = await App.OrdemServicoSoapService.ListaOSMobile(start, App.limit, App.Dadosusuario.id_usuario, App.Dadosusuario.id_empresa, App.Dadosusuario.id_segmento, Ids_os, this.OrdemServico.tipo_estrutura, this.OrdemServico.id_estrutura, this.OrdemServico.data_inicio, this.OrdemServico.data_fim, null, App.Dadosusuario.super_usuario, App.Dadosusuario.idsHasEmpSeg, null, this.OrdemServico.filtro_data_atendimento, null, false, this.SelectSituacao?.id_situacao, this.OrdemServico.codigo, this.OrdemServico.id_prioridade);
+                    // The filter changed while this page was on its way: its rows are dropped and
+                    // the new filter is queried from its first page.
+                    if (filtroPedido != filtro)
+                    {
+                        await CarregaDados();
+                        return;
+                    }
                     // The empty-list message shows only when nothing has been loaded yet; an empty
                     // later page just ends paging below.
                     if (OrdemServicos.Count() <= 0 && Lista.Count() <= 0)
