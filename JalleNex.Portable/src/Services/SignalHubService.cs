@@ -83,8 +83,13 @@ namespace JalleNex.Portable.Services
             {
                 try
                 {
-                    hubProxy.Invoke(call.methodName, call.args);
-                    call.tcs.TrySetResult(true);
+                    var tcs = call.tcs;
+                    hubProxy.Invoke(call.methodName, call.args).ContinueWith(t =>
+                    {
+                        if (t.Exception != null) tcs.TrySetException(t.Exception.InnerExceptions);
+                        else if (t.IsCanceled) tcs.TrySetCanceled();
+                        else tcs.TrySetResult(true);
+                    });
                 }
                 catch (Exception ex)
                 {
@@ -109,8 +114,7 @@ namespace JalleNex.Portable.Services
             {
                 try
                 {
-                    this.hubProxy.Invoke(methodName, args);
-                    tcs.SetResult(true);
+                    return this.hubProxy.Invoke(methodName, args);
                 }
                 catch (Exception ex)
                 {
