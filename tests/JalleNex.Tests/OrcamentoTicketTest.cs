@@ -31,10 +31,13 @@ namespace JalleNex.Tests
             tela.Toca("[switch off]");
             tela.Execute("back");
             tela.Toca("OK");
-            DependencyService.Get<ILocalDatabaseService<OrcamentoRapidoInfo>>().AddItem(new OrcamentoRapidoInfo { id_orcamento = 50, num_orcamento = "ORC-LOCAL", id_cliente = 2, nome_fantasia = "Hospital Vida", situacao = "E", data_cadastro = DateTime.Today, problema_orcamento = "Sem luz", nome_solicitante = "Ana", valor_total_material = 0 }).Wait();
+            DependencyService.Get<ILocalDatabaseService<OrcamentoRapidoInfo>>().AddItem(new OrcamentoRapidoInfo { id_orcamento = 50, num_orcamento = "ORC-LOCAL", id_cliente = 2, nome_fantasia = "Hospital Vida", situacao = "E", data_cadastro = DateTime.Today, problema_orcamento = "Sem luz", nome_solicitante = "Ana", valor_total_material = 0, id_ordem_servico = 99, id_num_os = 99 }).Wait();
             tela.Toca("Orçamentos");
             tela.Linha("Orçamento: ORC-LOCAL");
             Assert.Equal(1, Linhas(tela));
+            tela.Toca("Orçamento: ORC-LOCAL");
+            tela.Toca("Iniciar Serviço (O.S 99)"); // a O.S não está no aparelho
+            tela.Linha("Nenhum registro encontrado.");
         }
 
         [Fact]

@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Threading.Tasks;
 using JalleNex.Portable;
+using JalleNex.Portable.Interfaces;
+using JalleNex.Portable.Models;
 using JalleNex.Portable.Models.DTO.EstruturaGeral;
 using JalleNex.Portable.Services;
+using Xamarin.Forms;
 using Xunit;
 
 namespace JalleNex.Tests
@@ -51,9 +55,16 @@ namespace JalleNex.Tests
             Entra();
             var u = App.Dadosusuario;
             Assert.NotNull(Chama(() => App.VendaSoapService.AprovaOrc(u.id_empresa, 2)));
+            Assert.NotEqual("Erro", Chama(() => App.OrdemServicoSoapService.SalvaInstrucaoTrabalhoOS(u.id_empresa, 1, 3)));
+            Assert.True(Chama(() => App.OrdemServicoSoapService.ExcluriInstrucaoTrabalhoOS(u.id_empresa, 1)));
+            Assert.NotNull(Chama(() => App.FinanceiroSoapService.Listaforma_pagamento(u.id_empresa, u.id_segmento, u.idsHasEmpSeg)));
             Aparelho.Servidor.Stop();
 
-            Assert.Equal("Erro", Chama(() => App.VendaSoapService.AprovaOrc(u.id_empresa, 2))); // não a resposta da aprovação anterior
+            // Nenhum serviço devolve a resposta da chamada anterior como se fosse desta.
+            Assert.Equal("Erro", Chama(() => App.VendaSoapService.AprovaOrc(u.id_empresa, 2)));
+            Assert.Equal("Erro", Chama(() => App.OrdemServicoSoapService.SalvaInstrucaoTrabalhoOS(u.id_empresa, 1, 3)));
+            Assert.False(Chama(() => App.OrdemServicoSoapService.ExcluriInstrucaoTrabalhoOS(u.id_empresa, 2)));
+            Assert.Null(Chama(() => App.FinanceiroSoapService.Listaforma_pagamento(u.id_empresa, u.id_segmento, u.idsHasEmpSeg)));
 
             Assert.Null(Chama(() => App.LoginSoapService.Login_jallenex("tecnico", "tecnico123")));
             Chama(() => App.RotaSoapService.ListaCalendario(u.id_empresa, u.id_segmento, u.id_usuario, DateTime.Today.Month, DateTime.Today.Year, "", "", "S"));
@@ -61,8 +72,25 @@ namespace JalleNex.Tests
             Chama(() => App.RotaSoapService.ConfirmaBaixarEnviarOSAgendamento(u.id_empresa, u.id_usuario, 1, "D"));
             Chama(() => App.OrdemServicoSoapService.ListaInstrucaoTrabalhoOS(u.id_empresa, 3));
             Chama(() => App.AtendimentoSoapService.ListaFormaAtendimento(u.id_empresa));
-            Chama(() => App.FinanceiroSoapService.Listaforma_pagamento(u.id_empresa, u.id_segmento, u.idsHasEmpSeg));
             Assert.ThrowsAny<Exception>(() => Chama(() => new ApiService<ClienteDTO>("/v1/cliente").GetAllAsync("?paginacao=false")));
+        }
+
+        [Fact]
+        public void ApiTrocaOTokenVencidoEEnviaOLoginEscapado()
+        {
+            var dados = Entra();
+            var acessos = DependencyService.Get<ILocalDatabaseService<AcessoApi>>();
+            string Parte(string json) => Convert.ToBase64String(Encoding.UTF8.GetBytes(json)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+            acessos.DeleteItems(a => true).Wait();
+            acessos.AddItem(new AcessoApi { IdEmpresa = App.Dadosusuario.id_empresa, Token = Parte("{\"alg\":\"HS256\"}") + "." + Parte("{\"exp\":1}") + ".x" }).Wait();
+            dados.usuarios.Single(x => x.login == "tecnico").login = App.Dadosusuario.login = "tecnico+campo";
+
+            for (int i = 0; i < 2; i++)
+            {
+                var clientes = Chama(() => new ApiService<ClienteDTO>("/v1/cliente").GetAllAsync("?paginacao=false"));
+                Assert.True(clientes.IsSuccess, clientes.Message);
+            }
+            Assert.Single(acessos.GetAllItems().Result); // o vencido saiu; o novo serve à segunda chamada
         }
 
         private static Server.Dados Entra()

@@ -284,9 +284,9 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            // This is reached only on an exception. It returns s_salvou as it already stood, which
-            // may be the reply to an earlier operation or null.
-            return s_salvou;
+            // This is reached only on an exception. It returns "Erro", which Util.TrataMsgWebApi
+            // reads as a failure.
+            return "Erro";
         }
         /// <summary>
         /// Utilizado para Controle de Resultado do Evento (Event) n.15.
@@ -351,7 +351,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         /// <summary>
         /// Utilizado para Controle de Resultado do Evento (Event) n.12.
@@ -414,7 +414,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         /// <summary>
         /// Utilizado para Controle de Resultado do Evento (Event) n.10.
@@ -477,7 +477,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         /// <summary>
         /// Utilizado para Controle de Resultado do Evento (Event) n.15.
@@ -528,7 +528,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         /// <summary>
         /// Utilizado para Controle de Resultado do Evento (Event) n.15.
@@ -581,7 +581,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         /// <summary>
         /// Utilizado para Controle de Resultado do Evento (Event) n.09.
@@ -824,7 +824,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         /// <summary>
         /// Utilizado para Controle de Resultado do Evento (Event) n.12.
@@ -879,7 +879,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         /// <summary>
         /// Utilizado para Controle de Resultado do Evento (Event) n.13.
@@ -933,7 +933,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         /// <summary>
         /// Utilizado para Controle de Resultado do Evento (Event) n.05.
@@ -1050,7 +1050,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         /// <summary>
         /// Utilizado para Controle de Resultado do Evento (Event) n.07.
@@ -1104,7 +1104,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         /// <summary>
         /// Utilizado para Controle de Resultado do Evento (Event) n.08.
@@ -1160,7 +1160,7 @@ namespace ObsaBex.Services.WebService
             {
                 System.Diagnostics.Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         #endregion
     }

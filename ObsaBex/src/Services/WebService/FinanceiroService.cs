@@ -86,16 +86,14 @@ namespace ObsaBex.Services.WebService
                 getRequestComplete = new TaskCompletionSource<bool>();
                 _service.Listaforma_pagamentoAsync(idEmpresa, idSegmento, idsHasEmpSeg);
 
-                await getRequestComplete.Task;
-                
-                // On cancel or error the handler leaves this property unchanged, so the caller
-                // gets the previous call's list, or null if none has completed.
-                return InfoComboFormaPagamento;
+                // On cancel or error the handler resolves the wait with false and the caller gets
+                // null, not the previous call's list.
+                return await getRequestComplete.Task ? InfoComboFormaPagamento : null;
             }
             catch (Exception error)
             {
                 Debug.WriteLine("\t\tERROR {0}", error.Message);
-                return InfoComboFormaPagamento;
+                return null;
             }
         }
         void ListaContaRecerOrcamentoGenericoCompleted(object sender, FinanceiroWS.ListaContaRecerOrcamentoGenericoCompletedEventArgs e)
@@ -166,17 +164,13 @@ namespace ObsaBex.Services.WebService
                 _service.ListaContaRecerOrcamentoGenericoAsync(idEmpresa, id_orcamento, tipo);
 
                 // Awaits only the signal; the data comes back through InfoContaReceber, which the
-                // handler fills before signalling.
-                await getRequestComplete.Task;
-
-                // Holds the last successful reply, or null before any, when this request was
-                // cancelled or failed.
-                return InfoContaReceber;
+                // handler fills before signalling. A cancelled or failed request gives null.
+                return await getRequestComplete.Task ? InfoContaReceber : null;
             }
             catch (Exception error)
             {
                 Debug.WriteLine("\t\tERROR {0}", error.Message);
-                return InfoContaReceber;
+                return null;
             }
         }
     }

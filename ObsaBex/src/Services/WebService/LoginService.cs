@@ -172,8 +172,7 @@ namespace ObsaBex.Services.WebService
         }
 
         /// <summary>
-        /// On failure this returns the s_salvou from the previous call, or null, so a failed
-        /// request cannot be told apart from an earlier answer.
+        /// On failure this returns "Erro", which Util.TrataMsgWebApi reads as a failure.
         /// </summary>
         public async Task<string> AlteraSenha(string SenhaNova, string SenhaAtual, int id_usuario, bool deslogar_tudo)
         {
@@ -190,7 +189,7 @@ namespace ObsaBex.Services.WebService
                 Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
 
-            return s_salvou;
+            return "Erro";
         }
 
         private void Empresas_usuariosCompleted(object sender, Empresas_usuariosCompletedEventArgs e)

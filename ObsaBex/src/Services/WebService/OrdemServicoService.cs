@@ -179,8 +179,8 @@ namespace ObsaBex.Services.WebService
             }
         }
         /// <summary>
-        /// Returns the server's message for the rejection. If the call throws, the previous
-        /// s_salvou is returned, which may belong to an earlier operation.
+        /// Returns the server's message for the rejection. If the call throws, "Erro" is returned,
+        /// which Util.TrataMsgWebApi reads as a failure.
         /// </summary>
         public async Task<string> RejeitarOS(int idEmpresa, string v, string text, int idUsuario, int idSegmento)
         {
@@ -197,7 +197,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void geraUrlCompleted(object sender, OrdemServicoWS.geraUrlCompletedEventArgs e)
         {
@@ -272,8 +272,8 @@ namespace ObsaBex.Services.WebService
             }
         }
         /// <summary>
-        /// Deletes a resource link and returns the server's boolean. If the call throws, the
-        /// previous salvou is returned.
+        /// Deletes a resource link and returns the server's boolean. If the call throws, false is
+        /// returned.
         /// </summary>
         public async Task<bool> ExcluirRecursoOS(int idEmpresa, int id_ordem_servico_has_recurso)
         {
@@ -290,7 +290,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return salvou;
+            return false;
         }
         private void ExcluriPendenciaOSCompleted(object sender, OrdemServicoWS.ExcluriPendenciaOSCompletedEventArgs e)
         {
@@ -325,7 +325,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return salvou;
+            return false;
         }
         private void ExcluirTempoParadaObjOSCompleted(object sender, OrdemServicoWS.ExcluirTempoParadaObjOSCompletedEventArgs e)
         {
@@ -360,7 +360,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return salvou;
+            return false;
         }
         private void ExcluirTempoOutrosCustosOSCompleted(object sender, OrdemServicoWS.ExcluirTempoOutrosCustosOSCompletedEventArgs e)
         {
@@ -395,7 +395,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return salvou;
+            return false;
         }
         private void ReabrirOSCompleted(object sender, OrdemServicoWS.ReabrirOSCompletedEventArgs e)
         {
@@ -428,7 +428,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void ExcluriTempoMaterialOSCompleted(object sender, OrdemServicoWS.ExcluriTempoMaterialOSCompletedEventArgs e)
         {
@@ -461,7 +461,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return salvou;
+            return false;
         }
         private void UsarMaterialCompleted(object sender, OrdemServicoWS.UsarMaterialCompletedEventArgs e)
         {
@@ -494,7 +494,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void ExcluriTempoMaoObraOSCompleted(object sender, OrdemServicoWS.ExcluriTempoMaoObraOSCompletedEventArgs e)
         {
@@ -530,7 +530,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return salvou;
+            return false;
         }
         private void RetornaValorMaterialCompleted(object sender, OrdemServicoWS.RetornaValorMaterialCompletedEventArgs e)
         {
@@ -610,7 +610,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return salvou;
+            return false;
         }
         private void PreparaNovaOSCompleted(object sender, OrdemServicoWS.PreparaNovaOSCompletedEventArgs e)
         {
@@ -647,7 +647,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void ExcluriEspecialidadeOSCompleted(object sender, OrdemServicoWS.ExcluriEspecialidadeOSCompletedEventArgs e)
         {
@@ -682,7 +682,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return salvou;
+            return false;
         }
         private void Salva_LancamentoContatoresOSCompleted(object sender, OrdemServicoWS.Salva_LancamentoContatoresOSCompletedEventArgs e)
         {
@@ -722,7 +722,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void Salva_TodasMaoObraOSCompleted(object sender, OrdemServicoWS.Salva_TodasMaoObraOSCompletedEventArgs e)
         {
@@ -755,7 +755,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void AlterarStatusAtividadeCompleted(object sender, OrdemServicoWS.AlterarStatusAtividadeCompletedEventArgs e)
         {
@@ -788,7 +788,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void Salva_solicitacaoCompleted(object sender, OrdemServicoWS.Salva_solicitacaoCompletedEventArgs e)
         {
@@ -825,7 +825,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void SalvaRecursoOSCompleted(object sender, OrdemServicoWS.SalvaRecursoOSCompletedEventArgs e)
         {
@@ -858,7 +858,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void Salva_ProgramarOSCompleted(object sender, OrdemServicoWS.Salva_ProgramarOSCompletedEventArgs e)
         {
@@ -891,7 +891,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void Salva_PendenciaOSCompleted(object sender, OrdemServicoWS.Salva_PendenciaOSCompletedEventArgs e)
         {
@@ -924,7 +924,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void Altera_PendenciaOSCompleted(object sender, OrdemServicoWS.Altera_PendenciaOSCompletedEventArgs e)
         {
@@ -959,7 +959,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void Salva_ParadaOSCompleted(object sender, OrdemServicoWS.Salva_ParadaOSCompletedEventArgs e)
         {
@@ -992,7 +992,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void Salva_OutrosCustoOSCompleted(object sender, OrdemServicoWS.Salva_OutrosCustoOSCompletedEventArgs e)
         {
@@ -1025,7 +1025,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void Salva_NovaOSCompleted(object sender, OrdemServicoWS.Salva_NovaOSCompletedEventArgs e)
         {
@@ -1063,7 +1063,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
 
         private void Salva_MaterialOSCompleted(object sender, OrdemServicoWS.Salva_MaterialOSCompletedEventArgs e)
@@ -1097,7 +1097,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
 
         }
         private void Salva_MaoObraOSCompleted(object sender, OrdemServicoWS.Salva_MaoObraOSCompletedEventArgs e)
@@ -1135,7 +1135,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void SalvaLancamentoOSGenericoCompleted(object sender, OrdemServicoWS.SalvaLancamentoOSGenericoCompletedEventArgs e)
         {
@@ -1172,7 +1172,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void BuscaDadosOSCompleted(object sender, OrdemServicoWS.BuscaDadosOSCompletedEventArgs e)
         {
@@ -1287,7 +1287,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void Salva_EspecialidadeOSCompleted(object sender, OrdemServicoWS.Salva_EspecialidadeOSCompletedEventArgs e)
         {
@@ -1321,7 +1321,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void CancelarOSCompleted(object sender, OrdemServicoWS.CancelarOSCompletedEventArgs e)
         {
@@ -1356,7 +1356,7 @@ namespace ObsaBex.Services.WebService
             {
                 Debug.WriteLine(@"		ERROR {0}", error.Message);
             }
-            return s_salvou;
+            return "Erro";
         }
         private void ListaTipoServicoCompleted(object sender, OrdemServicoWS.ListaTipoServicoCompletedEventArgs e)
         {
