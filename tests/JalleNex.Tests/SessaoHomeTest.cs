@@ -113,6 +113,8 @@ namespace JalleNex.Tests
             tela.Toca("SALVAR");
             tela.Linha("Alteração realizada com sucesso.");
             tela.Toca("OK");
+            tela.Linha("Deseja enviar sua localização?"); // a sessão nova pergunta de novo
+            tela.Toca("Não");
             tela.Linha("Lista de Fábrica para atendimento");
             tela.Linha("O.S: 0");
             Assert.Equal(2, Aparelho.Servidor.Dados.Usuario(1).id_empresa_atual);
