@@ -460,7 +460,7 @@ namespace Server
         public InfoMaterialOS[] ListaComboMateriais(int? id_ordem_servico, int? id_loja, int id_empresa, int id_segmento, int idsEmpHasSeg, int idUsuario, bool superUsuario, string filtro_agrupamento) =>
             dados.materiais.Where(m => (id_loja == null || id_loja == 0 || m.id_loja == id_loja)
                     && (string.IsNullOrEmpty(filtro_agrupamento) || m.filtro_agrupamento == filtro_agrupamento))
-                .Select(m => { var c = Dados.Converte<InfoMaterialOS>(m); c.estoque_atual = m.estoque_atual ?? 0; return c; })
+                .Select(m => Dados.Converte<InfoMaterialOS>(m))
                 .OrderBy(m => m.descr_materiais).ToArray();
 
         public InfoMaterial RetornaValorMaterial(int id_empresa, int id_material, int id_loja, int? idGradeVariacao, int? id_valor_venda)

@@ -41,6 +41,11 @@ namespace JalleNex.Tests
             var formas = Chama(() => App.FinanceiroSoapService.Listaforma_pagamento(u.id_empresa, u.id_segmento, u.idsHasEmpSeg));
             Assert.Equal(dados.Tabela("formapagamento").Where(f => (bool?)f["Ativo"] ?? true).Select(f => (int)f["IdFormaPagamento"]), formas.Select(f => f.id_forma_pagamento));
 
+            // Um material sem estoque informado vem com estoque 0.
+            dados.materiais.First(m => m.id_materiais == 2).estoque_atual = null;
+            var materiais = Chama(() => App.OrdemServicoSoapService.ListaComboMateriais(3, 1, u.id_empresa, u.id_segmento, u.idsHasEmpSeg, u.id_usuario, u.super_usuario, "Elétricos"));
+            Assert.Equal(0, materiais.Single(m => m.id_material == 2).estoque_atual);
+
             var formasAtendimento = Chama(() => App.AtendimentoSoapService.ListaFormaAtendimento(u.id_empresa));
             Assert.Equal(dados.formas_atendimento.Select(f => f.descricao), formasAtendimento.Select(f => f.descricao));
 
@@ -58,6 +63,8 @@ namespace JalleNex.Tests
             Assert.NotEqual("Erro", Chama(() => App.OrdemServicoSoapService.SalvaInstrucaoTrabalhoOS(u.id_empresa, 1, 3)));
             Assert.True(Chama(() => App.OrdemServicoSoapService.ExcluriInstrucaoTrabalhoOS(u.id_empresa, 1)));
             Assert.NotNull(Chama(() => App.FinanceiroSoapService.Listaforma_pagamento(u.id_empresa, u.id_segmento, u.idsHasEmpSeg)));
+            Assert.NotEmpty(Chama(() => App.LoginSoapService.Empresas_usuarios(u.id_usuario, u.id_empresa)));
+            Assert.NotEmpty(Chama(() => App.RotaSoapService.BuscaOSAgendamento(new int[0], u.id_empresa, u.id_segmento, u.id_usuario)));
             Aparelho.Servidor.Stop();
 
             // Nenhum serviço devolve a resposta da chamada anterior como se fosse desta.
@@ -65,6 +72,8 @@ namespace JalleNex.Tests
             Assert.Equal("Erro", Chama(() => App.OrdemServicoSoapService.SalvaInstrucaoTrabalhoOS(u.id_empresa, 1, 3)));
             Assert.False(Chama(() => App.OrdemServicoSoapService.ExcluriInstrucaoTrabalhoOS(u.id_empresa, 2)));
             Assert.Null(Chama(() => App.FinanceiroSoapService.Listaforma_pagamento(u.id_empresa, u.id_segmento, u.idsHasEmpSeg)));
+            Assert.Null(Chama(() => App.LoginSoapService.Segmento_usuarios(u.id_usuario, u.id_empresa)));
+            Assert.Null(Chama(() => App.RotaSoapService.DownloadOSAgendamento(new[] { 2 }, new int[0], u.id_empresa, u.id_segmento)));
 
             Assert.Null(Chama(() => App.LoginSoapService.Login_jallenex("tecnico", "tecnico123")));
             Chama(() => App.RotaSoapService.ListaCalendario(u.id_empresa, u.id_segmento, u.id_usuario, DateTime.Today.Month, DateTime.Today.Year, "", "", "S"));

@@ -127,6 +127,15 @@ namespace JalleNex.Tests
             tela.Linha("Nenhum registro encontrado.");
             tela.Toca("[button] OK");
 
+            // Sem O.S no servidor nada é baixado, e o aviso de progresso sai da tela.
+            var ordens = dados.ordens_servico.ToList();
+            dados.ordens_servico.Clear();
+            tela.Toca("Baixar O.S");
+            tela.Linha("Nenhum registro encontrado.");
+            tela.Toca("[button] OK");
+            Assert.DoesNotContain("Aguarde", tela.Render());
+            dados.ordens_servico.AddRange(ordens);
+
             tela.Toca("Baixar O.S");
             tela.Toca("[button] Offline");
             tela.Linha("[row] 1002");
@@ -140,6 +149,12 @@ namespace JalleNex.Tests
             tela.Linha("Salvo com sucesso.");
             tela.Toca("[button] OK");
             Assert.Null(dados.ordens_servico.Single(o => o.id_ordem_servico == 2).data_fechamento_os);
+            // Com o servidor parado o envio falha e as O.S ficam para o próximo.
+            Aparelho.Servidor.Stop();
+            tela.Toca("Enviar O.S");
+            tela.Linha("Erro ao enviar as O.S.");
+            tela.Toca("[button] OK");
+            Aparelho.Servidor.Start(Aparelho.Servidor.Porta);
             tela.Toca("Enviar O.S");
             tela.Linha("Enviado com sucesso.");
             tela.Toca("[button] OK");

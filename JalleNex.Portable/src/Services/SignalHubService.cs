@@ -48,6 +48,7 @@ namespace JalleNex.Portable.Services
             lock (eventosRegistrados)
                 eventosRegistrados.Clear();
 
+            hubConnection.Reconnected += ProcessPendingCalls;
             hubConnection.Closed += async () =>
             {
                 if (Desconectar)
@@ -100,7 +101,7 @@ namespace JalleNex.Portable.Services
 
         private void OnConnectivityChanged(object sender, Plugin.Connectivity.Abstractions.ConnectivityChangedEventArgs e)
         {
-            if (e.IsConnected)
+            if (e.IsConnected && (hubConnection == null || hubConnection.State == ConnectionState.Disconnected))
             {
                 InitializeHubConnection();
             }
@@ -171,7 +172,6 @@ namespace JalleNex.Portable.Services
         /// </summary>
         public async Task ConnectAsync(string cpf)
         {
-            Desconectar = false;
             await ReconnectAsync();
         }
 
@@ -189,6 +189,7 @@ namespace JalleNex.Portable.Services
         {
             try
             {
+                Desconectar = false;
                 if (hubConnection == null || hubConnection.State == ConnectionState.Disconnected)
                 {
                     InitializeHubConnection();

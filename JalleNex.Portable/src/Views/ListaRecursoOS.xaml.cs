@@ -64,7 +64,7 @@ namespace JalleNex.Portable.Views
 
                 var texto = await CreatePopupLayout(menu, ExcluirRecursoOS);
                 popupLayout.AbsoluteView = texto;
-                popupLayout.IsOpen = true;
+                popupLayout.Show();
 
                 ((ListView)sender).SelectedItem = null;
             };

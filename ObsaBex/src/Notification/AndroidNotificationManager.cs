@@ -41,9 +41,10 @@ namespace ObsaBex.Notification
         /// <summary>
         /// Raised on every PendingIntent this class creates, so no two share a request code. With a
         /// shared code and the same target, CancelCurrent would drop the earlier alarm, because
-        /// extras are not compared.
+        /// extras are not compared. It is kept in the preferences, so it goes on after the process
+        /// restarts instead of starting again at 0.
         /// </summary>
-        private int pendingIntentId = 0;
+        private int pendingIntentId { get => int.Parse(Xamarin.Essentials.Preferences.Get(nameof(pendingIntentId), "0")); set => Xamarin.Essentials.Preferences.Set(nameof(pendingIntentId), value.ToString()); }
         /// <summary>
         /// Callers set _id, tag and msg before the progress and store-update methods. Tag and _id
         /// together pick which notification is posted or replaced.

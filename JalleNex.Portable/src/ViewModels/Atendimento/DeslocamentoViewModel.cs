@@ -410,6 +410,11 @@ namespace JalleNex.Portable.ViewModels.Atendimento
             {
                 Util.RetornaMsg("Erro: " + ex.Message + ".", 3, 3);
             }
+            finally
+            {
+                VisivelProgresso = false;
+                Processando = false;
+            }
         }
         private async Task enviar_os()
         {
@@ -444,6 +449,11 @@ namespace JalleNex.Portable.ViewModels.Atendimento
                     }
 
                     string retorno = await App.RotaSoapService.UploadOSRota(lista_OSenv, App.Dadosusuario.id_empresa, App.Dadosusuario.id_usuario);
+                    if (retorno != "ok")
+                    {
+                        Util.RetornaMsg(retorno ?? "Erro ao enviar as O.S.", 3, 3);
+                        return;
+                    }
 
                     var listOSenv = os.Select(c => c.id_ordem_servico).ToList();
 
@@ -451,9 +461,9 @@ namespace JalleNex.Portable.ViewModels.Atendimento
                     // Images are sent only after the order data upload call has returned.
                     await DependencyService.Get<IFileService>().EnviaMultiArquivoAWS(App.Dadosusuario.id_empresa, listOSenv, null, null);
 
-                    // Orders are marked unchanged only after the data and image uploads complete.
-                    // An exception in either leaves alterado set, so the same orders are picked up
-                    // on the next send.
+                    // Orders are marked unchanged only after the server accepted the data and the
+                    // image upload completed. A failure in either leaves alterado set, so the same
+                    // orders are picked up on the next send.
                     foreach (OSInfo os_ in os)
                     {
                         os_.alterado = false;
@@ -478,6 +488,11 @@ namespace JalleNex.Portable.ViewModels.Atendimento
             catch (Exception ex)
             {
                 Util.RetornaMsg("Erro: " + ex.Message + ".", 3, 3);
+            }
+            finally
+            {
+                VisivelProgresso = false;
+                Processando = false;
             }
         }
 

@@ -3,6 +3,7 @@ using JalleNex.Portable.Models;
 using JalleNex.Portable.ViewModels.Ticket;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
@@ -127,6 +128,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -143,8 +145,8 @@ namespace ObsaBex.Services.WebService
             // earlier caller keeps its old contents and never sees this reply's items.
             InfoAtendimento = new List<AtendimentoInfo>();
             // Only the first element of the result array is read, and its records become the list.
-            // An empty array, or a null Result or records, throws inside this handler.
-            foreach (var atendimento in e.Result[0].records)
+            // An empty array, or a null Result or records, gives an empty list.
+            foreach (var atendimento in e.Result?.FirstOrDefault()?.records ?? new AtendimentoWS.InfoAtendimento[0])
             {
                 // The colour and the situation label both come from id_situacao, so they always
                 // agree for a given ticket.
@@ -234,6 +236,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -301,6 +304,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -366,6 +370,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -429,6 +434,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -492,6 +498,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -543,6 +550,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -596,6 +604,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -662,6 +671,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -724,6 +734,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -784,6 +795,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -839,6 +851,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -894,6 +907,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -948,6 +962,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -1008,6 +1023,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -1065,6 +1081,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)
@@ -1119,6 +1136,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
                 return;
             }
             if (e.Error != null)

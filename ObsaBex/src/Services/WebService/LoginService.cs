@@ -79,9 +79,8 @@ namespace ObsaBex.Services.WebService
         }
 
         /// <summary>
-        /// If the request fails or is cancelled, the exception is logged and swallowed. The return
-        /// is then whatever ListaInfo held before: the result of an earlier call, or null if none
-        /// has succeeded.
+        /// If the request fails or is cancelled, the exception is logged and swallowed, and null is
+        /// returned (not the list of an earlier call).
         /// </summary>
         public async Task<List<LoginInfo>> Segmento_usuarios(int idUsuario, int idEmpresa)
         {
@@ -100,7 +99,7 @@ namespace ObsaBex.Services.WebService
                 Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
 
-            return ListaInfo;
+            return null;
         }
 
         private void ListausuarioCompleted(object sender, ListausuarioCompletedEventArgs e)
@@ -220,7 +219,7 @@ namespace ObsaBex.Services.WebService
 
         /// <summary>
         /// User id then company id, in the same order as the proxy call. On failure this returns
-        /// whatever ListaInfo last held, which may be a segment list.
+        /// null, not the list of an earlier call, which may be a segment list.
         /// </summary>
         public async Task<List<LoginInfo>> Empresas_usuarios(int idUsuario, int idEmpresa)
         {
@@ -237,7 +236,7 @@ namespace ObsaBex.Services.WebService
                 Debug.WriteLine("\t\tERROR {0}", ex.Message);
             }
 
-            return ListaInfo;
+            return null;
         }
 
         private void AlteraEmpresaSegmentoComplete(object sender, AlteraEmpresaSegmentoCompletedEventArgs e)

@@ -163,6 +163,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -204,6 +205,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -258,6 +260,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -297,6 +300,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -332,6 +336,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -367,6 +372,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -402,6 +408,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -435,6 +442,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -468,6 +476,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -501,6 +510,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -537,6 +547,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -584,6 +595,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -617,6 +629,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -654,6 +667,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -689,6 +703,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -729,6 +744,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -762,6 +778,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -795,6 +812,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -832,6 +850,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -865,6 +884,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -898,6 +918,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -931,6 +952,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -966,6 +988,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -999,6 +1022,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1032,6 +1056,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1071,6 +1096,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1105,6 +1131,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1142,6 +1169,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1179,6 +1207,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1259,6 +1288,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1294,6 +1324,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1328,6 +1359,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1363,6 +1395,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1409,6 +1442,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1454,6 +1488,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1499,6 +1534,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1544,6 +1580,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1592,6 +1629,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1640,6 +1678,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1696,6 +1735,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1748,6 +1788,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1797,6 +1838,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1898,6 +1940,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1945,6 +1988,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -1994,6 +2038,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2039,6 +2084,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2058,7 +2104,7 @@ namespace ObsaBex.Services.WebService
                         descr_materiais = i.descr_materiais,
                         codigo_barra = i.codigo_barra,
                         possui_lote = i.lote,
-                        estoque_atual = i.estoque_atual.Value,
+                        estoque_atual = i.estoque_atual ?? 0,
                         valor_material = i.valor_material,
                         filtro_agrupamento = i.filtro_agrupamento
                     });
@@ -2089,6 +2135,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2139,6 +2186,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2186,6 +2234,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2238,6 +2287,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2283,6 +2333,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2332,6 +2383,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2377,6 +2429,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2424,6 +2477,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2468,6 +2522,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2516,6 +2571,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2558,6 +2614,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2630,6 +2687,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2681,6 +2739,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2733,6 +2792,7 @@ namespace ObsaBex.Services.WebService
                 if (e.Cancelled)
                 {
                     Console.WriteLine("Ping canceled.");
+                    getRequestComplete?.TrySetCanceled();
                 }
                 else if (e.Error != null)
                 {
@@ -2784,6 +2844,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2829,6 +2890,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2873,6 +2935,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2920,6 +2983,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {
@@ -2974,6 +3038,7 @@ namespace ObsaBex.Services.WebService
             if (e.Cancelled)
             {
                 Console.WriteLine("Ping canceled.");
+                getRequestComplete?.TrySetCanceled();
             }
             else if (e.Error != null)
             {

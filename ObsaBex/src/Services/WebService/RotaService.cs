@@ -792,9 +792,9 @@ namespace ObsaBex.Services.WebService
             catch (Exception ex)
             {
                 Debug.WriteLine("\t\tERROR {0}", ex.Message);
-                // On an exception the method returns the InfoOS left by the last lookup or
-                // download.
-                InfoTablet = InfoOS;
+                // On an exception the method returns null, not the InfoOS left by the last lookup
+                // or download.
+                InfoTablet = null;
             }
 
             return InfoTablet;
@@ -1140,8 +1140,8 @@ namespace ObsaBex.Services.WebService
             catch (Exception ex)
             {
                 Debug.WriteLine("\t\tERROR {0}", ex.Message);
-                // On an exception the InfoOS from the last lookup or download is returned.
-                InfoTablet = InfoOS;
+                // On an exception null is returned, not the InfoOS from the last lookup or download.
+                InfoTablet = null;
             }
 
             return InfoTablet;
@@ -1468,9 +1468,9 @@ namespace ObsaBex.Services.WebService
             catch (Exception ex)
             {
                 Debug.WriteLine("\t\tERROR {0}", ex.Message);
-               // On an exception the text from a previous upload is returned, or null on the first
-               // one. The caller cannot tell it from a fresh reply by value alone.
-               retorno = s_salvou;
+               // On an exception null is returned, not the text from a previous upload, and the
+               // callers show the upload as failed.
+               retorno = null;
             }
 
             return retorno;
